@@ -1,0 +1,33 @@
+using Android.Content;
+using Android.Views.InputMethods;
+using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
+
+namespace DravaLix.Mobile.Droid.Application.Platforms
+{
+    /// <summary>
+    /// Hides the soft keyboard through the Android input method service.
+    /// </summary>
+    public class KeyboardService : IKeyboardService
+    {
+        public void HideKeyboard()
+        {
+            var context = Android.App.Application.Context;
+            var inputService = context.GetSystemService(Context.InputMethodService) as InputMethodManager;
+
+            if (inputService != null)
+            {
+                // The application context is not normally an Activity, so this cast is usually
+                // null and nothing is hidden.
+                var activity = context as Android.App.Activity;
+                if (activity != null)
+                {
+                    // A null token is passed on when nothing has focus.
+                    var token = activity.CurrentFocus != null ? activity.CurrentFocus.WindowToken : null;
+                    inputService.HideSoftInputFromWindow(token, HideSoftInputFlags.None);
+
+                    activity.Window?.DecorView?.ClearFocus();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using Android.Content;
+using DravaLix.Mobile.Droid.Renders;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Html = Android.Text.Html;
+
+[assembly: ExportRenderer(typeof(Label), typeof(HtmlLabelAndroidRenderer))]
+namespace DravaLix.Mobile.Droid.Renders;
+
+public class HtmlLabelAndroidRenderer(Context context) : LabelRenderer(context)
+{
+    protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
+    {
+        base.OnElementChanged(e);
+
+        if (Control != null && e.NewElement != null)
+            UpdateText();
+    }
+
+    protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+    {
+        base.OnElementPropertyChanged(sender, e);
+
+        if (e.PropertyName == nameof(Label.Text))
+            UpdateText();
+    }
+
+    private void UpdateText()
+    {
+        // A null, empty or whitespace text clears the control, so HTML parsing never sees empty
+        // input.
+        if (string.IsNullOrWhiteSpace(this.Element?.Text))
+        {
+            this.Control.Text = string.Empty;
+            return;
+        }
+
+        // API level 24 added the overload that takes FromHtmlOptions; older devices fall back to
+        // the one-argument overload.
+        if ((int)global::Android.OS.Build.VERSION.SdkInt >= 24)
+        {
+            this.Control.TextFormatted = Html.FromHtml(
+                this.Element?.Text!,
+                global::Android.Text.FromHtmlOptions.ModeCompact);
+        }
+        else
+        {
+            this.Control.TextFormatted = Html.FromHtml(this.Element!.Text);
+        }
+
+        // The link movement method makes anchors in the parsed HTML respond to taps.
+        this.Control.MovementMethod = global::Android.Text.Method.LinkMovementMethod.Instance;
+    }
+}

@@ -1,0 +1,13 @@
+using DravaLix.Mobile.Application.Abstractions.Dtos;
+using DravaLix.Sdk.Gateway.Services.Requests;
+
+namespace DravaLix.Mobile.Application.Services.Mappers.Contracts
+{
+    /// <summary>
+    /// Turns an app event date filter into a request.
+    /// </summary>
+    public interface IEventDateFilterMapper
+    {
+        EventDateFilterRequest Convert(EventDateFilter source);
+    }
+}

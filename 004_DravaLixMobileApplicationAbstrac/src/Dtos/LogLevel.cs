@@ -1,0 +1,12 @@
+namespace DravaLix.Mobile.Application.Abstractions.Dtos
+{
+    /// <summary>
+    /// Severity used by the app and payment log services.
+    /// </summary>
+    public enum LogLevel
+    {
+        Info,
+        Warning,
+        Error
+    }
+}

@@ -1,0 +1,7 @@
+namespace DravaLix.Mobile.Application.Abstractions.Platforms.Services
+{
+    public interface ICloseApplication
+    {
+        void Close();
+    }
+}

@@ -1,0 +1,10 @@
+namespace DravaLix.Mobile.Application.Abstractions.Platforms.Services
+{
+    public interface IKeyboardService
+    {
+        /// <summary>
+        /// Hides the on-screen keyboard.
+        /// </summary>
+        void HideKeyboard();
+    }
+}

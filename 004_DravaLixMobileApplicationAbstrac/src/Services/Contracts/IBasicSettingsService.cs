@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+using DravaLix.Mobile.Application.Abstractions.Dtos;
+
+namespace DravaLix.Mobile.Application.Abstractions.Services.Contracts
+{
+    public interface IBasicSettingsService
+    {
+        /// <summary>
+        /// Settings filled in by LoadBasicSettingsAsync.
+        /// </summary>
+        BasicSettings Settings { get; set; }
+
+        Task LoadBasicSettingsAsync();
+    }
+}

@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
+using DravaLix.Mobile.MVVM.Commands;
+using DravaLix.Mobile.MVVM.Extensions;
+using DravaLix.Mobile.MVVM.Models;
+using DravaLix.Mobile.MVVM.Models.DTOs;
+using DravaLix.Mobile.MVVM.Services.Tasks;
+using Microsoft.Extensions.Logging;
+
+namespace DravaLix.Mobile.MVVM.ViewModels.Base
+{
+    /// <summary>
+    /// Swipeable detail view over a list of models; each page change shows an ad and then loads
+    /// that page.
+    /// </summary>
+    public abstract class DetailCarouselBaseViewModel<TModel, TArgs> : ViewModelBase where TModel: BindableBase, new()
+                                                                                    where TArgs : INavigationArgs<TModel>
+    {
+        private DelegateCommand shareItemCommand;
+        public ICommand ShareItemCommand => shareItemCommand;
+
+        private int currentPosition;
+
+        private ObservableCollection<TModel> models;
+        public ObservableCollection<TModel> Models
+        {
+            get => models;
+            private set => this.ChangePropertyValue(ref models, value);
+        }
+
+        /// <summary>
+        /// Indexes Models directly, so CurrentPosition must lie inside Models whenever Models is
+        /// set.
+        /// </summary>
+        protected TModel Current => this.Models?[CurrentPosition];
+
+        public int CurrentPosition
+        {
+            get => currentPosition;
+            // The callback runs only when the value actually changes. The ad is awaited before
+            // LoadAsync, so the page content loads after the ad call returns.
+            set => this.ChangePropertyValue(ref currentPosition, value, async () =>
+            {
+                await iAdService.ShowAdAsync();
+
+                await LoadAsync(value);
+            });
+        }
+
+        protected DetailCarouselBaseViewModel(
+            ILogger<DetailCarouselBaseViewModel<TModel, TArgs>> iLogger,
+            ITaskHelperFactory taskHelperFactory,
+            IAdService iAdService) : base(iLogger, taskHelperFactory)
+        {
+            this.iAdService = iAdService ?? throw new System.ArgumentNullException(nameof(iAdService));
+
+            InitializeCommands();
+        }
+
+        /// <summary>
+        /// Subclasses are expected to read the navigation arguments themselves; this base only
+        /// reports success.
+        /// </summary>
+        public override async Task<bool> InitializeDataAsync(object parameter = default)
+        {
+            return true;
+        }
+
+        protected abstract Task LoadAsync(int position);
+
+        private void InitializeCommands()
+        {
+            shareItemCommand = new DelegateCommand(async () => await OnShareItem());
+        }
+
+        /// <summary>
+        /// Hook that lets subclasses filter or wrap the incoming list before it is bound.
+        /// </summary>
+        protected virtual ObservableCollection<TModel> SetModels(IList<TModel> models)
+        {
+            return models.ToObservableCollection();
+        }
+
+
+        private readonly Application.Abstractions.Platforms.Services.IAdService iAdService;
+        protected abstract Task OnShareItem();
+    }
+}

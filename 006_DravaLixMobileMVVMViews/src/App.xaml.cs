@@ -1,0 +1,270 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Web;
+using DravaLix.Framework.Abstractions;
+using DravaLix.Framework.Abstractions.Localization;
+using DravaLix.Framework.Abstractions.MainThread;
+using DravaLix.Mobile.Application.Abstractions.Options;
+using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
+using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.Application.Abstractions.Subscribers;
+using DravaLix.Mobile.MVVM.AnalyticsScreen;
+using DravaLix.Mobile.MVVM.Models.DTOs;
+using DravaLix.Mobile.MVVM.Navigation.Contracts;
+using DravaLix.Mobile.MVVM.ViewModels;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Options;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DravaLix.Mobile.MVVM.Views
+{
+    public partial class App : global::Xamarin.Forms.Application, IDisposable
+    {
+        private readonly IEnumerable<IHostedSubscriber> iHostedSubscribers;
+        private readonly ILocalization iLocalization;
+        private readonly IAppPreferences iAppPreferences;
+        private readonly IOptionsMonitor<ApplicationOptions> iApplicationOptions;
+        private readonly ILogger iLogger;
+        private readonly INavigationService iNavigationService;
+        private readonly IUserManager iUserManager;
+        private readonly IMainThread iMainThread;
+        private readonly IAnalyticsService iAnalyticsService;
+        private readonly INotificationsService iNotificationsService;
+
+        private readonly System.Threading.CancellationTokenSource cancellationTokenSource = new System.Threading.CancellationTokenSource();
+
+        private object linkOrNotification;
+
+        /// <summary>
+        /// Starts with an empty handler so invoking Starting never hits a null delegate.
+        /// </summary>
+        private event EventHandler Starting = (_, __) => { };
+
+        public App(
+            IEnumerable<IHostedSubscriber> iHostedSubscribers,
+            ILocalization iLocalization,
+            IAppPreferences iAppPreferences,
+            INavigationService iNavigationService,
+            IOptionsMonitor<ApplicationOptions> iApplicationOptions,
+            IUserManager iUserManager,
+            IMainThread iMainThread,
+            ILogger<App> iLogger,
+            IAnalyticsService iAnalyticsService,
+            INotificationsService iNotificationsService,
+            IBasicSettingsService iBasicSettingsService)
+        {
+            this.iHostedSubscribers = iHostedSubscribers ?? throw new ArgumentNullException(nameof(iHostedSubscribers));
+            this.iLocalization = iLocalization ?? throw new ArgumentNullException(nameof(iLocalization));
+            this.iAppPreferences = iAppPreferences ?? throw new ArgumentNullException(nameof(iAppPreferences));
+            this.iNavigationService = iNavigationService ?? throw new ArgumentNullException(nameof(iNavigationService));
+            this.iApplicationOptions = iApplicationOptions ?? throw new ArgumentNullException(nameof(iApplicationOptions));
+            this.iUserManager = iUserManager ?? throw new ArgumentNullException(nameof(iUserManager));
+            this.iMainThread = iMainThread ?? throw new ArgumentNullException(nameof(iMainThread));
+            this.iLogger = iLogger ?? throw new ArgumentNullException(nameof(iLogger));
+            this.iAnalyticsService = iAnalyticsService ?? throw new ArgumentNullException(nameof(iAnalyticsService));
+            this.iNotificationsService = iNotificationsService ?? throw new ArgumentNullException(nameof(iNotificationsService));
+
+            // Set before InitializeComponent so anything that reads Application.Current while the
+            // XAML resources load gets this instance.
+            global::Xamarin.Forms.Application.Current = this;
+            SetApplicationLanguage();
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// async void so the platform can call it without awaiting; exceptions are caught here
+        /// because an escaping one from an async void method cannot be observed by the caller.
+        /// </summary>
+        public async void SendOnNotificationReceived(object notification)
+        {
+            try
+            {
+                // Before OnStarting has opened the first screen there is no page to navigate from,
+                // so the notification is held and handed to InitializeAsync instead.
+                if (MainPage == null)
+                {
+                    // Only one pending item is kept; a later link or notification arriving before
+                    // startup replaces an earlier one.
+                    linkOrNotification = notification;
+                    return;
+                }
+
+                await iNavigationService.NavigateToAsync<MainMasterDetailViewModel>(notification, false);
+            }
+            catch (Exception exception)
+            {
+                iLogger.LogCritical(exception, "Failed to open the incoming notification.");
+            }
+        }
+
+        public virtual void Dispose()
+        {
+            cancellationTokenSource?.Cancel();
+            Starting -= OnStarting;
+        }
+
+        protected override void OnStart()
+        {
+            // Subscribed here and removed again in OnStarting, so the startup work runs once per
+            // OnStart call.
+            Starting += OnStarting;
+            Starting(this, EventArgs.Empty);
+        }
+
+        protected override void OnSleep()
+        {
+            if (!iHostedSubscribers.IsNullOrEmpty())
+            {
+                // Blocks the UI thread until every subscriber has stopped; each StopAsync call
+                // starts while the array is being built, so all of them run concurrently.
+                Task.WaitAll(iHostedSubscribers
+                    .Select(async x => await x.StopAsync(cancellationTokenSource.Token))
+                    .ToArray());
+                iLogger.LogInformation("HostedSubscribers stopped successfully");
+            }
+        }
+
+        protected override void OnResume()
+        {
+            if (!iHostedSubscribers.IsNullOrEmpty())
+            {
+                // Mirrors OnSleep: every subscriber is restarted concurrently and the lifecycle
+                // callback returns only after all have started.
+                Task.WaitAll(iHostedSubscribers
+                    .Select(async x => await x.StartAsync(cancellationTokenSource.Token))
+                    .ToArray());
+                iLogger.LogInformation("HostedSubscribers started successfully");
+            }
+        }
+
+        protected override void OnAppLinkRequestReceived(Uri uri)
+        {
+            // Query values are URL-decoded; a missing key reads as null.
+            NameValueCollection queryString = HttpUtility.ParseQueryString(uri.Query);
+
+            // Contains matches the segment anywhere in the path, so nested or prefixed paths also
+            // take this branch.
+            if (uri.AbsolutePath.Contains("account/manage-password"))
+            {
+                string userId = queryString["userId"];
+                string code = queryString["code"];
+                string mode = queryString["mode"];
+
+                var passwordDeepLink = new PasswordDeepLink()
+                {
+                    UserId = userId,
+                    Code = code,
+                    Mode = mode,
+                };
+
+                if (MainPage == null)
+                {
+                    linkOrNotification = passwordDeepLink;
+                    return;
+                }
+
+                // Blocks until navigation completes; navigation is assumed not to need this thread
+                // to finish, or Wait would deadlock.
+                iNavigationService.NavigateToAsync<ResetPasswordViewModel>(passwordDeepLink, false).Wait();
+                return;
+            }
+
+            if (uri.AbsolutePath.Contains("mobile-app"))
+            {
+                string section = queryString["section"];
+                string screen = queryString["screen"];
+
+                // Order matters: section first, then screen. Either may be null when its key is
+                // absent.
+                var deepLink = new[]
+                {
+                    section,
+                    screen
+                };
+
+                if (MainPage == null)
+                {
+                    linkOrNotification = deepLink;
+                    return;
+                }
+
+                iNavigationService.NavigateToAsync<MainMasterDetailViewModel>(deepLink, false).Wait();
+            }
+        }
+
+        private async void OnStarting(object sender, EventArgs args)
+        {
+            Starting -= OnStarting;
+
+            if (!iHostedSubscribers.IsNullOrEmpty())
+            {
+                InitializeHostedSubscribers();
+            }
+
+            Analytics.Current.Init();
+
+            // The pending link or notification is passed to the first navigation so the app can
+            // open straight on it; it is cleared only after this await, so items stored during
+            // startup are still picked up if they arrive before InitializeAsync reads the field.
+            await iNavigationService.InitializeAsync(linkOrNotification);
+            iAnalyticsService.SetNotificationsEnabled(iNotificationsService.HasNotificationsEnabled());
+            this.linkOrNotification = null;
+
+            RegisterFCMToken();
+        }
+
+        private void InitializeHostedSubscribers()
+        {
+            // Queued to a background task so OnStarting can go on to navigation while the
+            // subscribers start.
+            Task.Run(async () =>
+            {
+                await iMainThread.InvokeOnMainThreadAsync(() =>
+                {
+                    // Runs on the main thread and waits for every StartAsync, so the subscribers
+                    // start concurrently but the main thread is held until they all finish.
+                    Task.WaitAll(iHostedSubscribers
+                    .Select(async x => await x.StartAsync(cancellationTokenSource.Token))
+                    .ToArray());
+                    iLogger.LogInformation("HostedSubscribers initialized successfully");
+                }
+                );
+            });
+        }
+
+        private void RegisterFCMToken()
+        {
+            // Runs in the background without being awaited, so startup does not wait on
+            // registration and any failure is not seen here.
+            Task.Run(async () => await iUserManager.RegisterUserWithFCMTokenAsync());
+        }
+
+        private void SetApplicationLanguage()
+        {
+            try
+            {
+                string cultureName = iAppPreferences.CultureName;
+                // Priority: the saved preference, then the localization's current culture, then
+                // the configured default. For example, with no saved preference and no current
+                // culture, DefaultCultureName is used.
+                string currentCultureName = !cultureName.IsNullOrEmpty()
+                    ? cultureName : iLocalization.Current?.CultureName ?? iApplicationOptions.CurrentValue.DefaultCultureName;
+
+                iLocalization.Set(currentCultureName);
+                // Saves the chosen culture so the next launch takes the first branch.
+                iAppPreferences.CultureName = currentCultureName;
+                iLogger.LogInformation($"Application language set to {currentCultureName}");
+            }
+            catch (Exception exception)
+            {
+                // Caught so a bad culture name cannot stop the constructor; the app then continues
+                // with whatever language was already active.
+                iLogger.LogCritical(exception, "Failed setting Application Language.");
+            }
+        }
+    }
+}

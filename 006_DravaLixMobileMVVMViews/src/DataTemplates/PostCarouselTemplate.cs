@@ -1,0 +1,123 @@
+using System.Windows.Input;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DravaLix.Mobile.MVVM.Views.DataTemplates
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PostCarouselTemplate : Grid
+    {
+        /// <summary>
+        /// Plain properties that sit beside the bindable properties declared below. Their initial
+        /// values match those properties' defaults: false for the flags, 0 remaining and a limit of
+        /// 10.
+        /// </summary>
+        public ICommand BookmarkCommand { get; set; }
+        public ICommand ShareItemCommand { get; set; }
+        public ICommand TagTappedCommand { get; set; }
+        public ICommand SubscribeCommand { get; set; }
+        public bool ShowPayWall { get; set; } = false;
+        public int FreeRemainingArticles { get; set; } = 0;
+        public int FreeArticlesLimit { get; set; } = 10;
+        public bool ShowLimitReached { get; set; } = false;
+        public View Header { get; set; }
+
+        /// <summary>
+        /// Each propertyName string must equal its member name so that XAML and bindings resolve to
+        /// it. Renaming one side without the other breaks the lookup.
+        /// </summary>
+        public static readonly BindableProperty HeaderProperty =
+            BindableProperty.Create(
+                propertyName: "Header",
+                returnType: typeof(View),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: null,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        /// <summary>
+        /// All properties here default to TwoWay, so a value set on this control is written back to
+        /// the bound source unless a binding chooses another mode.
+        /// </summary>
+        public static readonly BindableProperty TagTappedCommandProperty =
+            BindableProperty.Create(
+                propertyName: "TagTappedCommand",
+                returnType: typeof(ICommand),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: null,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        public static readonly BindableProperty ShareItemCommandProperty =
+            BindableProperty.Create(
+                propertyName: "ShareItemCommand",
+                returnType: typeof(ICommand),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: null,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        public static readonly BindableProperty BookmarkCommandProperty =
+            BindableProperty.Create(
+                propertyName: "BookmarkCommand",
+                returnType: typeof(ICommand),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: null,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        public static readonly BindableProperty SubscribeCommandProperty =
+            BindableProperty.Create(
+                propertyName: "SubscribeCommand",
+                returnType: typeof(ICommand),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: null,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        /// <summary>
+        /// Starts at 0, so until a binding supplies a count, no free articles are remaining.
+        /// </summary>
+        public static readonly BindableProperty FreeRemainingArticlesProperty =
+            BindableProperty.Create(
+                propertyName: "FreeRemainingArticles",
+                returnType: typeof(int),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: 0,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        /// <summary>
+        /// A default of 10 allowed free articles, the same value as the FreeArticlesLimit
+        /// initializer.
+        /// </summary>
+        public static readonly BindableProperty FreeArticlesLimitProperty =
+            BindableProperty.Create(
+                propertyName: "FreeArticlesLimit",
+                returnType: typeof(int),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: 10,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        /// <summary>
+        /// Both paywall flags default to false, so neither the paywall nor the limit notice shows
+        /// until they are bound or set.
+        /// </summary>
+        public static readonly BindableProperty ShowPayWallProperty =
+            BindableProperty.Create(
+                propertyName: "ShowPayWall",
+                returnType: typeof(bool),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: false,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        public static readonly BindableProperty ShowLimitReachedProperty =
+            BindableProperty.Create(
+                propertyName: "ShowLimitReached",
+                returnType: typeof(bool),
+                declaringType: typeof(PostCarouselTemplate),
+                defaultValue: false,
+                defaultBindingMode: BindingMode.TwoWay);
+
+        public PostCarouselTemplate()
+        {
+            // Builds the child views from the compiled XAML. Child elements do not exist before
+            // this call.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base;
+using DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Contracts;
+using System.Threading.Tasks;
+using DravaLix.Mobile.MVVM.Views.Views;
+using Xamarin.Forms;
+
+namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
+{
+    /// <summary>
+    /// Route for the reset password screen; open modal pages are closed before it is pushed.
+    /// </summary>
+    public class ResetPasswordRouteStrategy : MenuRouteStrategyBase, IPageRouteStrategy
+    {
+        public override bool IsMatch(Page page) => page is ResetPasswordView;
+
+        public override async Task NavigateAsync(Page page, object parameter = null)
+        {
+            // Does nothing when reset password is already showing, so no second copy is pushed.
+            if (Application.Current.GetCurrentPage() is ResetPasswordView) return;
+
+            var navigation = Application.Current.GetNavigationView().Navigation;
+            if (navigation.ModalStack.Count > 0)
+            {
+                // Removes every modal page except the top one without animation, then pops the
+                // last one with PopModalAsync; with three modals, two are removed and one is
+                // popped.
+                while (navigation.ModalStack.Count > 1)
+                {
+                    navigation.RemovePage(navigation.ModalStack[navigation.ModalStack.Count - 2]);
+                }
+                await navigation.PopModalAsync();
+            }
+
+            await base.NavigateAsync(page, parameter);
+        }
+    }
+}

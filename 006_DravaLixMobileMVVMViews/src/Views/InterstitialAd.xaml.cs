@@ -1,0 +1,13 @@
+using DravaLix.Mobile.MVVM.Views.Base;
+using Xamarin.Forms.Xaml;
+
+namespace DravaLix.Mobile.MVVM.Views.Views
+{
+    public partial class InterstitialAdView : BaseContentPage
+    {
+        public InterstitialAdView()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using DravaLix.Framework.Abstractions.Services;
+using Microsoft.Extensions.Logging;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms.Xaml;
+
+namespace DravaLix.Mobile.MVVM.Views.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LanguageSelectorView : Base.BasePopupPage
+    {
+        #region Constructor
+        public LanguageSelectorView(ILogger<LanguageSelectorView> iLogger) : base(iLogger)
+        {
+            try
+            {
+                InitializeComponent();
+            }
+            catch (System.Exception _e)
+            {
+                // A XAML load failure is logged, not rethrown.
+                iLogger.LogError(_e, _e.Message);
+            }
+        }
+        public LanguageSelectorView() : this(ServiceLocator.Resolve<ILogger<LanguageSelectorView>>())
+        {
+
+        }
+        #endregion
+
+        protected override bool OnBackButtonPressed()
+        {
+            // Pops only when a popup is open.
+            if (PopupNavigation.Instance.PopupStack.Count > 0)
+            {
+                PopupNavigation.Instance.PopAsync();
+            }
+            // Returning true marks the back press as handled, so only the popup closes and the
+            // page beneath stays.
+            return true;
+        }
+    }
+}

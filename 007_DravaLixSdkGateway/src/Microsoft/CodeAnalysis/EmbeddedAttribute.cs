@@ -1,0 +1,9 @@
+namespace Microsoft.CodeAnalysis
+{
+    /// <summary>
+    /// Marker attribute.
+    /// </summary>
+    internal sealed class EmbeddedAttribute : global::System.Attribute
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DravaLix.Sdk.Gateway.Services.Responses
+{
+    public enum CancelSubscriptionStatusType
+    {
+        Success,
+        UserActionRequired,
+        Failed
+    }
+}

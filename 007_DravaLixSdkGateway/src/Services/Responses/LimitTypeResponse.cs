@@ -1,0 +1,12 @@
+namespace DravaLix.Sdk.Gateway.Services.Responses
+{
+    /// <summary>
+    /// Limit kinds.
+    /// </summary>
+    public enum LimitTypeResponse
+    {
+        None,
+        Static,
+        Dynamic
+    }
+}

@@ -1,0 +1,11 @@
+namespace DravaLix.Sdk.Gateway.Services.Responses
+{
+    /// <summary>
+    /// Display variants.
+    /// </summary>
+    public enum VisualizationTypeResponse
+    {
+        Default,
+        WithDiscount
+    }
+}

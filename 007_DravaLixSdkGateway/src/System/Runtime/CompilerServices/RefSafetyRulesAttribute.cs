@@ -1,0 +1,14 @@
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Module, AllowMultiple = false, Inherited = false)]
+    internal sealed partial class RefSafetyRulesAttribute : Attribute
+    {
+        /// <summary>
+        /// Stores the value passed in as Version.
+        /// </summary>
+        public RefSafetyRulesAttribute(int x)
+        {
+            Version = x;
+        }
+    }
+}

@@ -1,0 +1,173 @@
+using Android.Runtime;
+using Java.Interop;
+using System;
+
+namespace SciChart.Charting.Visuals.Annotations
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationBase']"
+	[global::Android.Runtime.Register ("com/scichart/charting/visuals/annotations/AnnotationBase", DoNotGenerateAcw=true)]
+	internal class AnnotationBaseInvoker : global::SciChart.Charting.Visuals.Annotations.AnnotationBase {
+
+		/// <summary>
+		/// Wraps a Java object whose concrete type has no managed binding of its own, so abstract
+		/// Java members can still be called through the managed base type.
+		/// </summary>
+		public AnnotationBaseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		/// <summary>
+		/// One JNI member cache per Java class; the class name must match the Register attribute
+		/// above or every lookup by id fails.
+		/// </summary>
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/scichart/charting/visuals/annotations/AnnotationBase", typeof (AnnotationBaseInvoker));
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		/// <summary>
+		/// Reports this invoker type so the runtime can tell managed subclasses apart from the
+		/// bound Java class itself.
+		/// </summary>
+		protected override Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationBase']/method[@name='initPlacementStrategy' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.strategyManager.CoordinateSystem']]"
+		[global::Android.Runtime.Register ("initPlacementStrategy", "(Lcom/scichart/charting/strategyManager/CoordinateSystem;)Lcom/scichart/charting/visuals/annotations/IAnnotationPlacementStrategy;", "GetInitPlacementStrategy_Lcom_scichart_charting_strategyManager_CoordinateSystem_Handler")]
+		protected override unsafe global::SciChart.Charting.Visuals.Annotations.IAnnotationPlacementStrategy InitPlacementStrategy (global::SciChart.Charting.StrategyManager.CoordinateSystem newCoordinateSystem)
+		{
+			// The id is the Java name followed by its JNI signature; both must match the Java
+			// method exactly or the lookup fails at run time.
+			const string __id = "initPlacementStrategy.(Lcom/scichart/charting/strategyManager/CoordinateSystem;)Lcom/scichart/charting/visuals/annotations/IAnnotationPlacementStrategy;";
+			try {
+				// One slot per Java parameter; stackalloc keeps the argument block off the managed
+				// heap for the length of the call.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null coordinate system is passed to Java as a null reference rather than
+				// throwing on the managed side.
+				__args [0] = new JniArgumentValue ((newCoordinateSystem == null) ? IntPtr.Zero : ((global::Java.Lang.Object) newCoordinateSystem).Handle);
+				// Abstract dispatch lets Java choose the implementation, since this invoker has
+				// none of its own.
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				// The returned local reference is handed over and released here; a null result
+				// comes back as null.
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.IAnnotationPlacementStrategy> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Keeps the argument's managed peer reachable until Java has finished with the
+				// handle taken from it.
+				global::System.GC.KeepAlive (newCoordinateSystem);
+			}
+		}
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationCoordinateMode']"
+	[global::Android.Runtime.Register ("com/scichart/charting/visuals/annotations/AnnotationCoordinateMode", DoNotGenerateAcw=true)]
+	public sealed class AnnotationCoordinateMode : global::Java.Lang.Enum {
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationCoordinateMode']/field[@name='Absolute']"
+		[Register ("Absolute")]
+		public static global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode Absolute {
+			// Each read fetches the static enum constant from Java again and wraps it, so compare
+			// the values with Equals, not by reference.
+			get {
+				const string __id = "Absolute.Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;";
+				var __rm = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationCoordinateMode']/field[@name='Relative']"
+		[Register ("Relative")]
+		public static global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode Relative {
+			get {
+				const string __id = "Relative.Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;";
+				var __rm = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationCoordinateMode']/field[@name='RelativeX']"
+		[Register ("RelativeX")]
+		public static global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode RelativeX {
+			get {
+				const string __id = "RelativeX.Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;";
+				var __rm = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationCoordinateMode']/field[@name='RelativeY']"
+		[Register ("RelativeY")]
+		public static global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode RelativeY {
+			get {
+				const string __id = "RelativeY.Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;";
+				var __rm = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		/// <summary>
+		/// Handle of the Java class, resolved once and held by the member cache.
+		/// </summary>
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		/// <summary>
+		/// ThresholdClass and ThresholdType let the runtime tell whether a call comes from this
+		/// exact type or from a managed subclass.
+		/// </summary>
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal AnnotationCoordinateMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>
+		/// Shared by every accessor in this class; the class name must match the Register
+		/// attribute.
+		/// </summary>
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/visuals/annotations/AnnotationCoordinateMode", typeof (AnnotationCoordinateMode));
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationCoordinateMode']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;", "")]
+		public static unsafe global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode ValueOf (string name)
+		{
+			// The managed string is copied into a new Java string, which is a local reference that
+			// has to be freed.
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				// Java's valueOf throws for a name that is not a declared constant; matching is
+				// exact and case-sensitive.
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;", __args);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Frees the local string reference whether or not the call threw, so repeated
+				// calls do not fill the local reference table.
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationCoordinateMode']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;", "")]
+		public static unsafe global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode [] Values ()
+		{
+			// Java returns a new array on each call, so changing its contents leaves the enum
+			// itself untouched.
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/scichart/charting/visuals/annotations/AnnotationCoordinateMode;", null);
+			// Copies the Java array into a managed array and releases the local reference to it.
+			return (global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::SciChart.Charting.Visuals.Annotations.AnnotationCoordinateMode));
+		}
+	}
+}

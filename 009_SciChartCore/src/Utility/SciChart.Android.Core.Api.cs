@@ -1,0 +1,744 @@
+using System;
+using Android.Runtime;
+
+namespace SciChart.Core.Utility;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher']"
+[global::Android.Runtime.Register ("com/scichart/core/utility/Dispatcher", DoNotGenerateAcw=true)]
+public class Dispatcher : global::Java.Lang.Object {
+
+	/// <summary>
+	/// Managed view of the Java Dispatcher class. Every member forwards over JNI to a static method
+	/// on that class, so the scheduling behaviour itself lives on the Java side. class_ref returns
+	/// the JNI handle of that class and hides the base member of the same name.
+	/// </summary>
+	internal static new IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	/// <summary>
+	/// Together with ThresholdType, tells the runtime which class these members were bound for, so
+	/// that a managed subclass can be told apart from this type.
+	/// </summary>
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	/// <summary>
+	/// Wraps a Java object that already exists; no new Java object is created. The runtime calls
+	/// this when a reference comes back from Java.
+	/// </summary>
+	protected Dispatcher (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[global::Android.Runtime.Register (".ctor", "()V", "")]
+	public unsafe Dispatcher () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		// If a handle is already attached, a Java object already exists for this peer, for
+		// instance when the Java side created it and the runtime is building the managed wrapper.
+		// Creating another one here would leave two Java objects behind one managed instance.
+		if (Handle != IntPtr.Zero)
+			return;
+
+		// Passing this.GetType() rather than a fixed type lets a managed subclass get an instance
+		// of its own Java peer class instead of a plain Dispatcher.
+		global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+		// SetHandle has to run before FinishCreateInstance, because that step runs the Java
+		// constructor on the object this peer refers to. TransferLocalRef hands the local
+		// reference to the peer, so nothing else may delete it.
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+	}
+
+	/// <summary>
+	/// Caches the class and member lookups for this Java type. Every call in the class resolves its
+	/// id through this instance, so it must name the same Java class as the Register attribute.
+	/// </summary>
+	internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/Dispatcher", typeof (Dispatcher));
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher']/method[@name='isUiThread' and count(parameter)=0]"
+	public static bool IsUiThread {
+		[global::Android.Runtime.Register ("isUiThread", "()Z", "GetIsUiThreadHandler")]
+		get {
+			// The Java method takes no arguments, so null stands in for the parameter array.
+			return _members.StaticMethods.InvokeBooleanMethod ("isUiThread.()Z", null);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher']/method[@name='cancel' and count(parameter)=1 and parameter[1][@type='java.lang.Runnable']]"
+	[global::Android.Runtime.Register ("cancel", "(Ljava/lang/Runnable;)V", "")]
+	public static unsafe void Cancel (global::Java.Lang.IRunnable? runnable)
+	{
+		// The id has the form "name.signature" and must stay identical to the signature in the
+		// Register attribute above. A mismatch makes the method lookup fail when the call is made,
+		// not when the code is built.
+		const string __id = "cancel.(Ljava/lang/Runnable;)V";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		// The cast requires every IRunnable passed in to derive from Java.Lang.Object. Any other
+		// implementation throws InvalidCastException here, before anything is posted or cancelled.
+		// Null reaches Java as a null reference.
+		__parameters [0] = new global::Java.Interop.JniArgumentValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+		_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+		// Keeps the managed runnable reachable until the Java call has returned. Without it, the
+		// wrapper could be collected and its Java object released while only the raw handle from
+		// the previous lines is still in use.
+		global::System.GC.KeepAlive (runnable);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher']/method[@name='postDelayedOnUiThread' and count(parameter)=2 and parameter[1][@type='java.lang.Runnable'] and parameter[2][@type='long']]"
+	[global::Android.Runtime.Register ("postDelayedOnUiThread", "(Ljava/lang/Runnable;J)V", "")]
+	public static unsafe void PostDelayedOnUiThread (global::Java.Lang.IRunnable? runnable, long delay)
+	{
+		const string __id = "postDelayedOnUiThread.(Ljava/lang/Runnable;J)V";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+		// The delay is sent as a JNI long (J in the signature), so the full 64-bit value reaches
+		// Java with no narrowing.
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (delay);
+		_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+		global::System.GC.KeepAlive (runnable);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher']/method[@name='postOnUiThread' and count(parameter)=1 and parameter[1][@type='java.lang.Runnable']]"
+	[global::Android.Runtime.Register ("postOnUiThread", "(Ljava/lang/Runnable;)V", "")]
+	public static unsafe void PostOnUiThread (global::Java.Lang.IRunnable? runnable)
+	{
+		const string __id = "postOnUiThread.(Ljava/lang/Runnable;)V";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+		_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+		global::System.GC.KeepAlive (runnable);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher']/method[@name='runOnUiThread' and count(parameter)=1 and parameter[1][@type='java.lang.Runnable']]"
+	[global::Android.Runtime.Register ("runOnUiThread", "(Ljava/lang/Runnable;)V", "")]
+	public static unsafe void RunOnUiThread (global::Java.Lang.IRunnable? runnable)
+	{
+		const string __id = "runOnUiThread.(Ljava/lang/Runnable;)V";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+		_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+		global::System.GC.KeepAlive (runnable);
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.InvalidateRunnable']"
+	[global::Android.Runtime.Register ("com/scichart/core/utility/Dispatcher$InvalidateRunnable", DoNotGenerateAcw=true)]
+	public sealed class InvalidateRunnable : global::Java.Lang.Object, global::Java.Lang.IRunnable {
+
+		/// <summary>
+		/// A Java Runnable bound to one view. Because it derives from Java.Lang.Object, it can be
+		/// handed to the Dispatcher post and cancel methods without failing their cast.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Internal because the class is sealed. The runtime uses it to wrap a Java instance it
+		/// receives, and no Java constructor runs.
+		/// </summary>
+		internal InvalidateRunnable (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.InvalidateRunnable']/constructor[@name='Dispatcher.InvalidateRunnable' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[global::Android.Runtime.Register (".ctor", "(Landroid/view/View;)V", "")]
+		public unsafe InvalidateRunnable (global::Android.Views.View view) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+			// A null view is forwarded as a Java null; what the Java constructor does with it is
+			// decided there.
+			__parameters [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/View;)V", this.GetType (), __parameters);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;)V", this, __parameters);
+			// Keeps the view's wrapper alive until both creation steps that read its handle have
+			// finished.
+			global::System.GC.KeepAlive (view);
+		}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/Dispatcher$InvalidateRunnable", typeof (InvalidateRunnable));
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.InvalidateRunnable']/method[@name='run' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("run", "()V", "")]
+		public unsafe void Run ()
+		{
+			const string __id = "run.()V";
+			// Abstract dispatch calls run() virtually on the Java object, so the Java class's own
+			// implementation is the one that executes.
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.InvisibleRunnable']"
+	[global::Android.Runtime.Register ("com/scichart/core/utility/Dispatcher$InvisibleRunnable", DoNotGenerateAcw=true)]
+	public sealed class InvisibleRunnable : global::Java.Lang.Object, global::Java.Lang.IRunnable {
+
+		/// <summary>
+		/// Same shape as InvalidateRunnable: a Java Runnable built around one view, usable with the
+		/// Dispatcher methods.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal InvisibleRunnable (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.InvisibleRunnable']/constructor[@name='Dispatcher.InvisibleRunnable' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[global::Android.Runtime.Register (".ctor", "(Landroid/view/View;)V", "")]
+		public unsafe InvisibleRunnable (global::Android.Views.View view) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips construction when the runtime already attached a Java object to this wrapper.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__parameters [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/View;)V", this.GetType (), __parameters);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;)V", this, __parameters);
+			// Holds the view until the Java constructor has used its handle.
+			global::System.GC.KeepAlive (view);
+		}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/Dispatcher$InvisibleRunnable", typeof (InvisibleRunnable));
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.InvisibleRunnable']/method[@name='run' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("run", "()V", "")]
+		public unsafe void Run ()
+		{
+			const string __id = "run.()V";
+			// Runs the Java run() on the calling thread; posting it through Dispatcher is what
+			// moves it to another thread.
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.RequestLayoutRunnable']"
+	[global::Android.Runtime.Register ("com/scichart/core/utility/Dispatcher$RequestLayoutRunnable", DoNotGenerateAcw=true)]
+	public sealed class RequestLayoutRunnable : global::Java.Lang.Object, global::Java.Lang.IRunnable {
+
+		/// <summary>
+		/// A Java Runnable built around one view, in the same form as the other nested runnables.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal RequestLayoutRunnable (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.RequestLayoutRunnable']/constructor[@name='Dispatcher.RequestLayoutRunnable' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[global::Android.Runtime.Register (".ctor", "(Landroid/view/View;)V", "")]
+		public unsafe RequestLayoutRunnable (global::Android.Views.View view) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__parameters [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/View;)V", this.GetType (), __parameters);
+			// The peer takes over the local reference here; FinishCreateInstance then needs that
+			// handle to invoke the Java constructor.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;)V", this, __parameters);
+			global::System.GC.KeepAlive (view);
+		}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/Dispatcher$RequestLayoutRunnable", typeof (RequestLayoutRunnable));
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.RequestLayoutRunnable']/method[@name='run' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("run", "()V", "")]
+		public unsafe void Run ()
+		{
+			const string __id = "run.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.VisibleRunnable']"
+	[global::Android.Runtime.Register ("com/scichart/core/utility/Dispatcher$VisibleRunnable", DoNotGenerateAcw=true)]
+	public sealed class VisibleRunnable : global::Java.Lang.Object, global::Java.Lang.IRunnable {
+
+		/// <summary>
+		/// A Java Runnable built around one view, in the same form as the other nested runnables.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal VisibleRunnable (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.VisibleRunnable']/constructor[@name='Dispatcher.VisibleRunnable' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[global::Android.Runtime.Register (".ctor", "(Landroid/view/View;)V", "")]
+		public unsafe VisibleRunnable (global::Android.Views.View view) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__parameters [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/View;)V", this.GetType (), __parameters);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;)V", this, __parameters);
+			// Keeps the view reachable until the Java constructor has returned.
+			global::System.GC.KeepAlive (view);
+		}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/Dispatcher$VisibleRunnable", typeof (VisibleRunnable));
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher.VisibleRunnable']/method[@name='run' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("run", "()V", "")]
+		public unsafe void Run ()
+		{
+			const string __id = "run.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+	}
+}
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']"
+[global::Android.Runtime.Register ("com/scichart/core/utility/DoubleUtil", DoNotGenerateAcw=true)]
+public class DoubleUtil : global::Java.Lang.Object {
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/field[@name='EPSILON']"
+	[global::Android.Runtime.Register ("EPSILON")]
+	public const double Epsilon = (double) 1E-15;
+	/// <summary>
+	/// Epsilon is a C# const, so its value is copied into any code that reads it. Changing it here
+	/// alters only managed callers after they rebuild; the Java field keeps its own value. For
+	/// scale, 0.1 + 0.2 - 0.3 evaluates to about 5.55E-17 in double arithmetic, far below 1E-15.
+	/// The methods below forward to static Java methods and take only primitives, so none of them
+	/// needs GC.KeepAlive.
+	/// </summary>
+	internal static new IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected DoubleUtil (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[global::Android.Runtime.Register (".ctor", "()V", "")]
+	public unsafe DoubleUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+	}
+
+	/// <summary>
+	/// Lookup cache for the Java class; every id below must match a method declared on that class.
+	/// </summary>
+	internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/DoubleUtil", typeof (DoubleUtil));
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='isDivisibleBy' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
+	[global::Android.Runtime.Register ("isDivisibleBy", "(DD)Z", "")]
+	public static unsafe bool IsDivisibleBy (double value, double divisor)
+	{
+		const string __id = "isDivisibleBy.(DD)Z";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		// Doubles pass through unchanged, including NaN and infinities. How such values are
+		// treated is decided by the Java method.
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (divisor);
+		// The Java boolean is returned as it is, with no further check on the managed side.
+		var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='isPowerOf' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+	[global::Android.Runtime.Register ("isPowerOf", "(DDD)Z", "")]
+	public static unsafe bool IsPowerOf (double value, double power, double logBase)
+	{
+		const string __id = "isPowerOf.(DDD)Z";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [3];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (power);
+		__parameters [2] = new global::Java.Interop.JniArgumentValue (logBase);
+		var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='isRealNumber' and count(parameter)=1 and parameter[1][@type='double']]"
+	[global::Android.Runtime.Register ("isRealNumber", "(D)Z", "")]
+	public static unsafe bool IsRealNumber (double number)
+	{
+		const string __id = "isRealNumber.(D)Z";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (number);
+		var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='isZero' and count(parameter)=1 and parameter[1][@type='double']]"
+	[global::Android.Runtime.Register ("isZero", "(D)Z", "")]
+	public static unsafe bool IsZero (double number)
+	{
+		const string __id = "isZero.(D)Z";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (number);
+		var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='log' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
+	[global::Android.Runtime.Register ("log", "(DD)D", "")]
+	public static unsafe double Log (double value, double @base)
+	{
+		// @base is needed only because base is a C# keyword; it becomes the second double in the
+		// Java call.
+		const string __id = "log.(DD)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (@base);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='round' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='int']]"
+	[global::Android.Runtime.Register ("round", "(DI)D", "")]
+	public static unsafe double Round (double value, int decimals)
+	{
+		const string __id = "round.(DI)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (decimals);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='roundDown' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
+	[global::Android.Runtime.Register ("roundDown", "(DD)D", "")]
+	public static unsafe double RoundDown (double value, double nearest)
+	{
+		const string __id = "roundDown.(DD)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (nearest);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='roundDownPower' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+	[global::Android.Runtime.Register ("roundDownPower", "(DDD)D", "")]
+	public static unsafe double RoundDownPower (double value, double power, double logBase)
+	{
+		const string __id = "roundDownPower.(DDD)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [3];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (power);
+		__parameters [2] = new global::Java.Interop.JniArgumentValue (logBase);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='roundOff' and count(parameter)=1 and parameter[1][@type='double']]"
+	[global::Android.Runtime.Register ("roundOff", "(D)D", "")]
+	public static unsafe double RoundOff (double value)
+	{
+		const string __id = "roundOff.(D)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='roundOff' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='int'] and parameter[3][@type='boolean']]"
+	[global::Android.Runtime.Register ("roundOff", "(DIZ)D", "")]
+	public static unsafe double RoundOff (double value, int decimals, bool toNearest)
+	{
+		// This id differs from the single-argument RoundOff only by its signature. Each overload
+		// must keep its own, or both calls would resolve to the same Java method.
+		const string __id = "roundOff.(DIZ)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [3];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (decimals);
+		// toNearest crosses as a Java boolean (Z in the signature).
+		__parameters [2] = new global::Java.Interop.JniArgumentValue (toNearest);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='roundUp' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
+	[global::Android.Runtime.Register ("roundUp", "(DD)D", "")]
+	public static unsafe double RoundUp (double value, double nearest)
+	{
+		const string __id = "roundUp.(DD)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (nearest);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='DoubleUtil']/method[@name='roundUpPower' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+	[global::Android.Runtime.Register ("roundUpPower", "(DDD)D", "")]
+	public static unsafe double RoundUpPower (double value, double power, double logBase)
+	{
+		// Three doubles in the order value, power, logBase. The Java method reads them by
+		// position, so the slot order must match the signature.
+		const string __id = "roundUpPower.(DDD)D";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [3];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue (power);
+		__parameters [2] = new global::Java.Interop.JniArgumentValue (logBase);
+		var __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __parameters);
+		return __rm;
+	}
+
+}
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']"
+[global::Android.Runtime.Register ("com/scichart/core/utility/Guard", DoNotGenerateAcw=true)]
+public class Guard : global::Java.Lang.Object {
+
+	/// <summary>
+	/// Argument checks forwarded to static methods on the Java Guard class. Any exception the Java
+	/// method throws propagates out of these calls as a managed exception.
+	/// </summary>
+	internal static new IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected Guard (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	[global::Android.Runtime.Register (".ctor", "()V", "")]
+	public unsafe Guard () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+	}
+
+	/// <summary>
+	/// Lookup cache for the Java Guard class used by every call below.
+	/// </summary>
+	internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/Guard", typeof (Guard));
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='argumentIsNotNan' and count(parameter)=1 and parameter[1][@type='double']]"
+	[global::Android.Runtime.Register ("argumentIsNotNan", "(D)V", "")]
+	public static unsafe void ArgumentIsNotNan (double doubleValue)
+	{
+		const string __id = "argumentIsNotNan.(D)V";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		// The value is sent as is; whether NaN is rejected is decided by the Java method.
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (doubleValue);
+		_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='argumentIsRealNumber' and count(parameter)=1 and parameter[1][@type='double']]"
+	[global::Android.Runtime.Register ("argumentIsRealNumber", "(D)V", "")]
+	public static unsafe void ArgumentIsRealNumber (double doubleValue)
+	{
+		const string __id = "argumentIsRealNumber.(D)V";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [1];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue (doubleValue);
+		_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='as' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Class&lt;T&gt;']]"
+	[global::Android.Runtime.Register ("as", "(Ljava/lang/Object;Ljava/lang/Class;)Ljava/lang/Object;", "")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	public static unsafe global::Java.Lang.Object? As (global::Java.Lang.Object? arg, global::Java.Lang.Class? type)
+	{
+		const string __id = "as.(Ljava/lang/Object;Ljava/lang/Class;)Ljava/lang/Object;";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		// arg is already a Java.Lang.Object, so its handle is used directly. type is cast to reach
+		// the same Handle member.
+		__parameters [0] = new global::Java.Interop.JniArgumentValue ((arg == null) ? IntPtr.Zero : arg.Handle);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+		var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __parameters);
+		// TransferLocalRef lets the wrapper take over the returned local reference. A null result
+		// handle gives back null.
+		var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		// Both arguments stay reachable until after the returned reference has been wrapped.
+		global::System.GC.KeepAlive (arg);
+		global::System.GC.KeepAlive (type);
+		return __ret;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='instanceOf' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Class&lt;T&gt;']]"
+	[global::Android.Runtime.Register ("instanceOf", "(Ljava/lang/Object;Ljava/lang/Class;)Ljava/lang/Object;", "")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	public static unsafe global::Java.Lang.Object InstanceOf (global::Java.Lang.Object? arg, global::Java.Lang.Class type)
+	{
+		const string __id = "instanceOf.(Ljava/lang/Object;Ljava/lang/Class;)Ljava/lang/Object;";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue ((arg == null) ? IntPtr.Zero : arg.Handle);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+		var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __parameters);
+		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='instanceOf' and count(parameter)=3 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Class&lt;T&gt;'] and parameter[3][@type='java.lang.String']]"
+	[global::Android.Runtime.Register ("instanceOf", "(Ljava/lang/Object;Ljava/lang/Class;Ljava/lang/String;)Ljava/lang/Object;", "")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	public static unsafe global::Java.Lang.Object InstanceOf (global::Java.Lang.Object? arg, global::Java.Lang.Class type, string errorMessage)
+	{
+		const string __id = "instanceOf.(Ljava/lang/Object;Ljava/lang/Class;Ljava/lang/String;)Ljava/lang/Object;";
+		// The message becomes a Java string through a local reference. It is created before the
+		// try, so if the conversion itself throws there is nothing to delete.
+		IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
+		try {
+			global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [3];
+			__parameters [0] = new global::Java.Interop.JniArgumentValue ((arg == null) ? IntPtr.Zero : arg.Handle);
+			__parameters [1] = new global::Java.Interop.JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			__parameters [2] = new global::Java.Interop.JniArgumentValue (native_errorMessage);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __parameters);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			// Runs even when the Java check throws, so repeated failing checks do not fill the
+			// local reference table.
+			JNIEnv.DeleteLocalRef (native_errorMessage);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='instanceOfAndNotNull' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Class&lt;T&gt;']]"
+	[global::Android.Runtime.Register ("instanceOfAndNotNull", "(Ljava/lang/Object;Ljava/lang/Class;)Ljava/lang/Object;", "")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	public static unsafe global::Java.Lang.Object InstanceOfAndNotNull (global::Java.Lang.Object? arg, global::Java.Lang.Class type)
+	{
+		const string __id = "instanceOfAndNotNull.(Ljava/lang/Object;Ljava/lang/Class;)Ljava/lang/Object;";
+		global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+		__parameters [0] = new global::Java.Interop.JniArgumentValue ((arg == null) ? IntPtr.Zero : arg.Handle);
+		__parameters [1] = new global::Java.Interop.JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+		var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __parameters);
+		var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		global::System.GC.KeepAlive (arg);
+		global::System.GC.KeepAlive (type);
+		return __ret;
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='isTrue' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='java.lang.String']]"
+	[global::Android.Runtime.Register ("isTrue", "(ZLjava/lang/String;)V", "")]
+	public static unsafe void IsTrue (bool value, string message)
+	{
+		const string __id = "isTrue.(ZLjava/lang/String;)V";
+		// Converted before the try; if this conversion fails, no local reference exists yet.
+		IntPtr native_message = JNIEnv.NewString (message);
+		try {
+			global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+			// The condition crosses as a Java boolean alongside the message.
+			__parameters [0] = new global::Java.Interop.JniArgumentValue (value);
+			__parameters [1] = new global::Java.Interop.JniArgumentValue (native_message);
+			_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+		} finally {
+			// Frees the message reference whether the check passed or threw.
+			JNIEnv.DeleteLocalRef (native_message);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Guard']/method[@name='notNull' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.String']]"
+	[global::Android.Runtime.Register ("notNull", "(Ljava/lang/Object;Ljava/lang/String;)V", "")]
+	public static unsafe void NotNull (global::Java.Lang.Object? arg, string message)
+	{
+		const string __id = "notNull.(Ljava/lang/Object;Ljava/lang/String;)V";
+		IntPtr native_message = JNIEnv.NewString (message);
+		try {
+			global::Java.Interop.JniArgumentValue* __parameters = stackalloc global::Java.Interop.JniArgumentValue [2];
+			__parameters [0] = new global::Java.Interop.JniArgumentValue ((arg == null) ? IntPtr.Zero : arg.Handle);
+			__parameters [1] = new global::Java.Interop.JniArgumentValue (native_message);
+			_members.StaticMethods.InvokeVoidMethod (__id, __parameters);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_message);
+			// Inside the finally so that arg stays reachable for the whole call, including when
+			// the Java side throws.
+			global::System.GC.KeepAlive (arg);
+		}
+	}
+
+}
