@@ -9,5 +9,23 @@ namespace System
             else
                 return null;
         }
+
+        /// <summary>
+        /// True when the text is a plain e-mail address; the trimmed address is returned.
+        /// </summary>
+        public static bool TryParseEmail(this string text, out string email)
+        {
+            email = null;
+            var candidate = text?.Trim();
+
+            if (string.IsNullOrEmpty(candidate)
+                || !System.Net.Mail.MailAddress.TryCreate(candidate, out var address)
+                || address.Address != candidate
+                || !address.Host.Contains('.'))
+                return false;
+
+            email = address.Address;
+            return true;
+        }
     }
 }

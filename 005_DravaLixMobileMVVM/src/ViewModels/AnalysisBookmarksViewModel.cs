@@ -6,12 +6,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
     using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
     using DravaLix.Mobile.MVVM.Mappers.Contracts;
     using DravaLix.Mobile.MVVM.Models;
-    using DravaLix.Mobile.MVVM.Models.SearchFilters;
     using DravaLix.Mobile.MVVM.Navigation.Contracts;
     using DravaLix.Mobile.MVVM.Resources.Localization;
     using DravaLix.Mobile.MVVM.Services.Tasks;
     using DravaLix.Mobile.MVVM.ViewModels.Base;
-    using DravaLix.Mobile.MVVM.ViewModels.Base.Selectors;
     using Microsoft.Extensions.Logging;
     using System.Collections.Generic;
 

@@ -219,7 +219,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private async Task<ObservableCollection<CalendarDayModel>> GetCalendaryModels(IEnumerable<EventDate> eventDates)
         {
-            var userEventFollows = await iUserManager.GetUserEventFollowsAsync();
+            var userEventFollows = await iUserManager.GetCalendarEventFollowAsync();
             var models = eventDates.Select(x =>
             {
                 // Each event is checked against the whole follow list, so the cost is events ×

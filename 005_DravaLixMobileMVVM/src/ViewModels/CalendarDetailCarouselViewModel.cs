@@ -70,6 +70,14 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         }
 
+        /// <summary>
+        /// Reports the opened event under this screen's name.
+        /// </summary>
+        private void Track(EventDateModel item)
+        {
+            AnalyticsScreen.Analytics.Current.TrackContent(GetType().Name, nameof(HtmlStylerInputType.Calendar), null, null);
+        }
+
         private async Task LoadEventDataAsync(EventDateModel item)
         {
             // Event is assigned first because the next steps read it. If a later step fails, Event

@@ -195,7 +195,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         protected override async Task OnSearchTappedAsync()
         {
             // Search opens the tabbed search screen with no starting tag.
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(parameterData: null, animated: true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 return;
             }
             var postSimpleNavigation = CreatePostSimpleNavigation(selectedItem, posts);
-            await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, animated: true);
+            await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, true);
             // SelectedPost is cleared after the detail screen is pushed, so tapping the same item
             // again still counts as a new selection.
             SelectedPost = null;
@@ -233,7 +233,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 return;
             }
             var postSimpleNavigation = CreatePostSimpleNavigation(highlightItem, highlightPosts);
-            await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, animated: true);
+            await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, true);
             SelectedPost = null;
         }
 
@@ -304,7 +304,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             // Here the tapped tag is passed as the navigation parameter, unlike
             // OnSearchTappedAsync, which passes none.
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(tag, animated: true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(tag, true);
         }
 
         #endregion

@@ -155,7 +155,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // The tag from the returning view opens the tabbed search screen already filtered
                 // by that tag.
-                await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(tag, animated: true);
+                await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(tag, true);
             }
         }
 
@@ -166,7 +166,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         protected override async Task OnSearchTappedAsync()
         {
             // A plain search tap opens the tabbed search with no tag.
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(parameterData: null, animated: true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
              // Detail navigation goes to the crypto carousel, so the opened article follows the
              // crypto culture fallback.
-             await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, animated: true);
+             await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, true);
         }
 
         #endregion

@@ -138,8 +138,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                                 // The main screen opens first and the deletion disclaimer is
                                 // pushed over it, so closing the disclaimer lands on the main
                                 // screen.
-                                await iNavigationService.NavigateToAsync<MainMasterDetailViewModel>(animated: true);
-                                await iNavigationService.NavigateToAsync<DeleteAccountDisclaimerTooltipViewModel>(animated: true);
+                                await iNavigationService.NavigateToAsync<MainMasterDetailViewModel>(null, true);
+                                await iNavigationService.NavigateToAsync<DeleteAccountDisclaimerTooltipViewModel>(null, true);
                                 // Success returns early, so GoBackToRootAsync never runs after
                                 // these navigations.
                                 return;

@@ -83,7 +83,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             CreateNewAccountCommand = new DelegateCommand(async () =>
             {
                 // Creating a new account opens the login screen on top of the tooltip.
-                await iNavigationService.NavigateToAsync<LoginViewModel>(animated: true);
+                await iNavigationService.NavigateToAsync<LoginViewModel>(null, true);
             });
         }
 

@@ -64,7 +64,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             { 
                 // Confirming goes to the screen that performs the deletion, through the login flow
                 // it inherits.
-                await iNavigationService.NavigateToAsync<DeleteAccountConfirmViewModel>(animated: true); 
+                await iNavigationService.NavigateToAsync<DeleteAccountConfirmViewModel>(null, true); 
             });
         }
         /// <summary>

@@ -109,7 +109,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #region PostListViewModel overrides
         protected override async Task OnSearchTappedAsync()
         {
-            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(navigateBack: true);
+            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>

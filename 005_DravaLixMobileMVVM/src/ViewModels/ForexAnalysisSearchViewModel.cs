@@ -139,7 +139,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override async Task OnSearchTappedAsync()
         {
-            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(navigateBack: true);
+            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>

@@ -109,7 +109,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         /// </summary>
         protected override async Task OnSearchTappedAsync()
         {
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(navigateBack: true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
         }
 
         protected override async Task OnItemTappedAsync(SimplePostModel selectedItem, IEnumerable<SimplePostModel> posts)

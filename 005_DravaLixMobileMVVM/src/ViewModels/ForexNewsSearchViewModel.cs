@@ -133,7 +133,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override async Task OnSearchTappedAsync()
         {
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(navigateBack: true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
-using DravaLix.Mobile.MVVM.Navigation.Navigators;
-using DravaLix.Mobile.MVVM.Navigation.Navigators.Base;
 using DravaLix.Mobile.MVVM.Services.Tasks;
 using DravaLix.Mobile.MVVM.ViewModels.Base;
 using Microsoft.Extensions.Logging;

@@ -61,7 +61,16 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #endregion
 
         #region Inherited Methods
+        /// <summary>
+        /// Lists the supported languages with the current culture ticked.
+        /// </summary>
+        public override Task<bool> InitializeDataAsync(object parameter = null)
+        {
+            SelectedCulture = iLocalization.Current.CultureName;
+            AddSupportedLanguages();
 
+            return Task.FromResult(true);
+        }
         #endregion
 
         #region Methods

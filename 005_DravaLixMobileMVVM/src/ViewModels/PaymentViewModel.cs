@@ -497,6 +497,49 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             }
         }
 
+        /// <summary>
+        /// Offered after the store charged but the backend did not register the purchase: asks
+        /// the store of this device to restore it for the active campaign, then continues as after
+        /// a purchase.
+        /// </summary>
+        private async Task OnRestorePurchaseAsync()
+        {
+            try
+            {
+                var user = await iUserManager.GetCurrentUserAsync();
+                var campaign = iCampaignSubscriptionService.GetActiveCampaign();
+                bool restored;
+
+                using (iAlert.Loading(AppResources.RestoringPurchases))
+                {
+                    restored = IsApplePaymentSupported
+                        ? await iApplePaymentService.RestorePurchasesAsync(user, campaign)
+                        : await iGooglePaymentService.RestorePurchasesAsync(user, campaign);
+                }
+
+                if (restored)
+                {
+                    IsRestorePurchase = false;
+                    DidPaymentFail = false;
+                    await iNavigationService.GoBackToRootAsync();
+                    await iNavigationService.NavigateToAsync<WelcomeViewModel>(user?.Email, false);
+                }
+                else
+                {
+                    await iAlert.ShowAsync(AppResources.Error, AppResources.ErrorRestorePurchase, AppResources.Ok);
+                }
+            }
+            catch (Exception ex)
+            {
+                this.iLogger.LogError(ex, ex.Message);
+                await iAlert.ShowAsync(AppResources.Error, AppResources.ErrorRestorePurchase, AppResources.Ok);
+            }
+            finally
+            {
+                iAlert.HideLoading();
+            }
+        }
+
         private async Task OnSendEmailAsync()
         {
             // The email is composed with an empty subject and body, addressed to all configured

@@ -10,9 +10,6 @@ using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.Services.Tasks;
 using DravaLix.Mobile.MVVM.ViewModels.Base;
-using DravaLix.Mobile.MVVM.ViewModels.Login;
-using DravaLix.Mobile.MVVM.ViewModels.Payment;
-using DravaLix.Mobile.MVVM.ViewModels.Startup;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using OperationResult;
@@ -21,7 +18,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using static DravaLix.Mobile.Application.Abstractions.Enums.Enums;
 
 namespace DravaLix.Mobile.MVVM.ViewModels
 {

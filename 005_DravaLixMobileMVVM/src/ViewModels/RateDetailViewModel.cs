@@ -329,6 +329,36 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             return iNavigationService.NavigateToAsync<LiveChartViewModel>(asset, true);
         }
 
+        /// <summary>
+        /// One tab per indicator period, in the order the service returns them; the tabs and
+        /// contents keep their previous values when nothing comes back.
+        /// </summary>
+        private async Task LoadTechnicalIndicatorsAsync(TickModel sourceTick)
+        {
+            var indicators = (await iMarketToolsAppService.GetTechnicalIndicatorsAsync(sourceTick.AssetId))?.ToList();
+
+            TechIndicatorsDidLoad = indicators?.Count > 0;
+
+            if (TechIndicatorsDidLoad)
+            {
+                TechIndicatorTabs = indicators.Select(x => x.Type?.ToUpper()).ToList();
+                TechIndicatorContents = indicators;
+            }
+        }
+
+        /// <summary>
+        /// Shows the first pivot-point set the service returns.
+        /// </summary>
+        private async Task LoadKeyLevelsAsync(TickModel sourceTick)
+        {
+            var keyLevel = (await iMarketToolsAppService.GetKeyLevelsAsync(sourceTick.AssetId))?.FirstOrDefault();
+
+            KeyLevelsDidLoad = keyLevel != null;
+
+            if (KeyLevelsDidLoad)
+                KeyLevels = keyLevel;
+        }
+
         private async Task LoadForecastAsync(string cultureName, TickModel sourceTick)
         {
             RateForecastStudy forecast = (await iMarketToolsAppService.GetForecastAsync(cultureName, sourceTick.AssetId)).FirstOrDefault();

@@ -135,6 +135,23 @@ public partial class RatesListFilterViewModel : FilterViewModelBase
         SelectedPresetId = CustomPreset;
     }
 
+    /// <summary>
+    /// Ticks exactly the preset's assets and shows the preset as the current choice.
+    /// </summary>
+    private void OnPresetSelected(PresetsFilterDto preset)
+    {
+        if (preset == null)
+            return;
+
+        foreach (AssetFilteredModel item in Assets ?? Enumerable.Empty<AssetFilteredModel>())
+        {
+            item.IsSelected = preset.Assets?.Contains(item.Id) ?? false;
+        }
+
+        SelectedPreset = preset.Name;
+        SelectedPresetId = preset.Id;
+    }
+
     private void OnClearAllTapped()
     {
         // Clearing leaves no preset at all, which differs from the custom marker used after a

@@ -17,14 +17,11 @@ using DravaLix.Mobile.Application.Abstractions.Subscribers.TeleTrader;
 using DravaLix.Mobile.MVVM.Commands;
 using DravaLix.Mobile.MVVM.Models;
 using DravaLix.Mobile.MVVM.Mappers.Contracts;
-using DravaLix.Mobile.MVVM.Models.Base;
-using DravaLix.Mobile.MVVM.Navigation;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Resources.Enums;
 using DravaLix.Mobile.MVVM.Resources.Images;
 using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels.Base;
-using DravaLix.Mobile.MVVM.Navigation.Parameters;
 using DravaLix.Mobile.MVVM.Services.Tasks;
 using Xamarin.Essentials;
 using OperationResult;
@@ -406,6 +403,23 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
             var assets = FilterAssets(tickModels);
             return GetSponsoredTicks(assets);
+        }
+
+        /// <summary>
+        /// Applies the selected rate filter: all rates keep their order, best and worst
+        /// performance sort by change percent, favorites keep only the favorite assets.
+        /// </summary>
+        private IList<TickModel> FilterAssets(IEnumerable<TickModel> ticks)
+        {
+            ticks ??= Enumerable.Empty<TickModel>();
+
+            return SelectedFilter switch
+            {
+                RateFilter.BestPerformance => ticks.OrderByDescending(x => x.ChangePercent ?? double.MinValue).ToList(),
+                RateFilter.WorstPerformance => ticks.OrderBy(x => x.ChangePercent ?? double.MaxValue).ToList(),
+                RateFilter.FavoriteOrAlerts => ticks.Where(x => x.IsFavorite).ToList(),
+                _ => ticks.ToList()
+            };
         }
 
         private IEnumerable<TickModel> GetSponsoredTicks(IList<TickModel> ticks)

@@ -216,6 +216,35 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             RefreshTime(PostModels);
         }
 
+        /// <summary>
+        /// Recomputes the time since publication shown on each post.
+        /// </summary>
+        private static void RefreshTime(IEnumerable<SimplePostModel> posts)
+        {
+            if (posts == null)
+                return;
+
+            foreach (var post in posts)
+                post.TimeSincePublication = post.GetTimeSincePublication();
+        }
+
+        /// <summary>
+        /// Posts of this screen's categories for the current culture; the page size comes
+        /// from the options.
+        /// </summary>
+        protected virtual PostFilter GetFilter()
+        {
+            var cultureName = iLocalization.Current.CultureName;
+
+            return new PostFilter
+            {
+                CultureName = cultureName,
+                Categories = AlgoliaCategories?.FirstOrDefault(x => x.Culture == cultureName)?.Categories
+                             ?? AlgoliaCategories?.FirstOrDefault()?.Categories,
+                Take = iApplicationOptions.CurrentValue.NewsListAlgoliaTake
+            };
+        }
+
         protected virtual async Task<bool> LoadPostsAsync()
         {
             CurrentFilter = GetFilter();

@@ -23,7 +23,6 @@ using DravaLix.Framework.Abstractions.Browser.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.MVVM.Commands;
 using DravaLix.Mobile.MVVM.ViewModels.Base;
-using DravaLix.Mobile.Application.Abstractions.Services.Results.Subscription;
 using Microsoft.Extensions.Options;
 using System.Linq;
 using DravaLix.Mobile.MVVM.AnalyticsScreen;

@@ -77,7 +77,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // In the sign-up flow the caller handles the refusal, so no preference is written
                 // and the app stays open.
-                await iNavigationService.GoBackAsync(result: false);
+                await iNavigationService.GoBackAsync(false);
                 return;
             }
 
@@ -105,7 +105,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             if (isFromSignUp)
             {
-                await iNavigationService.GoBackAsync(result: true);
+                await iNavigationService.GoBackAsync(true);
                 return;
             }
 

@@ -1,6 +1,5 @@
 using DravaLix.Framework.Abstractions.Alert;
 using DravaLix.Framework.Abstractions.LaunchDiscord;
-using DravaLix.Mobile.Application.Abstractions.Exceptions.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Commands;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;

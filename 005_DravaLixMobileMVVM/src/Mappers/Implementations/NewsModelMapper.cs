@@ -29,6 +29,40 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
         }
 
         /// <summary>
+        /// List items carry no HTML; the detail is loaded when the post opens. Relative or missing
+        /// URLs leave the Uri fields null.
+        /// </summary>
+        public SimplePostModel Convert(PostListItem source, bool isBookmarked)
+        {
+            if (source == null) {
+                return null;
+            }
+
+            var destination = new SimplePostModel() {
+                Id                          = source.BusinessId,
+                Title                       = source.Title,
+                AuthorName                  = source.AuthorName,
+                CompanyName                 = source.CompanyName,
+                AuthorImageUrl              = ToAbsoluteUri(source.AuthorImageUrl),
+                PublicationDate             = source.PublicationTime,
+                TimeSincePublication        = source.GetTimeSincePublication(),
+                ImageUrl                    = ToAbsoluteUri(source.ImageUrl),
+                Tags                        = new ObservableCollection<string>(source.Tags ?? new System.Collections.Generic.List<string>()),
+                Url                         = ToAbsoluteUri(source.FullUrl),
+                IsBookmarked                = isBookmarked,
+                IsPremium                   = source.IsPremium,
+                Action                      = ActionType.OpenUrl
+            };
+
+            // The category is carried across by enum name, as for highlights.
+            if (Enum.TryParse(source.Category, true, out PostType postType)) {
+                destination.Type = postType;
+            }
+
+            return destination;
+        }
+
+        /// <summary>
         /// Throws if source.Url is null or relative, if authorImageUrl is not an absolute URI, or
         /// if Tags is null.
         /// </summary>
@@ -117,6 +151,25 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
             source.TryGetValue("Url_Medium", out string url);
 
             return url != null ? new Uri(url) : null;
+        }
+
+        private static Uri ToAbsoluteUri(string url)
+        {
+            return Uri.TryCreate(url, UriKind.Absolute, out var uri) ? uri : null;
+        }
+
+        /// <summary>
+        /// Only the video link is kept on the model; the duration is not shown for posts.
+        /// </summary>
+        private static Uri GetVideoUrl(Video video)
+        {
+            if (string.IsNullOrEmpty(video?.VideoUrl)) {
+                return null;
+            }
+
+            var (videoUrl, _) = FillVideo(video.VideoUrl, video.Duration);
+
+            return ToAbsoluteUri(videoUrl);
         }
 
         /// <summary>

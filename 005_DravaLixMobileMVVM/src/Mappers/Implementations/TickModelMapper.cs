@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.MVVM.Mappers.Contracts;
 using DravaLix.Mobile.MVVM.Models;
@@ -25,6 +27,20 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
             };
 
             return destination;
+        }
+
+        /// <summary>
+        /// Maps assets to quote rows without prices; prices arrive later with the ticks.
+        /// </summary>
+        public IEnumerable<TickModel> Convert(IEnumerable<Asset> source)
+        {
+            return source?.Where(x => x != null).Select(x => new TickModel()
+            {
+                AssetId              = x.Id,
+                AssetName            = x.Name,
+                DecimalPlaces        = x.DecimalPlaces,
+                ProviderAssetCode    = x.ProviderCode
+            });
         }
     }
 }

@@ -136,6 +136,9 @@ namespace DravaLix.Mobile.MVVM.Resources.Colors
 		public const string DarkSecondaryText = "#F9F9FC";
 		public const string DarkBorderColor = "#6289AC";
 		public const string DarkBlueHighlight = "#99B2D3";
+		public const string PostDetailsProviderText = SecondaryTextColor;
+		public const string PostDetailsTextNews = PrimaryTextColor;
+		public const string InlineNewsMenuItem = ToolbarIconColor;
 	}
 }
 namespace DravaLix.Mobile.MVVM.Resources.Enums
@@ -147,7 +150,16 @@ namespace DravaLix.Mobile.MVVM.Resources.Enums
 		RadioButton,
 		Icon,
 		Gallery,
-		Background
+		Background,
+		Svg,
+		Png,
+		Information,
+		TopChoice,
+		Volatility,
+		Default = Undefined,
+		LeftMenu = Menu,
+		Icons = Icon,
+		SlideShow = Gallery
 	}
 }
 namespace DravaLix.Mobile.MVVM.Services.Contracts

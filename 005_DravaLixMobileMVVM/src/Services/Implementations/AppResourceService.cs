@@ -15,5 +15,13 @@ namespace DravaLix.Mobile.MVVM.Services.Implementations
 		{
 			resourceManager = new ResourceManager(typeof(AppResources));
 		}
+
+		/// <summary>
+		/// Text of the label in the current UI culture; null when no resource has that name.
+		/// </summary>
+		public string GetTranslation(string label)
+		{
+			return string.IsNullOrEmpty(label) ? null : resourceManager.GetString(label, AppResources.Culture);
+		}
 	}
 }

@@ -27,5 +27,17 @@ namespace System.Linq
 
             return collection;
         }
+
+        /// <summary>
+        /// Runs the action on every item; a null source does nothing.
+        /// </summary>
+        public static void ForEach<T>(this IEnumerable<T> source, System.Action<T> action)
+        {
+            if (source == null)
+                return;
+
+            foreach (var item in source)
+                action(item);
+        }
     }
 }

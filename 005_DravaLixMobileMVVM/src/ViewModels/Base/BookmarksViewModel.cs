@@ -8,7 +8,6 @@ using DravaLix.Framework.Abstractions.MainThread;
 using DravaLix.Framework.Abstractions.Share;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
-using DravaLix.Mobile.Application.Abstractions.Services.Objects;
 using DravaLix.Mobile.MVVM.Commands;
 using DravaLix.Mobile.MVVM.Extensions;
 using DravaLix.Mobile.MVVM.Mappers.Contracts;

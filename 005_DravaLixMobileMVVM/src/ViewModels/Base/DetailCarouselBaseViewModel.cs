@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
@@ -61,12 +62,35 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         }
 
         /// <summary>
-        /// Subclasses are expected to read the navigation arguments themselves; this base only
-        /// reports success.
+        /// Binds the list from the navigation arguments and loads the page that was tapped. The
+        /// tapped model keeps its place when SetModels filters the list; the first page opens
+        /// without an ad.
         /// </summary>
         public override async Task<bool> InitializeDataAsync(object parameter = default)
         {
+            if (parameter is TArgs args && args.Result != null)
+            {
+                var tapped = args.CurrentPosition >= 0 && args.CurrentPosition < args.Result.Count
+                    ? args.Result[args.CurrentPosition]
+                    : default;
+
+                Models = SetModels(args.Result);
+
+                currentPosition = Math.Max(0, Models.IndexOf(tapped));
+                OnPropertyChanged(nameof(CurrentPosition));
+
+                await LoadAsync(currentPosition);
+            }
+
             return true;
+        }
+
+        /// <summary>
+        /// The model at the position, or the default when the position is outside Models.
+        /// </summary>
+        protected TModel GetByPosition(int position)
+        {
+            return Models != null && position >= 0 && position < Models.Count ? Models[position] : default;
         }
 
         protected abstract Task LoadAsync(int position);

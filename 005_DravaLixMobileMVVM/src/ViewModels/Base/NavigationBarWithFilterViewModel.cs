@@ -45,8 +45,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
 
         private async Task OnFiltersTapped()
         {
-            // sanitize: false is passed to this navigation call.
-            await iNavigationService.NavigateToAsync<TFilterViewModel>(FilterParameter, sanitize: false);
+            // The filter screen opens without an ad.
+            await iNavigationService.NavigateToAsync<TFilterViewModel>(FilterParameter, allowAds: false);
         }
 
         protected virtual void UpdateHasFilter()

@@ -246,7 +246,13 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
             ShowLimitReached = !isEnabled;
         }
 
-        protected abstract void Track(SimplePostModel model);
+        /// <summary>
+        /// Reports the opened post with its type, author and company under this screen's name.
+        /// </summary>
+        protected virtual void Track(SimplePostModel model)
+        {
+            Analytics.Current.TrackContent(GetType().Name, model?.Type.ToString(), model?.AuthorName, model?.CompanyName);
+        }
 
         protected override async Task OnShareItem()
         {
@@ -384,15 +390,13 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
 
         protected async Task OnTagTappedAsync(string tagId)
         {
-            var parameters = new TagModelNavigationDto(tagId, string.Empty, TabType.Tags);
-
             Analytics.Current.OpenArticleFromTag();
 
-            // The modal stack is closed before opening the tag list in a new window, so the tag
-            // screen does not appear on top of this modal.
-            await iNavigationService.CloseModalNavigation(true, null);
+            // The modal stack is closed before opening the tag search, so the search screen does
+            // not appear on top of this modal.
+            await iNavigationService.RemoveModalStackAsync();
 
-            await iNavigationService.NavigateToAsyncInNewWindow<PostsDetailCarouselViewModel>(parameters, true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(tagId, true);
         }
 
         protected virtual string GetCultureForPostDetail()

@@ -398,6 +398,18 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         }
 
         /// <summary>
+        /// Recomputes the time since publication shown on each post.
+        /// </summary>
+        private static void RefreshTime(IEnumerable<SimplePostModel> posts)
+        {
+            if (posts == null)
+                return;
+
+            foreach (var post in posts)
+                post.TimeSincePublication = post.GetTimeSincePublication();
+        }
+
+        /// <summary>
         /// The base class does nothing. Screens that support tag search override this.
         /// </summary>
         protected virtual Task NavigateToSearchViewModelAsync(string tag)
@@ -412,6 +424,24 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         protected virtual string GetCultureForHighlight()
         {
             return iLocalization.Current.CultureName;
+        }
+
+        /// <summary>
+        /// Posts of this screen's categories for the current culture, limited to the tags chosen in the filter; the page size comes
+        /// from the options.
+        /// </summary>
+        protected virtual PostFilter GetFilter()
+        {
+            var cultureName = iLocalization.Current.CultureName;
+
+            return new PostFilter
+            {
+                CultureName = cultureName,
+                Categories = AlgoliaCategories?.FirstOrDefault(x => x.Culture == cultureName)?.Categories
+                             ?? AlgoliaCategories?.FirstOrDefault()?.Categories,
+                Tags = FilterParameter as IEnumerable<string>,
+                Take = iApplicationOptions.CurrentValue.NewsListAlgoliaTake
+            };
         }
 
         protected virtual async Task<bool> LoadPostsAsync()

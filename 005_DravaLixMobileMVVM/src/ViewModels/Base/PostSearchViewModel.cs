@@ -73,6 +73,13 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
       get => suggestedTopics;
       set => ChangePropertyValue(ref suggestedTopics, value, nameof(SuggestedTopics));
     }
+    private bool isLoadingMore;
+    public bool IsLoadingMore
+    {
+      get => isLoadingMore;
+      set => ChangePropertyValue(ref isLoadingMore, value);
+    }
+
     public ICommand SearchChangedCommand => searchChangedCommand;
     public ICommand TopicSelectedCommand => topicSelectedCommand;
 
@@ -160,7 +167,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
     /// </summary>
     protected override async Task<bool> LoadPostsAsync()
     {
-      if (Posts is null)
+      if (PostModels is null)
         IsRefreshing = true;
       else
         IsLoadingMore = true;
@@ -168,7 +175,14 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
       // Recorded before loading so OnAppearing can tell whether the text changed since then.
       lastSearchedText = TextToSearch;
 
-      return await base.LoadPostsAsync();
+      try
+      {
+        return await base.LoadPostsAsync();
+      }
+      finally
+      {
+        IsLoadingMore = false;
+      }
     }
 
     /// <summary>
