@@ -16,8 +16,8 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
     /// </summary>
     public class BrokersRest:IBrokersRest
     {
-        private readonly HttpClient httpClient;
-        private readonly ILogger<PostRest> iLogger;
+        protected readonly HttpClient httpClient;
+        protected readonly ILogger<PostRest> iLogger;
 
         public BrokersRest(HttpClient httpClient, IOptionsMonitor<GatewayOptions> options, ILogger<PostRest> iLogger)
         {
@@ -34,7 +34,7 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
         /// Returns null on any failure, which is logged; callers must check for null instead of
         /// catching.
         /// </summary>
-        public async Task<IEnumerable<BrokerResponse>> GetAsync()
+        public virtual async Task<IEnumerable<BrokerResponse>> GetAsync()
         {
             try
             {

@@ -41,8 +41,8 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
             this.httpClient.DefaultRequestHeaders.Add("Authorization", options.CurrentValue.AuthHeader);
         }
 
-        /// <summary> <see cref="ILogRest.LogAsync(LogRequest)"/> </summary>
-        public async Task<bool> LogAsync(LogRequest request)
+        /// <summary> <see cref="ILogRest.LogAsync{T}(T)"/> </summary>
+        public async Task<bool> LogAsync<T>(T request) where T : LogRequest
         {
             if (request == null)
             {

@@ -1,3 +1,5 @@
+using System.Text.Json.Serialization;
+
 namespace DravaLix.Sdk.Gateway.Services.Responses;
 
 /// <summary>
@@ -5,5 +7,8 @@ namespace DravaLix.Sdk.Gateway.Services.Responses;
 /// </summary>
 public class CancelSubscriptionResponse
 {
+    /// <summary>
+    /// UserActionRequired means the subscription is neither cancelled nor failed.
+    /// </summary>
     public CancelSubscriptionStatusType Status { get; set; }
 }
