@@ -1,0 +1,8 @@
+namespace DravaLix.Framework.Abstractions.Enums
+{
+    public enum ScreenOrientationType
+    {
+        Portrait,
+        Landscape
+    }
+}

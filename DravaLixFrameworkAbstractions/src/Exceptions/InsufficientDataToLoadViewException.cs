@@ -1,0 +1,11 @@
+using System;
+
+namespace DravaLix.Framework.Abstractions.Exceptions
+{
+    public class InsufficientDataToLoadViewException : Exception
+    {
+        public InsufficientDataToLoadViewException(string message) : base(message)
+        {
+        }
+    }
+}
