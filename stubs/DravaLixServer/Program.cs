@@ -8,6 +8,7 @@ using DravaLixServer;
 var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
 builder.Services.AddSingleton(new Store(builder.Configuration, Path.Combine(AppContext.BaseDirectory, "Data")));
 builder.Services.AddSingleton<Bayeux>();
+builder.Services.AddSingleton<Views>();
 builder.Services.AddSingleton<Broadcaster>();
 builder.Services.AddHostedService<Pulse>();
 builder.Services.AddSignalR();
@@ -16,6 +17,7 @@ builder.Services.ConfigureHttpJsonOptions(o => o.SerializerOptions.PropertyNamin
 var app = builder.Build();
 var store = app.Services.GetRequiredService<Store>();
 var broadcaster = app.Services.GetRequiredService<Broadcaster>();
+var views = app.Services.GetRequiredService<Views>();
 var visitorCountry = app.Configuration["Server:VisitorCountry"] ?? "ES";
 var inviteBase = app.Configuration["Server:DiscordInviteBase"] ?? "https://discord.example/invite/";
 
@@ -236,23 +238,22 @@ app.MapGet("/api/v2.0/{culture}/calendar/events/{id:guid}", (string culture, Gui
     if (e == null) return Results.NotFound();
     var lang = store.Lang(culture);
     var category = store.Calendar.Categories.First(c => c.Id == e.Category);
-    return Json(new
+    return Json(new Dictionary<string, object>
     {
-        e.Id,
-        Name = Calc.Text(e.Name, lang),
-        Description = Calc.Text(e.Description, lang),
-        e.CountryCode,
-        e.CurrencyCode,
-        e.Potency,
-        e.IsSpeech,
-        e.IsReport,
-        e.Rise,
-        e.Unit,
-        e.PeriodType,
-        e.Volatility,
-        e.Source,
-        e.UrlSource,
-        Category = new { category.Id, category.Name },
+        ["id"] = e.Id,
+        ["name"] = Calc.Text(e.Name, lang),
+        ["description"] = Calc.Text(e.Description, lang),
+        ["countryCode"] = e.CountryCode,
+        ["potency"] = e.Potency,
+        ["isSpeech"] = e.IsSpeech,
+        ["isReport"] = e.IsReport,
+        ["rise"] = e.Rise ? "UP" : "DOWN",
+        ["unit"] = e.Unit,
+        ["periodType"] = e.PeriodType,
+        ["volatility"] = e.Volatility,
+        ["source"] = e.Source,
+        ["urlSource"] = e.UrlSource,
+        ["category"] = new Dictionary<string, object> { ["id"] = category.Id, ["name"] = category.Name },
     });
 });
 
@@ -355,6 +356,121 @@ app.MapGet("/api/v1.0/{culture}/markettools/forecast/{assetId}", (string culture
         }
     });
 });
+
+// ---- posts and master data ----
+
+/// <summary>Facet filters in the search's syntax, e.g. "CultureName:en AND (Category:'Forex News' OR Category:'Forex Analysis') AND (Tags:'Gold')".</summary>
+Dictionary<string, List<string>> Facets(string filters)
+{
+    var facets = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+    foreach (var clause in (filters ?? "").Split(" AND ", StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+        foreach (var term in clause.Trim('(', ')').Split(" OR ", StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+        {
+            var colon = term.IndexOf(':');
+            if (colon <= 0) continue;
+            var key = term[..colon].Trim();
+            if (!facets.TryGetValue(key, out var values)) facets[key] = values = new List<string>();
+            values.Add(term[(colon + 1)..].Trim().Trim('\'', '"'));
+        }
+    return facets;
+}
+
+bool Matches(Post post, Dictionary<string, List<string>> facets, string[] words)
+{
+    var tags = post.Tags.Select(store.TagOf).Where(t => t != null).Select(t => t.Name).ToList();
+    foreach (var (key, values) in facets)
+    {
+        var ok = key.ToLowerInvariant() switch
+        {
+            "culturename" => values.Any(v => string.IsNullOrEmpty(v) || v.Equals(post.Culture, StringComparison.OrdinalIgnoreCase)),
+            "category" => values.Any(v => v.Equals(post.Category, StringComparison.OrdinalIgnoreCase)),
+            "tags" => values.Any(v => tags.Contains(v, StringComparer.OrdinalIgnoreCase)),
+            "feedid" => values.Any(v => v.Equals(post.FeedId.ToString(), StringComparison.OrdinalIgnoreCase)),
+            _ => false,
+        };
+        if (!ok) return false;
+    }
+    var text = $"{post.Title} {post.Summary} {post.Html} {string.Join(' ', tags)}";
+    return words.All(w => text.Contains(w, StringComparison.OrdinalIgnoreCase));
+}
+
+app.MapGet("/api/v1.0/post/search", (string query, int? hitsPerPage, int? page, string filters) =>
+{
+    var facets = Facets(filters);
+    var words = (query ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries);
+    var take = Math.Clamp(hitsPerPage ?? 20, 1, 1000);
+    lock (store.Sync)
+        return Json(new Dictionary<string, object>
+        {
+            ["hits"] = store.Posts.Where(p => p.PublicationDate <= DateTime.UtcNow && Matches(p, facets, words)).OrderByDescending(p => p.PublicationDate)
+                .Skip(Math.Max(0, page ?? 0) * take).Take(take).Select(views.PostListItem).ToList(),
+        });
+});
+
+app.MapGet("/api/v1.0/{culture}/post/highlight", (string culture) =>
+{
+    var lang = store.Lang(culture);
+    lock (store.Sync)
+        return Json(store.Posts.Where(p => p.Highlight && p.Culture == lang).OrderByDescending(p => p.PublicationDate).Select(views.Highlight).ToList());
+});
+
+app.MapGet("/api/v1.0/{culture}/post/{id:guid}", (Guid id) =>
+{
+    lock (store.Sync)
+        return store.Posts.FirstOrDefault(p => p.Id == id) is { } post ? Json(views.PostDetails(post)) : Results.NotFound();
+});
+
+app.MapGet("/api/v1.0/post/{id:guid}/recording", (Guid id) =>
+{
+    lock (store.Sync)
+        return store.Posts.FirstOrDefault(p => p.Id == id)?.Recording is { } recording ? Json(recording) : Results.NotFound();
+});
+
+app.MapGet("/api/v1.0/{culture}/masterdata/tags", (string culture) =>
+{
+    var lang = store.Lang(culture);
+    return Json(new { Tags = store.Master.Tags.Where(t => t.Culture == lang).OrderBy(t => t.Name).Select(t => views.Tag(t)).ToList() });
+});
+
+// ---- signals and strategies ----
+
+app.MapGet("/api/v1.0/{culture}/signal/trades", () =>
+{
+    lock (store.Sync)
+        return Json(store.Signals.Trades.OrderBy(t => t.ClosedUtc.HasValue).ThenByDescending(t => t.ClosedUtc ?? t.OpenedUtc).Select(views.Trade).ToList());
+});
+
+app.MapGet("/api/v1.0/signal/insights", (HttpRequest request, bool? onlyTrades, int? offset, int? limit) =>
+{
+    // Insights are a premium feature: only the bearer token of a premium user opens them.
+    var user = BearerUser(request);
+    if (user == null) return Results.Unauthorized();
+    if (!(user.PremiumUntil > DateTime.UtcNow)) return Results.StatusCode(StatusCodes.Status403Forbidden);
+    var markets = request.Query["markets"].Select(m => Array.IndexOf(Views.MarketNames, m)).Where(i => i > 0).ToHashSet();
+    var categories = request.Query["categories"].Where(c => !string.IsNullOrEmpty(c)).ToHashSet(StringComparer.OrdinalIgnoreCase);
+    var topics = request.Query["topics"].Select(t => Guid.TryParse(t, out var g) ? g : Guid.Empty).Where(g => g != Guid.Empty).ToHashSet();
+    lock (store.Sync)
+    {
+        var messages = new List<(DateTime Date, Dictionary<string, object> Message)>();
+        if (onlyTrades != true)
+            messages.AddRange(store.Signals.Editorials
+                .Where(e => e.DateUtc <= DateTime.UtcNow && (markets.Count == 0 || markets.Contains(e.Market)) && (categories.Count == 0 || categories.Contains(e.Category)) && (topics.Count == 0 || e.Tags.Any(topics.Contains)))
+                .Select(e => (e.DateUtc, views.EditorialMessage(e))));
+        // Trades carry no category or topic, so a filter on either leaves them out.
+        if (categories.Count == 0 && topics.Count == 0)
+            foreach (var trade in store.Signals.Trades.Where(t => markets.Count == 0 || markets.Contains(views.MarketOf(store.AssetOf(t.Asset)))))
+            {
+                messages.Add((trade.OpenedUtc, views.TradeSignalMessage(trade, 0)));
+                if (trade.ClosedUtc.HasValue) messages.Add((trade.ClosedUtc.Value, views.TradeSignalMessage(trade, 1)));
+            }
+        return Json(messages.OrderByDescending(m => m.Date).Skip(Math.Max(0, offset ?? 0)).Take(limit is > 0 ? limit.Value : 20).Select(m => m.Message).ToList());
+    }
+});
+
+app.MapGet("/api/v1.0/strategy", () => { lock (store.Sync) return Json(store.Signals.Strategies.Select(views.StrategyStats).ToList()); });
+app.MapGet("/api/v1.0/strategy/{id}", (string id) => views.StrategyOf(id) is { } s ? Json(views.StrategyDetail(s)) : Results.NotFound());
+app.MapGet("/api/v1.0/strategy/{id}/stats", (string id) => { lock (store.Sync) return views.StrategyOf(id) is { } s ? Json(views.StrategyStats(s)) : Results.NotFound(); });
+app.MapGet("/api/v1.0/strategy/{id}/performance", (string id) => { lock (store.Sync) return views.StrategyOf(id) is { } s ? Json(views.Performance(s)) : Results.NotFound(); });
 
 // ---- users ----
 
@@ -588,6 +704,31 @@ app.MapPost("/admin/trades", async (HttpRequest request) =>
     }
     await broadcaster.TradeAsync(trade, opened: true);
     return Results.Created($"/admin/trades/{trade.Id}", new { trade.Id, trade.EntryPrice });
+});
+
+app.MapPost("/admin/editorials", async (HttpRequest request) =>
+{
+    var editorial = JsonSerializer.Deserialize<Editorial>(await new StreamReader(request.Body).ReadToEndAsync(), Store.ReadOptions);
+    if (editorial == null || string.IsNullOrWhiteSpace(editorial.Title) || editorial.Market is < 1 or > 4) return Results.BadRequest();
+    editorial.Id = editorial.Id == Guid.Empty ? Guid.NewGuid() : editorial.Id;
+    editorial.DateUtc = DateTime.UtcNow;
+    if (editorial.Author == Guid.Empty) editorial.Author = store.Master.Authors[0].Id;
+    lock (store.Sync) store.Signals.Editorials.Add(editorial);
+    await broadcaster.EditorialAsync(editorial, Broadcaster.EditorialCreated);
+    return Results.Created($"/admin/editorials/{editorial.Id}", new { editorial.Id });
+});
+
+app.MapDelete("/admin/editorials/{id:guid}", async (Guid id) =>
+{
+    Editorial editorial;
+    lock (store.Sync)
+    {
+        editorial = store.Signals.Editorials.FirstOrDefault(e => e.Id == id);
+        if (editorial != null) store.Signals.Editorials.Remove(editorial);
+    }
+    if (editorial == null) return Results.NotFound();
+    await broadcaster.EditorialAsync(editorial, Broadcaster.EditorialDeleted);
+    return Results.NoContent();
 });
 
 app.MapGet("/admin/state", () => Json(new

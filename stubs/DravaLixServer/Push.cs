@@ -44,6 +44,7 @@ public class Broadcaster
     public const string TradeOpened = "TradeOpened";
     public const string TradeUpdated = "TradeUpdated";
     public const string EditorialCreated = "EditorialCreated";
+    public const string EditorialDeleted = "EditorialDeleted";
 
     private readonly IHubContext<CalendarHub> calendar;
     private readonly IHubContext<PostHub> posts;
@@ -51,13 +52,13 @@ public class Broadcaster
     private readonly Views views;
     private readonly ILogger<Broadcaster> logger;
 
-    public Broadcaster(IHubContext<CalendarHub> calendar, IHubContext<PostHub> posts, IHubContext<SignalHub> signals, Store store, ILogger<Broadcaster> logger)
+    public Broadcaster(IHubContext<CalendarHub> calendar, IHubContext<PostHub> posts, IHubContext<SignalHub> signals, Views views, ILogger<Broadcaster> logger)
     {
         this.calendar = calendar;
         this.posts = posts;
         this.signals = signals;
         this.logger = logger;
-        views = new Views(store);
+        this.views = views;
     }
 
     public Task EventDateUpdatedAsync(CalendarEvent e, EventDate d)
@@ -78,8 +79,8 @@ public class Broadcaster
         return opened ? signals.Clients.All.SendAsync(TradeOpened, message) : signals.Clients.Group(SignalHub.TradesGroup).SendAsync(TradeUpdated, message);
     }
 
-    public Task EditorialAsync(Editorial editorial) =>
-        signals.Clients.Group(SignalHub.EditorialGroup).SendAsync(EditorialCreated, views.EditorialHubMessage(editorial));
+    public Task EditorialAsync(Editorial editorial, string eventName) =>
+        signals.Clients.Group(SignalHub.EditorialGroup).SendAsync(eventName, views.EditorialHubMessage(editorial));
 }
 
 /// <summary>Moves the data on with the clock: releases calendar figures when their time comes, follows open trades to their stop or target, and sends ticks.</summary>

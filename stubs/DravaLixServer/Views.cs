@@ -277,21 +277,21 @@ public class Views
         ["dateUtc"] = editorial.DateUtc, ["id"] = editorial.Id, ["contentType"] = "editorial", ["content"] = EditorialContent(editorial),
     };
 
-    /// <summary>A trade's last action as a signal message; its id stays the same for the same trade and action.</summary>
-    public Dictionary<string, object> TradeSignalMessage(TradeItem trade)
+    /// <summary>One action of a trade (0 opened, 1 closed) as a signal message; its id stays the same for the same trade and action.</summary>
+    public Dictionary<string, object> TradeSignalMessage(TradeItem trade, int action)
     {
         var asset = store.AssetOf(trade.Asset);
         return new Dictionary<string, object>
         {
-            ["dateUtc"] = trade.ClosedUtc ?? trade.OpenedUtc,
-            ["id"] = Store.DerivedId($"trade:{trade.Id}:{trade.LastAction}"),
+            ["dateUtc"] = action == 1 ? trade.ClosedUtc : trade.OpenedUtc,
+            ["id"] = Store.DerivedId($"trade:{trade.Id}:{action}"),
             ["contentType"] = "trade",
             ["content"] = new Dictionary<string, object>
             {
                 ["PositionMaintenanceId"] = trade.Id.ToString(),
                 ["Symbol"] = asset.Name,
-                ["Pips"] = (decimal)Calc.Pips(trade, asset),
-                ["ActionType"] = trade.LastAction,
+                ["Pips"] = action == 1 ? Calc.Pips(trade, asset) : null,
+                ["ActionType"] = action,
                 ["IsDisabled"] = StrategyOf(trade.Strategy)?.IsDisabled ?? false,
                 ["Side"] = trade.Side,
                 ["TakeProfit"] = trade.TakeProfit,
