@@ -142,10 +142,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                     string userInfoMessage = $"email: {Account.Email} - userId: {Account.Id}";
                     // The request is logged only after the call returns. A call that throws never
                     // produces this entry.
-                    iLogAppService.Log(LogLevel.Information, new PaymentLogMessage { Message = $"Cancel subscription request. {userInfoMessage}"});
+                    iLogAppService.Log(LogLevel.Info, new PaymentLogMessage { Message = $"Cancel subscription request. {userInfoMessage}"});
                     if (cancellationStatusType == CancellationStatusType.Success)
                     {
-                        iLogAppService.Log(LogLevel.Information, new PaymentLogMessage { Message = $"Cancel subscription SUCCESS. {userInfoMessage}" });
+                        iLogAppService.Log(LogLevel.Info, new PaymentLogMessage { Message = $"Cancel subscription SUCCESS. {userInfoMessage}" });
                         // Leaves the screen only on success. Every other status keeps the user
                         // here with the failure flag set.
                         await iNavigationService.GoBackAsync();

@@ -73,7 +73,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
             try
             {
-                Subscriptions = (await iPremiumSubscriptionService.GetSubscriptionsAsync()).Select(x => iSubscriptionMapper.Convert(x)).ToObservableCollection();
+                Subscriptions = (await iPremiumSubscriptionService.GetSubscriptionsAsync()).Select(x => iSubscriptionMapper.Convert(iSubscriptionMapper.Convert(x))).ToObservableCollection();
             }
             finally
             {

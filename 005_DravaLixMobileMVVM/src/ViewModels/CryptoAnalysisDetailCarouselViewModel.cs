@@ -90,7 +90,7 @@ public class CryptoAnalysisDetailCarouselViewModel : PostDetailCarouselViewModel
 
     protected override string GetTitlePostDetails() => AppResources.Cryptos;
 
-    protected override PostType GetPostType() => PostType.CryptoAnalysis;
+    protected override PostType GetPostType() => PostType.Crypto;
 
     /// <summary>
     /// Supported languages keep the base culture choice; otherwise posts are asked for in

@@ -175,7 +175,7 @@ public class CryptoAnalysisListViewModel : PostListViewModel<CryptoTagsFilterVie
         bookmarkedItem.IsBookmarked = !bookmarkedItem.IsBookmarked;
 
         // The type is set before Convert so the bookmark is stored as crypto analysis.
-        bookmarkedItem.Type = PostType.CryptoAnalysis;
+        bookmarkedItem.Type = PostType.Crypto;
         var post = iNewsModelMapper.Convert(bookmarkedItem);
 
         await UpdateBookmarkAsync(post, bookmarkedItem.IsBookmarked);
@@ -195,11 +195,11 @@ public class CryptoAnalysisListViewModel : PostListViewModel<CryptoTagsFilterVie
     }
 
     /// <summary>
-    /// The list asks for PostType.Crypto while the content type and detail page use CryptoAnalysis.
+    /// The list and the detail page ask for PostType.Crypto; the content type is Analysis.
     /// </summary>
     protected override PostType? GetPostType() => PostType.Crypto;
 
-    protected override ContentType GetContentType() => ContentType.CryptoAnalysis;
+    protected override ContentType GetContentType() => ContentType.Analysis;
 
     protected override string GetTitleValue() => AppResources.LatestCryptoAnalysis;
 

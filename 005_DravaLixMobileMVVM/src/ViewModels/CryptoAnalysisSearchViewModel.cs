@@ -108,7 +108,7 @@ public class CryptoAnalysisSearchViewModel : AnalysisSearchViewModel
         return filter;
     }
 
-    protected override ContentType GetContentType() => ContentType.CryptoAnalysis;
+    protected override ContentType GetContentType() => ContentType.Analysis;
 
     protected override string GetTitleValue() => AppResources.LatestCryptoAnalysis;
 

@@ -96,7 +96,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         /// <returns></returns>
         protected override PostType GetPostType()
         {
-            return PostType.CryptoNews;
+            return PostType.Crypto;
         }
 
         /// <summary>

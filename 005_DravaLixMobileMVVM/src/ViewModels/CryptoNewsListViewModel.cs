@@ -260,8 +260,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             // The bookmark state is flipped locally first, and the new state is what gets sent to
             // UpdateBookmarkAsync.
             bookmarkedItem.IsBookmarked = !bookmarkedItem.IsBookmarked;
-            // The type is forced to CryptoNews before mapping, whatever type the item had before.
-            bookmarkedItem.Type = PostType.CryptoNews;
+            // The type is forced to Crypto before mapping, whatever type the item had before.
+            bookmarkedItem.Type = PostType.Crypto;
             PostListItem bookmarkPost = iNewsModelMapper.Convert(bookmarkedItem);
             await UpdateBookmarkAsync(bookmarkPost, bookmarkedItem.IsBookmarked);
         }
@@ -272,18 +272,18 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         /// <returns>Post type on success; otherwise null.</returns>
         protected override PostType? GetPostType()
         {
-            // This is a flag combination of three post types, not just CryptoNews, so the list
-            // query covers news, forex analysis and crypto posts together.
-            return PostType.News | PostType.ForexAnalysis | PostType.CryptoNews;
+            // Crypto is the flag combination of news, analysis and recordings (7), so the query
+            // covers those posts together.
+            return PostType.Crypto;
         }
 
         /// <summary>
-        /// Overrides to get post content type selected (Article or Video).
+        /// Overrides to get post content type selected.
         /// </summary>
         /// <returns>Content type on success; otherwise null.</returns>
         protected override ContentType GetContentType()
         {
-            return ContentType.Article;
+            return ContentType.News;
         }
 
         /// <summary>

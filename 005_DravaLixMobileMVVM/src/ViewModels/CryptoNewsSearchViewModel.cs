@@ -124,13 +124,12 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         /// <summary>
-        /// Overrides to get post content type selected (Article or Video).
+        /// Overrides to get post content type selected.
         /// </summary>
         /// <returns>Content type on success; otherwise null.</returns>
         protected override ContentType GetContentType()
         {
-            // This screen asks for Video content, while the crypto list asks for Article.
-            return ContentType.Video;
+            return ContentType.News;
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             // This override leaves the culture rule alone, so it uses the base rule with no
             // default language fallback, unlike the crypto carousel.
-            return PostType.ForexAnalysis;
+            return PostType.Analysis;
         }
 
         #endregion

@@ -178,9 +178,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override ContentType GetContentType()
         {
-            // The list uses ForexPage while the news list uses ForexNews; the two forex lists
-            // report different content types.
-            return ContentType.ForexPage;
+            // The list uses Analysis while the news list uses News; the two forex lists report
+            // different content types.
+            return ContentType.Analysis;
         }
 
         protected override string GetTitleValue()

@@ -113,7 +113,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #region SearchViewModel overrides
         protected override ContentType GetContentType()
         {
-            return ContentType.ForexPage;
+            return ContentType.Analysis;
         }
 
         protected override string GetTitleValue()

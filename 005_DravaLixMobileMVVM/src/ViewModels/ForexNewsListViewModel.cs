@@ -168,8 +168,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override ContentType GetContentType()
         {
-            // The list reports ForexNews while the forex news search reports ForexPage.
-            return ContentType.ForexNews;
+            // The list reports News while the forex news search reports Analysis.
+            return ContentType.News;
         }
 
         protected override string GetTitleValue()

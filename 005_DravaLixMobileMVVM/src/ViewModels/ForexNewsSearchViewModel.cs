@@ -108,8 +108,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #region SearchViewModel overrides
         protected override ContentType GetContentType()
         {
-            // ForexPage here, while the forex news list reports ForexNews.
-            return ContentType.ForexPage;
+            // Analysis here, while the forex news list reports News.
+            return ContentType.Analysis;
         }
 
         protected override string GetTitleValue()

@@ -150,17 +150,17 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             this.Markets = new ObservableCollection<MarketFilteredModel>
             {
                 new MarketFilteredModel {IsSelected = false, Option = MarketType.Forex },
-                new MarketFilteredModel {IsSelected = false, Option = MarketType.Crypto },
-                new MarketFilteredModel {IsSelected = false, Option = MarketType.Stock },
-                new MarketFilteredModel {IsSelected = false, Option = MarketType.Commodity }
+                new MarketFilteredModel {IsSelected = false, Option = MarketType.Cryptos },
+                new MarketFilteredModel {IsSelected = false, Option = MarketType.Stocks },
+                new MarketFilteredModel {IsSelected = false, Option = MarketType.Commodities }
             };
 
             this.Categories = new ObservableCollection<CategoryFilteredModel>
             {
-                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.EducationalArticle },
-                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.AnalysisAndForecast },
-                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.TradingIdeas },
-                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.BrokerNews }
+                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.Education },
+                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.Analysis },
+                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.Review },
+                new CategoryFilteredModel { IsSelected = false, Option = EditorialCategoryType.Announcements }
             };
 
             // Topics come from the options value read at construction; later option changes do not

@@ -419,19 +419,19 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 return;
             }
 
-            if (operation == OperationType.Create)
+            if (operation == OperationType.Created)
             {
                 OnCreated(message);
                 return;
             }
 
-            if (operation == OperationType.Update)
+            if (operation == OperationType.Updated)
             {
                 OnUpdated(message);
                 return;
             }
 
-            if (operation == OperationType.Delete)
+            if (operation == OperationType.Deleted)
             {
                 OnDeleted(message);
             }
@@ -611,10 +611,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                     // Related content types other than these three are ignored.
                     switch (relatedContentMessage.RelatedContentType)
                     {
-                        case RelatedContentType.Analysis:
+                        case RelatedContentType.Post:
                             await NavigateToPostAsync(relatedContentMessage);
                             break;
-                        case RelatedContentType.Strategy:
+                        case RelatedContentType.Signal:
                             await NavigateToSignalAsync(relatedContentMessage);
                             break;
                         case RelatedContentType.Calendar:

@@ -197,11 +197,12 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         async Task OnLoadCandles(CandlePeriodType selectedPeriod)
         {
             var filter = GetFilter(selectedPeriod);
-            IEnumerable<Candlestick> candles = await iMarketToolsAppService.GetCandlesticksAsync(filter);
+            IEnumerable<Candlestick> candles = await iMarketToolsAppService.GetCandleAsync(filter);
 
             // Candles are published rather than stored, so the chart view gets them through the
-            // candle channel.
-            iPubSubCandle.Pub(new CandleMessage(candles.ToArray()));
+            // candle channel, with the period and the asset's precision to draw them.
+            var settings = new ChartSettings { CandlePeriodType = selectedPeriod, Precision = CurrentAsset.DecimalPlaces };
+            iPubSubCandle.Pub(new CandleMessage(new KeyValuePair<ChartSettings, List<Candlestick>>(settings, candles?.ToList() ?? new List<Candlestick>())));
         }
 
         private CandlestickFilter GetFilter(CandlePeriodType period)
@@ -259,7 +260,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             iPubSubTTPush.Pub(new TTPushEventSubscribe()
             {
                 Assets = new List<Asset> { CurrentAsset },
-                PushType = TTPushType.Tick
+                PushType = TTPushType.Everything
             });
         }
 

@@ -46,6 +46,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         private readonly INavigationService iNavigationService;
         private readonly IPremiumSubscriptionService iPremiumSubscriptionService;
         private readonly IBrowser iBrowser;
+        private readonly ISubscriptionMapper iSubscriptionMapper;
         private ObservableCollection<PremiumSubscription> subscriptions;
         private string subscribeText;
         private int currentPosition;
@@ -93,13 +94,15 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                                    INavigationService iNavigationService,
                                    IOptionsMonitor<LegalOptions> iLegalOptions,
                                    IPremiumSubscriptionService iPremiumSubscriptionService,
-                                   IBrowser iBrowser)
+                                   IBrowser iBrowser,
+                                   ISubscriptionMapper iSubscriptionMapper)
             : base(iLogger, taskHelperFactory)
         {
             this.iNavigationService = iNavigationService ?? throw new ArgumentNullException(nameof(iNavigationService));
             this.iLegalOptions = iLegalOptions ?? throw new ArgumentNullException(nameof(iLegalOptions));
             this.iPremiumSubscriptionService = iPremiumSubscriptionService ?? throw new ArgumentNullException(nameof(iPremiumSubscriptionService));
             this.iBrowser = iBrowser ?? throw new ArgumentNullException(nameof(iBrowser));
+            this.iSubscriptionMapper = iSubscriptionMapper ?? throw new ArgumentNullException(nameof(iSubscriptionMapper));
 
             LinkCommand = new DelegateCommand<string>(async (link) => await OnOpenLinkAsync(link));
             CloseCommand = new DelegateCommand(async () => await OnCloseAsync());
@@ -118,7 +121,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             IsRefreshing = true;
             SubscribeText = AppResources.Subscribe;
-            Subscriptions = (await iPremiumSubscriptionService.GetSubscriptionsAsync()).ToObservableCollection();
+            Subscriptions = (await iPremiumSubscriptionService.GetSubscriptionsAsync()).Select(x => iSubscriptionMapper.Convert(x)).ToObservableCollection();
 
             foreach (PremiumSubscription subscription in Subscriptions)
             {

@@ -331,7 +331,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 // This reassigns only the copy captured by the lambda. PurchaseAsync received the
                 // string by value, so its failure logs show the message without the transactionId.
                 baseLogMessage = $"{baseLogMessage} - transactionId: {googleSubscription?.TransactionId}";
-                iLogAppPaymentService.Log(LogLevel.Debug,
+                iLogAppPaymentService.Log(LogLevel.Info,
                     new PaymentLogMessage { Message = $"Create DORVEREN subscription request. {baseLogMessage}", PurchaseToken = googleSubscription?.PurchaseToken });
 
                 try
@@ -340,7 +340,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
                     if (subscribeCompleted)
                     {
-                        iLogAppPaymentService.Log(LogLevel.Debug,
+                        iLogAppPaymentService.Log(LogLevel.Info,
                             new PaymentLogMessage { Message = $"Create DORVEREN subscription SUCCESS. {baseLogMessage}", PurchaseToken = googleSubscription?.PurchaseToken });
                         Analytics.Current.TrackScreen("subscription-purchase");
                         return true;
@@ -385,7 +385,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 // This reassigns only the copy captured by the lambda. PurchaseAsync received the
                 // string by value, so its failure logs show the message without the transactionId.
                 baseLogMessage = $"{baseLogMessage} - transactionId: {appleSubscription.TransactionId}";
-                iLogAppPaymentService.Log(LogLevel.Debug,
+                iLogAppPaymentService.Log(LogLevel.Info,
                     new PaymentLogMessage { Message = $"Create DORVEREN subscription request. {baseLogMessage}" });
 
                 try
@@ -393,7 +393,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                     var subscribeCompleted = await iUserManager.SubscribeAsync(Subscription.Id.ToString(), appleSubscription);
                     if (subscribeCompleted)
                     {
-                        iLogAppPaymentService.Log(LogLevel.Debug,
+                        iLogAppPaymentService.Log(LogLevel.Info,
                             new PaymentLogMessage { Message = $"Create DORVEREN subscription SUCCESS. {baseLogMessage}" });
                         Analytics.Current.TrackScreen("subscription-purchase");
                         return true;

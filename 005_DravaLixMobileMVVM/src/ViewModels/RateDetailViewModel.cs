@@ -187,7 +187,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 {
                     asset
                 },
-                PushType = TTPushType.Tick
+                PushType = TTPushType.Everything
             });
         }
 
@@ -270,7 +270,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private async Task GetCandlesAsync(Asset asset)
         {            
-            IEnumerable<Candlestick> CandlesByAssetAsync = await this.iMarketToolsAppService.GetCandleByAssetAsync(this.asset, CandlePeriodType.Hourly);
+            IEnumerable<Candlestick> CandlesByAssetAsync = await this.iMarketToolsAppService.GetCandleByAssetAsync(this.asset, CandlePeriodType.Intraday60);
 
             // On an empty result the alert is shown and the previous Candles are kept, so the
             // chart keeps its last data rather than being cleared.

@@ -153,9 +153,18 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         #region Public Methods
 
+        /// <summary>
+        /// Restores the asset selection saved in the preferences; without one, OnAppearing loads
+        /// the default preset.
+        /// </summary>
         public override async Task<bool> InitializeDataAsync(object parameter = default)
         {
-            return await iUserPreferences.LoadPreferencesAsync();
+            var savedAssetIds = iUserPreferences.FilteredAssets?.Values?.ToList();
+
+            if (savedAssetIds?.Count > 0)
+                await LoadAssetsAsync(savedAssetIds);
+
+            return true;
         }
 
         public override async Task OnAppearing()
@@ -177,7 +186,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // When the screen is already loaded, this only resubscribes to pushes for the
                 // assets kept from the first load, because OnDisappearing unsubscribed them.
-                iPubSubTTPush.Pub(new TTPushEventSubscribe { Assets = assets, PushType = TTPushType.TickOnly });
+                iPubSubTTPush.Pub(new TTPushEventSubscribe { Assets = assets, PushType = TTPushType.Everything });
             }
 
             // Subscribes with this instance as the key, which lets OnDisappearing remove exactly
@@ -315,7 +324,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 }
 
                 // If it is being filtered the list must be reloaded.
-                var isFiltering = SelectedFilter == RateFilter.FavoriteOrAlerts;
+                var isFiltering = SelectedFilter == RateFilter.Favorites;
                 if (isFiltering)
                 {
                     await ReloadAssetsAsync();
@@ -356,7 +365,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
                 await ReloadAssetsAsync(this.assets);
 
-                iPubSubTTPush.Pub(new TTPushEventSubscribe { Assets = this.assets, PushType = TTPushType.TickOnly });
+                iPubSubTTPush.Pub(new TTPushEventSubscribe { Assets = this.assets, PushType = TTPushType.Everything });
             });
 
             // IsLoaded is set even if the connection check skipped the inner load. In that case
@@ -417,7 +426,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 RateFilter.BestPerformance => ticks.OrderByDescending(x => x.ChangePercent ?? double.MinValue).ToList(),
                 RateFilter.WorstPerformance => ticks.OrderBy(x => x.ChangePercent ?? double.MaxValue).ToList(),
-                RateFilter.FavoriteOrAlerts => ticks.Where(x => x.IsFavorite).ToList(),
+                RateFilter.Favorites => ticks.Where(x => x.IsFavorite).ToList(),
                 _ => ticks.ToList()
             };
         }
@@ -445,7 +454,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private async Task<List<Asset>> GetAssets(ICollection<string> assetIds)
         {
-            var getAssetsResult = await iMarketToolsAppService.GetAssetsAsync(default, default, default);
+            var getAssetsResult = await iMarketToolsAppService.GetAssetAsync();
             // Only assets whose Id is in assetIds are kept, sorted by their Order value. A null
             // service result gives null.
             return getAssetsResult?.Where(x => assetIds.Contains(x.Id))?.OrderBy(x => x.Order)?.ToList();
@@ -453,12 +462,12 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private async Task UpdateFavoriteAssets(IEnumerable<TickModel> models)
         {
-            var favoriteAssets = await iFavoriteAssetAppService.GetAll();
+            var favoriteAssets = await iFavoriteAssetAppService.GetAsync();
             foreach (var model in models)
             {
                 var favoriteAsset = favoriteAssets.FirstOrDefault(asset => asset.Id == model.AssetId);
                 // Assets with no favourite record are shown as not favourite.
-                model.IsFavorite = favoriteAsset?.IsFavorite ?? false;
+                model.IsFavorite = favoriteAsset != null;
             }
         }
 

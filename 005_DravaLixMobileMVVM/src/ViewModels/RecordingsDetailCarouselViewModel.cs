@@ -60,7 +60,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             // Tells the base which kind of post these are; it must stay in step with the post type
             // used by the list that navigates here.
-            return PostType.Recording;
+            return PostType.Recordings;
         }
     }
 }

@@ -281,7 +281,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected PostType? GetPostType()
         {
-            return PostType.Recording;
+            return PostType.Recordings;
         }
 
         protected string GetTitleValue()

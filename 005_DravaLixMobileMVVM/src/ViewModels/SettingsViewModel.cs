@@ -265,18 +265,21 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 Analytics.Current.LogEvent("restore_purchase_tapped");
                 System.Diagnostics.Debug.WriteLine("StartCheckOutMobileCommandAsync");
-                var campaign = this.iCampaignSubscriptionService.FindCampaign();
+                var campaign = this.iCampaignSubscriptionService.GetActiveCampaign();
 
-                var status = await this.iCampaignSubscriptionService
-                    .BeginRestoreAppleSubscription(campaign);
+                // The store of this device restores the purchase: Google where it is registered,
+                // else Apple; with neither nothing is restored.
+                var restored = await (this.iGooglePaymentService?.RestorePurchasesAsync(this.Account, campaign)
+                    ?? this.iApplePaymentService?.RestorePurchasesAsync(this.Account, campaign)
+                    ?? Task.FromResult(false));
 
-                // Only a Success status counts as a restore; every other status is shown as "no
-                // purchases were found".
-                if (status == OperationResult.Status.Success)
+                // Only a completed restore counts; anything else is shown as "no purchases were
+                // found".
+                if (restored)
                 {
                     Analytics.Current.LogEvent("restore_purchase_success");
-                    await this.iNavigationService.NavigateToAsync<ThankYouPremiumViewModel>();
-                    // Campaign reload runs on a thread-pool task after navigation to the thank-you
+                    await this.iNavigationService.NavigateToAsync<WelcomeViewModel>(this.Account?.Email, false);
+                    // Campaign reload runs on a thread-pool task after navigation to the welcome
                     // screen has completed.
                     await Task.Run(async () => await this.LoadCampaign().ConfigureAwait(false));
                 }

@@ -116,7 +116,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             return new SignalModel()
             {
                 Asset = "GBPJPY",
-                SideType = DravaLix.Mobile.Application.Abstractions.Dtos.SignalSideType.Buy,
+                SideType = (int)DravaLix.Mobile.Application.Abstractions.Dtos.TradeSideType.BUY,
                 EntryPrice = 1.2345m,
                 StrategyFancyName = "Spread Reversion 30M",
                 PositionMaintenanceId = 40514261,

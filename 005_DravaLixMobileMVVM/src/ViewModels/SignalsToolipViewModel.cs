@@ -63,11 +63,11 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
             switch (limitType)
             {
-                case TradeLimitType.ConditionalOrders:
+                case TradeLimitType.None:
                     url = this.iApplicationOptions.CurrentValue.SignalsConditionalFaqUrl;
                     this.Description = Resources.Localization.AppResources.SignalsConditional;
                     break;
-                case TradeLimitType.DynamicOrders:
+                case TradeLimitType.Dynamic:
                     url = this.iApplicationOptions.CurrentValue.SignalsDynamicFaqUrl;
                     this.Description = Resources.Localization.AppResources.SignalsDynamic;
                     break;

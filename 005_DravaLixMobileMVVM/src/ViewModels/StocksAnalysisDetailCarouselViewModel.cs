@@ -55,7 +55,7 @@ public class StocksAnalysisDetailCarouselViewModel : PostDetailCarouselViewModel
     }
     protected override PostType GetPostType()
     {
-        return PostType.Stock;
+        return PostType.Analysis;
     }
     protected override string GetCultureForPostDetail()
     {

@@ -181,7 +181,7 @@ public class StocksAnalysisListViewModel : PostListViewModel<StocksTagsFilterVie
         // Toggles the flag first and then saves the new state, tagged as a stock post, through the
         // bookmark service.
         bookmarkedItem.IsBookmarked = !bookmarkedItem.IsBookmarked;
-        bookmarkedItem.Type = PostType.Stock;
+        bookmarkedItem.Type = PostType.Analysis;
 
         PostListItem postBookmarked = iNewsModelMapper.Convert(bookmarkedItem);
         await UpdateBookmarkAsync(postBookmarked, bookmarkedItem.IsBookmarked);
@@ -201,7 +201,7 @@ public class StocksAnalysisListViewModel : PostListViewModel<StocksTagsFilterVie
     }
     protected override PostType? GetPostType()
     {
-        return PostType.Stock;
+        return PostType.Analysis;
     }
     protected override ContentType GetContentType()
     {

@@ -101,10 +101,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         /// <summary>
-        /// Stays AnalysisPosts, so this screen searches analysis content even though categories
+        /// Stays Analysis, so this screen searches analysis content even though categories
         /// come from the stocks options.
         /// </summary>
-        protected override ContentType GetContentType() => ContentType.AnalysisPosts;
+        protected override ContentType GetContentType() => ContentType.Analysis;
 
         protected override string GetTitleValue() => AppResources.LatestStocksAnalysis;
 

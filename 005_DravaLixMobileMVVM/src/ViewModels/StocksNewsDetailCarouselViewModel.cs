@@ -83,7 +83,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override string GetTitlePostDetails() => AppResources.Stocks;
 
-        protected override PostType GetPostType() => PostType.StocksNews;
+        protected override PostType GetPostType() => PostType.News;
 
         /// <summary>
         /// Supported languages keep the base culture choice; others fall back to the default

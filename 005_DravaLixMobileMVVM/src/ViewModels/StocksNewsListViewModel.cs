@@ -224,14 +224,14 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             // The flag flips before mapping, so the mapped item and the update call carry the new
             // state.
             bookmarkedItem.IsBookmarked = !bookmarkedItem.IsBookmarked;
-            // The type is forced to StocksNews, so the bookmark is stored as stocks content
-            // whatever type the item had.
-            bookmarkedItem.Type = PostType.StocksNews;
+            // The type is forced to News, so the bookmark is stored as news content whatever
+            // type the item had.
+            bookmarkedItem.Type = PostType.News;
             PostListItem post = iNewsModelMapper.Convert(bookmarkedItem);
             await UpdateBookmarkAsync(post, bookmarkedItem.IsBookmarked);
         }
 
-        protected override PostType? GetPostType() => PostType.StocksNews;
+        protected override PostType? GetPostType() => PostType.News;
 
         protected override ContentType GetContentType() => ContentType.News;
 

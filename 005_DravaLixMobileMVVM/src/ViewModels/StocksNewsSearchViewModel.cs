@@ -96,10 +96,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         /// <summary>
-        /// Set to AnalysisPosts even though this is the news search; whatever the base does with
+        /// Set to Analysis even though this is the news search; whatever the base does with
         /// the content type follows this value.
         /// </summary>
-        protected override ContentType GetContentType() => ContentType.AnalysisPosts;
+        protected override ContentType GetContentType() => ContentType.Analysis;
 
         protected override string GetTitleValue() => AppResources.LatestStocksNews;
 

@@ -93,7 +93,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // Denied is saved before the app closes, so it is already stored when the app
                 // shuts down.
-                iAppPreferences.GDPRStatus = GDPRStatusType.Denied;
+                iAppPreferences.GDPRStatus = GDPRStatusType.Rejected;
 
                 iLogger.LogInformation($"Terms and Conditions NOT accepted. Closing application...");
 
@@ -111,7 +111,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
             // Accepted is stored before InitializeAsync, which restarts navigation from the app's
             // root.
-            iAppPreferences.GDPRStatus = GDPRStatusType.Accepted;
+            iAppPreferences.GDPRStatus = GDPRStatusType.Approved;
 
             iLogger.LogInformation($"Terms and Conditions accepted. Opening application...");
 

@@ -11,5 +11,6 @@ namespace DravaLix.Mobile.MVVM.Mappers.Contracts
     {
         PremiumSubscriptionLocalized Convert(PremiumSubscription source);
         PremiumSubscription Convert(PremiumSubscriptionLocalized source);
+        PremiumSubscription Convert(CampaignSubscription source);
     }
 }

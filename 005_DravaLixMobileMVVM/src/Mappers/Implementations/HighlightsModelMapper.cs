@@ -38,9 +38,9 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
                 destination.Type = postType;
             }
 
-            // Only OpenUrl highlights get size-suffixed image URLs. Other actions keep the raw
+            // Only Detail highlights get size-suffixed image URLs. Other actions keep the raw
             // image URL and no author image.
-            if (source.Action == ActionType.OpenUrl) {
+            if (source.Action == ActionType.Detail) {
                 destination.AuthorImageUrl = Convert(source.Author?.ImageUrl, "_XtraSmall");
                 destination.ImageUrl       = Convert(source.ImageUrl, "_Small");
             }

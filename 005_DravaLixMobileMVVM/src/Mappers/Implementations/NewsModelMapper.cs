@@ -51,7 +51,7 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
                 Url                         = ToAbsoluteUri(source.FullUrl),
                 IsBookmarked                = isBookmarked,
                 IsPremium                   = source.IsPremium,
-                Action                      = ActionType.OpenUrl
+                Action                      = ActionType.Detail
             };
 
             // The category is carried across by enum name, as for highlights.
@@ -83,8 +83,8 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
                 Tags                        = GetTagsName(source.Tags),
                 Url                         = new Uri(source.Url),
                 HtmlContent                 = iHtmlStylerService.ApplyStyle(source.HTML, Enums.HtmlStylerInputType.News, true),
-                Type                        = contentType == "news" ? PostType.News : PostType.Article,
-                Action                      = ActionType.OpenUrl
+                Type                        = contentType == "news" ? PostType.News : PostType.Analysis,
+                Action                      = ActionType.Detail
             };
 
             return destination;

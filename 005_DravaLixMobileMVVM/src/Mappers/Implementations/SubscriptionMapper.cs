@@ -62,5 +62,28 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
 
             return result;
         }
+
+        /// <summary>
+        /// A store offer as a plan: the Google store id (this is the Android app), whole months
+        /// from the subscription days, and the monthly price from the total.
+        /// </summary>
+        public PremiumSubscription Convert(CampaignSubscription source)
+        {
+            if (source is null) { return null; }
+
+            int months = Math.Max(1, (int)Math.Round(source.SubscriptionDays / 30.0));
+
+            return new PremiumSubscription()
+            {
+                Id = source.Id,
+                StoreId = source.GoogleStoreId,
+                Name = source.Name,
+                Price = source.Price,
+                DisplayPrice = source.DisplayPrice,
+                MonthlyPrice = (source.Price / months).ToString("0.00"),
+                Months = months,
+                Saved = source.SavedAmount
+            };
+        }
     }
 }

@@ -59,7 +59,7 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
         /// </summary>
         private static TradeSideType GetSide(SignalRelated source)
         {
-            return string.Equals(source.SideType, SideTypeMessagingResponse.Buy.ToString(), StringComparison.InvariantCultureIgnoreCase) ? TradeSideType.Buy : TradeSideType.Sell;
+            return string.Equals(source.SideType, SideTypeMessagingResponse.BUY.ToString(), StringComparison.InvariantCultureIgnoreCase) ? TradeSideType.BUY : TradeSideType.SELL;
         }
     }
 }

@@ -81,19 +81,19 @@ namespace DravaLix.Mobile.MVVM.Services.Implementations
 					var subscriptionId = campaign.CampaignSubscriptions?.First(x => string.Equals(this.GetStoreId(x), latestTransaction.ProductId, StringComparison.InvariantCultureIgnoreCase))?.Id.ToString();
 
 					var logInformation = $"email: {user.Email} - userId: {user.Id} - productId: {subscriptionId}";
-					this.iLogAppPaymentService.Log(LogLevel.Debug, new PaymentLogMessage { Message = $"Restore DORVEREN subscription request. {logInformation}" });
+					this.iLogAppPaymentService.Log(LogLevel.Info, new PaymentLogMessage { Message = $"Restore DORVEREN subscription request. {logInformation}" });
 
 					// The result from the platform decides whether the success alert or the
 					// no-purchases alert is shown.
 					result = await this.ExecuteRestoreByPlatformAsync(subscriptionId, latestTransaction);
 					if (result)
 					{
-						this.iLogAppPaymentService.Log(LogLevel.Debug, new PaymentLogMessage { Message = $"Restore DORVEREN subscription SUCCESS. {logInformation}" });
+						this.iLogAppPaymentService.Log(LogLevel.Info, new PaymentLogMessage { Message = $"Restore DORVEREN subscription SUCCESS. {logInformation}" });
 						await this.iAlert.ShowAsync(AppResources.Subscription, AppResources.PurchasesRestored, AppResources.Ok);
 					}
 					else
 					{
-						this.iLogAppPaymentService.Log(LogLevel.Debug, new PaymentLogMessage { Message = $"Restore DORVEREN subscription not found. {logInformation}" });
+						this.iLogAppPaymentService.Log(LogLevel.Info, new PaymentLogMessage { Message = $"Restore DORVEREN subscription not found. {logInformation}" });
 						await this.iAlert.ShowAsync(AppResources.Subscription, AppResources.NoActivePurchases, AppResources.Ok);
 					}
 

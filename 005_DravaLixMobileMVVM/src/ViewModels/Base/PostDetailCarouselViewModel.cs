@@ -174,7 +174,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         {
             // Only posts whose action is Open are kept; the carousel positions therefore index
             // this filtered list, not the one passed in.
-            return models.Where(x => x.Action == Application.Abstractions.Dtos.ActionType.Open).ToObservableCollection();
+            return models.Where(x => x.Action == Application.Abstractions.Dtos.ActionType.Detail).ToObservableCollection();
         }
 
         protected override async Task LoadAsync(int position)
@@ -363,8 +363,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         }
 
         /// <summary>
-        /// On an invalid result every field keeps its default: null strings and zero minutes, which
-        /// callers treat as not loaded.
+        /// Without a post every field keeps its default: null strings and zero minutes, which
+        /// callers treat as not loaded. The duration is the video's length in whole minutes.
         /// </summary>
         protected async Task<(string content, string image, string video, int duration)> GetContentAsync(Guid id)
         {
@@ -375,14 +375,14 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
 
             // The post is requested in the app culture, not the value from
             // GetCultureForPostDetail.
-            var result = await iPostAppService.GetPostAsync(id, iLocalization.Current.AppCultureName);
+            var result = await iPostAppService.GetAsync(iLocalization.Current.AppCultureName, id);
 
-            if (result.IsValid)
+            if (result != null)
             {
-                htmlContent = result.Value.Content;
-                imageUri = result.Value.ImageUri;
-                videoUri = result.Value.VideoUri;
-                readMinutes = result.Value.ReadMinutes;
+                htmlContent = iHtmlStylerService.ApplyStyle(result.HTML, Enums.HtmlStylerInputType.News);
+                imageUri = result.Image != null && result.Image.TryGetValue("Url_Medium", out var image) ? image : null;
+                videoUri = result.Video?.VideoUrl;
+                readMinutes = (result.Video?.Duration ?? 0) / 60;
             }
 
             return (htmlContent, imageUri, videoUri, readMinutes);

@@ -95,6 +95,8 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<ICampaignSubscriptionMapper, CampaignSubscriptionMapper>();
 
             services.AddSingleton<INotificationTopicMapper, NotificationTopicMapper>();
+
+            services.AddSingleton<ISubscriptionMapper, SubscriptionMapper>();
         }
 
         /// <summary>
@@ -248,6 +250,11 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddTransient<InterstitialAdModel>();
 
             services.AddTransient<WelcomeViewModel>();
+
+            // Screens with a view that no navigation in this part opens yet.
+            services.AddTransient<OnBoardingViewModel>();
+            services.AddTransient<ChangePlanViewModel>();
+            services.AddTransient<MessagingImageViewModel>();
         }
     }
 }
