@@ -322,10 +322,11 @@ public static class Market
         var open = Price(asset, start);
         var close = Price(asset, last);
         double high = Math.Max(open, close), low = Math.Min(open, close);
-        const int samples = 24;
-        for (var i = 1; i < samples; i++)
+        // Samples sit on a fixed grid of the whole bucket, so a running candle's high and low only widen.
+        var samples = Math.Clamp((int)(end - start).TotalMinutes, 24, 288);
+        for (var i = 1; i < samples && start + (end - start) * i / samples <= last; i++)
         {
-            var price = Price(asset, start + (last - start) * i / samples);
+            var price = Price(asset, start + (end - start) * i / samples);
             high = Math.Max(high, price);
             low = Math.Min(low, price);
         }
@@ -379,7 +380,7 @@ public static class Market
     /// <summary>The day's figures for a tick: last, open, high, low, change, bid/ask around last.</summary>
     public static Dictionary<string, object> Tick(Asset asset, DateTime now)
     {
-        var day = CandleOf(asset, now.Date, now);
+        var day = CandleOf(asset, now.Date, now.Date.AddDays(1));
         var spread = asset.Pip * (asset.Market == "Cryptos" ? 50 : 1.2);
         var change = day.Close - day.Open;
         return new Dictionary<string, object>
