@@ -1,0 +1,9 @@
+namespace DravaLix.Framework.Abstractions.AnalyticsSDK
+{
+    /// <summary>
+    /// Declares the namespace that 005's RecordingsDetailCarouselViewModel imports; no member of it is called by any part.
+    /// </summary>
+    internal static class AnalyticsSdkNamespace
+    {
+    }
+}
