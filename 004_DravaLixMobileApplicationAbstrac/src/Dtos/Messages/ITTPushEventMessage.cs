@@ -1,5 +1,12 @@
 namespace DravaLix.Mobile.Application.Abstractions.Dtos.Messages
 {
+    /// <summary>
+    /// A request to the TeleTrader push subscriber, published through IPubSub.
+    /// </summary>
+    public interface ITTPushEventMessage
+    {
+    }
+
     public class TTPushEventSubscribe : ITTPushEventMessage
     {
         /// <summary>
