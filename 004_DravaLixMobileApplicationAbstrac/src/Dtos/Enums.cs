@@ -167,7 +167,8 @@ namespace DravaLix.Mobile.Application.Abstractions.Dtos
     public enum VisualizationType
     {
         Default,
-        WithDiscount
+        WithDiscount,
+        Disable
     }
 
     public enum Platform
@@ -194,6 +195,7 @@ namespace DravaLix.Mobile.Application.Abstractions.Dtos
         Education,
         Review,
         Warning,
-        Welcome
+        Welcome,
+        Announcements
     }
 }

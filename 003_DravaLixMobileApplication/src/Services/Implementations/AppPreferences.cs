@@ -83,7 +83,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             {
                 // Stored as text and parsed without regard to case; an unparseable value leaves
                 // destination at 0, the enum's first value.
-                Enum.TryParse(iPreferences.Get(GDPRApprovalStatusPreferenceKey, GDPRStatusType.None.ToString()), true, out GDPRStatusType destination);
+                Enum.TryParse(iPreferences.Get(GDPRApprovalStatusPreferenceKey, GDPRStatusType.Unread.ToString()), true, out GDPRStatusType destination);
                 return destination;
             }
             set => iPreferences.Set(GDPRApprovalStatusPreferenceKey, value.ToString());

@@ -58,15 +58,15 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         private string Convert(DevicePlatform platform)
         {
             // Any platform other than Android, such as UWP or an unknown one, is reported as Ios.
-            Abstractions.Dtos.Platform gatewayPlatform = Abstractions.Dtos.Platform.Ios;
+            Abstractions.Dtos.Platform gatewayPlatform = Abstractions.Dtos.Platform.Apple;
 
             if (platform == DevicePlatform.Android)
             {
-                gatewayPlatform = Abstractions.Dtos.Platform.Android;
+                gatewayPlatform = Abstractions.Dtos.Platform.Google;
             }
             else if (platform == DevicePlatform.iOS)
             {
-                gatewayPlatform = Abstractions.Dtos.Platform.Ios;
+                gatewayPlatform = Abstractions.Dtos.Platform.Apple;
             }
 
             return gatewayPlatform.ToString();

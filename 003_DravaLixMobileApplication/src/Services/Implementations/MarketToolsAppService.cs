@@ -32,7 +32,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         /// </summary>
         private const int MaxCandlesLoaded = 800;
 
-        private const CandlePeriodType DefaultCandleType = CandlePeriodType.OneMinute;
+        private const CandlePeriodType DefaultCandleType = CandlePeriodType.Intraday1;
 
         private readonly ILogger iLogger;
         private readonly IMarketToolsRest iMarketToolsRest;
@@ -242,7 +242,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
                     {
                         // ExpiresIn is in seconds; for example 3600 gives an expiration one hour
                         // after now.
-                        DateTime expiration = now.AddSeconds(pushToken.ExpiresIn);
+                        DateTime expiration = now.AddSeconds((double)pushToken.ExpiresIn);
 
                         var authToken = new PushTokenCached
                         {

@@ -52,7 +52,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             var platform = DeviceInfo.Platform.ToString();
             // This call sits outside the try, so a failure here is not caught and no local
             // fallback is returned.
-            User user = await iUserManager.GetCurrentUserAsync(getRevokableToken: false);
+            User user = await iUserManager.GetCurrentUserAsync(false);
             var visitorCountry = string.Empty;
             try
             {

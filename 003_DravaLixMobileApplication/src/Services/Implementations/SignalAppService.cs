@@ -48,7 +48,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
 
         public async Task<IEnumerable<Trade>> GetTradeAsync(bool forceLoad = false)
         {
-            User user = await iUserManager.GetCurrentUserAsync(getRevokableToken: false);
+            User user = await iUserManager.GetCurrentUserAsync(false);
 
             string culture = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
             // The language is sent as a two-letter code from the current culture, for example
@@ -64,7 +64,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
 
         public async Task<IEnumerable<SignalMessage>> GetInsightsByFilterAsync(InsightsFilter filter)
         {
-            User user = await iUserManager.GetCurrentUserAsync(getRevokableToken: false);
+            User user = await iUserManager.GetCurrentUserAsync(false);
             // Users who are not premium get an empty list without any network call.
             if (user == null || !user.IsPremium)
                 return new List<SignalMessage>();

@@ -143,7 +143,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             iUserPubSub.Pub(new User());
         }
 
-        public async Task<bool> RegisterAsync(RegisterRequest request)
+        public async Task<bool> RegisterAsync(Abstractions.Dtos.RegisterRequest request)
         {
             var response = await iUserRest.RegisterAsync(iRegisterRequestMapper.Convert(request));
             return response != null;
@@ -291,11 +291,11 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         {
             var userToken = await iUserTokenCachedService.GetAsync();
             // With no cached token, the result is reported as Error without calling the server.
-            if (userToken == null) return CancellationStatusType.Error;
+            if (userToken == null) return CancellationStatusType.Failed;
 
             var response = await iUserRest.CancelSubscriptionAsync(userId, userToken.AccessToken);
 
-            return response.Status;
+            return (CancellationStatusType)response.Status;
         }
 
         public async Task<User> GetCurrentUserAsync(bool refresh = false)

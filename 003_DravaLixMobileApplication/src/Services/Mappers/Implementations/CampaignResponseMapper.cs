@@ -27,7 +27,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
             return new Campaign
             {
                 EndDate = source.EndDate,
-                VisualizationType = source.VisualizationCode,
+                VisualizationType = (VisualizationType)source.VisualizationCode,
                 CampaignSubscriptions = source.CampaignSubscriptions?.Select(x => iCampaignSubscriptionResponseMapper.Convert(x)).OrderBy(x => x.Position).ToList(),
                 IsLoaded = true,
                 VisualizationCode = source.CampaignVisualizationCode

@@ -38,7 +38,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                 Author = this.AuthorConvert(source.Author),
                 Tags = source.Tags?.Select(x => iTagMapper.Convert(x)).ToList(),
                 Market = Enum.GetName(source.Market.GetType(), source.Market),
-                MarketType = source.Market,
+                MarketType = (MarketType)source.Market,
                 RelatedCalendarEvent = this.RelatedCalendarConvert(source.RelatedCalendarContent),
                 RelatedPost = this.RelatedPostConvert(source.RelatedPostContent),
                 RelatedSignal = this.RelatedSignalConvert(source.RelatedSignalContent),
@@ -80,10 +80,10 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
         /// </summary>
         private TradeActionType GetActionType(DateTime? closeUtc)
         {
-            TradeActionType result = TradeActionType.Open;
+            TradeActionType result = TradeActionType.Opened;
             if (closeUtc != null)
             {
-                result = TradeActionType.Close;
+                result = TradeActionType.Closed;
             }
 
             return result;

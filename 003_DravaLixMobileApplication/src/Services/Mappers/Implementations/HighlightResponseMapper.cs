@@ -45,7 +45,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                 Url = source.Url,
                 IsPremium = iPayWallService.IsPremiumFeed(source.FeedId),
                 FeedId = source.FeedId,
-                Action = ActionType.Post
+                Action = ActionType.Detail
             };
 
             // The type is set only when the content type's text names a PostType member; otherwise
@@ -73,7 +73,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                 Id = Guid.NewGuid(),
                 Title = source.Title,
                 ImageUrl = source.ImageUrl,
-                Action = ActionType.Editorial,
+                Action = ActionType.Landing,
                 Type = postType
             };
         }

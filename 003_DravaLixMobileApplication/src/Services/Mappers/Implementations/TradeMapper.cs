@@ -23,12 +23,12 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                 OpeningTimeUtc = source.OpeningTimeUtc,
                 Pips = source.Pips,
                 PositionMaintenanceId = source.PositionMaintenanceId.ToIntOrReturnNull().GetValueOrDefault(),
-                SideType = source.SideType,
+                SideType = (TradeSideType)source.SideType,
                 StopLoss = source.StopLoss,
                 StrategyFancyName = source.StrategyFancyName,
                 StrategyId = source.StrategyId,
                 TakeProfit = source.TakeProfit,
-                LimitType = source.LimitType,
+                LimitType = (TradeLimitType)source.LimitType,
                 ActionType = default,
             };
         }

@@ -21,7 +21,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                 StopLoss = source.StopLoss,
                 TakeProfit = source.TakeProfit,
                 PositionMaintenanceId = source.PositionMaintenanceId,
-                ActionType = source.ActionType,
+                ActionType = (TradeActionType)source.ActionType,
                 IsDisabled = source.IsDisabled,
             };
         }
@@ -34,9 +34,9 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
         {
             return sourceSide switch
             {
-                SideTypeMessagingResponse.Buy => TradeSideType.Buy,
-                SideTypeMessagingResponse.Sell => TradeSideType.Sell,
-                _ => TradeSideType.Buy,
+                SideTypeMessagingResponse.BUY => TradeSideType.BUY,
+                SideTypeMessagingResponse.SELL => TradeSideType.SELL,
+                _ => TradeSideType.BUY,
             };
         }
     }
