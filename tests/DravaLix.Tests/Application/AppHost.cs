@@ -36,7 +36,7 @@ namespace DravaLix.Tests.Application
 
         public IServiceProvider Services { get; }
 
-        public AppHost(int assetDbExpMinutes = 60, int freeArticles = 3)
+        public AppHost(int assetDbExpMinutes = 60, int freeArticles = 3, string pushServerUrl = "http://127.0.0.1:9")
         {
             Directory.CreateDirectory(DataFolder);
             Xamarin.Forms.Platform.Android.PlatformServices.Install();
@@ -47,6 +47,7 @@ namespace DravaLix.Tests.Application
                 // The file is named by the options; a rooted name puts it in the test's folder.
                 DatabaseOptions = new { LocalDatabaseName = Path.Combine(DataFolder, "dravalix"), AssetDbExpMinutes = assetDbExpMinutes, TagDbExpMinutes = 60, CalendarSettingDbExpMinutes = 60, InsightsFilterDbExpMinutes = 60 },
                 ApplicationOptions = new { DefaultCultureName = "en", TTProviderId = TTProviderId },
+                SignalROptions = new { PushServerUrl = pushServerUrl, Calendar = new { Hub = "hubs/calendar", EventName = "EventDateUpdated" } },
                 SubscriptionOptions = new { CampaignSubscriptions = new[] { new { Name = "Monthly", GoogleStoreId = "premium.month", Price = 9.99m } } },
                 LocalizationOptions = new { SupportedLanguages = new[] { new { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.Parse("3c1b0e5e-95a5-4a4e-9b5d-1f0d2f9e6a11") } } },
             });
@@ -59,6 +60,7 @@ namespace DravaLix.Tests.Application
                     x.Configure<GatewayOptions>(c.Configuration.GetSection(nameof(GatewayOptions)));
                     x.Configure<DatabaseOptions>(c.Configuration.GetSection(nameof(DatabaseOptions)));
                     x.Configure<ApplicationOptions>(c.Configuration.GetSection(nameof(ApplicationOptions)));
+                    x.Configure<SignalROptions>(c.Configuration.GetSection(nameof(SignalROptions)));
                     x.Configure<SubscriptionOptions>(c.Configuration.GetSection(nameof(SubscriptionOptions)));
                     x.Configure<LocalizationOptions>(c.Configuration.GetSection(nameof(LocalizationOptions)));
                     x.AddApplication();
