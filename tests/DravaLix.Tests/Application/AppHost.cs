@@ -77,6 +77,7 @@ namespace DravaLix.Tests.Application
                     x.AddSingleton<IPerformanceMonitoring, NoPerformanceMonitoring>();
                     x.AddSingleton<IFirebaseNotification>(Notifications);
                     x.AddSingleton<IAnalyticsService, NoAnalytics>();
+                    x.AddSingleton<IInterstitialAdManager, NoAds>();
                 })
                 .Build().Services;
             ServiceLocator.Register(Services);
@@ -152,6 +153,11 @@ namespace DravaLix.Tests.Application
             public void SetPayWalledContent(int freeRemainingArticles) { }
             public void ResetUser() { }
             public void SetNotificationsEnabled(bool isEnabled) { }
+        }
+
+        private sealed class NoAds : IInterstitialAdManager
+        {
+            public void Show(string adUnit) { }
         }
 
         private sealed class NoPerformanceMonitoring : IPerformanceMonitoring
