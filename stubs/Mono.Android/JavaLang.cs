@@ -82,7 +82,7 @@ namespace Java.Lang
 
 		public override string ToString () => GetType ().FullName + "@" + handle.ToString ("x");
 
-		public virtual Object Clone () => (Object) MemberwiseClone ();
+		protected virtual Object Clone () => (Object) MemberwiseClone ();
 
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
 		public static implicit operator Object (int value) => new Integer (value);
