@@ -65,7 +65,7 @@ namespace SciChart.Drawing.Common
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.scichart.drawing.common']/class[@name='RegionRenderContextWrapper']/constructor[@name='RegionRenderContextWrapper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public unsafe RegionRenderContextWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public RegionRenderContextWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle here means the base constructor already attached a Java object.
 			// Creating a second one would leave the first without a managed peer, so construction

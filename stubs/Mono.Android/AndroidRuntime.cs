@@ -349,3 +349,15 @@ namespace Android.Runtime
 		public bool Handled { get; set; }
 	}
 }
+
+namespace Android.Runtime
+{
+	/// <summary>Names the int constants that a parameter takes.</summary>
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Method)]
+	public sealed class IntDefAttribute : Attribute
+	{
+		public string Type { get; set; }
+		public string [] Fields { get; set; }
+		public bool Flag { get; set; }
+	}
+}

@@ -65,6 +65,19 @@ namespace Java.Interop
 		public JniArgumentValue (IJavaPeerable value) : this () { Reference = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 
+	/// <summary>
+	/// The argument block of a JNI call. It converts from the stackalloc'd argument pointer that the
+	/// bindings pass, and takes null for no arguments, also from code outside an unsafe context.
+	/// </summary>
+	public sealed unsafe class JniArgumentValues
+	{
+		public JniArgumentValue* Pointer { get; }
+
+		JniArgumentValues (JniArgumentValue* pointer) { Pointer = pointer; }
+
+		public static implicit operator JniArgumentValues (JniArgumentValue* pointer) => pointer == null ? null : new JniArgumentValues (pointer);
+	}
+
 	/// <summary>The Java class of a peer type: here only a handle naming it.</summary>
 	public sealed class JniType
 	{
@@ -202,43 +215,43 @@ namespace Java.Interop
 			readonly JniPeerMembers members;
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
-			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValues parameters)
 			{
 				return new JniObjectReference (JniHandles.NewHandle ());
 			}
 
-			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
+			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValues parameters) { }
 
-			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) { }
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) { }
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) { }
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 		}
 
 		public sealed class JniInstanceFields
@@ -265,16 +278,16 @@ namespace Java.Interop
 
 		public sealed class JniStaticMethods
 		{
-			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
-			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => default;
+			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValues parameters) { }
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValues parameters) => default;
+			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValues parameters) => default;
 		}
 
 		public sealed class JniStaticFields
@@ -300,7 +313,7 @@ namespace Java.Interop
 		}
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.All, AllowMultiple = false)]
 	public sealed class JavaTypeParametersAttribute : Attribute
 	{
 		public string [] TypeParameters { get; }

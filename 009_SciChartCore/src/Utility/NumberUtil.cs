@@ -42,7 +42,7 @@ namespace SciChart.Core.Utility
         internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/NumberUtil", typeof (NumberUtil));
 
         [Register (".ctor", "()V", "")]
-        public unsafe NumberUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public NumberUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means the Java peer exists, so a second Java object
             // must not be created.

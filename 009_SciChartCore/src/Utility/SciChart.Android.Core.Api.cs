@@ -65,7 +65,7 @@ public class Dispatcher : global::Java.Lang.Object {
 	/// </summary>
 	internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/Dispatcher", typeof (Dispatcher));
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.core.utility']/class[@name='Dispatcher']/method[@name='isUiThread' and count(parameter)=0]"
-	public static unsafe bool IsUiThread {
+	public static bool IsUiThread {
 		[global::Android.Runtime.Register ("isUiThread", "()Z", "GetIsUiThreadHandler")]
 		get {
 			// The Java method takes no arguments, so null stands in for the parameter array.

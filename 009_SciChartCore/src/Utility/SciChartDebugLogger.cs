@@ -49,7 +49,7 @@ namespace SciChart.Core.Utility
         }
 
         [Register ("instance", "()Lcom/scichart/core/utility/SciChartDebugLogger;", "")]
-        public static unsafe SciChartDebugLogger Instance ()
+        public static SciChartDebugLogger Instance ()
         {
             // TransferLocalRef hands the returned local reference to the wrapper, which then owns
             // and deletes it.

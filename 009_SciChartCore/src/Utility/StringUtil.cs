@@ -46,7 +46,7 @@ namespace SciChart.Core.Utility
         internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/core/utility/StringUtil", typeof (StringUtil));
 
         [Register (".ctor", "()V", "")]
-        public unsafe StringUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public StringUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -46,6 +46,9 @@ namespace SciChart.Data.Model {
 		[Register ("setMinMaxDouble", "(DD)V", "GetSetMinMaxDoubleHandler:SciChart.Data.Model.IRangeInvoker, SciChart.Android.Data")]
 		void SetMinMaxDouble (double min, double max);
 
+		[Register ("setMinMaxForced", "(Ljava/lang/Comparable;Ljava/lang/Comparable;)V", "GetSetMinMaxForcedHandler:SciChart.Data.Model.IRangeInvoker, SciChart.Android.Data")]
+		void SetMinMaxForced (global::Java.Lang.Object min, global::Java.Lang.Object max);
+
 		[Register ("growBy", "(DD)V", "GetGrowByHandler:SciChart.Data.Model.IRangeInvoker, SciChart.Android.Data")]
 		void GrowBy (double minFraction, double maxFraction);
 
