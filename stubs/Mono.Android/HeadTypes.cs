@@ -1,0 +1,381 @@
+// Stand-in for the Mono.Android types that the Android head and its AndroidX, Google and Forms stand-ins use (dialogs, services, notifications, menus, text and image widgets, web clients): a plain device with no Java behind it.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App
+{
+	/// <summary>A dialog window: shown and dismissed on no screen, its dismiss listeners told.</summary>
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public class Dialog : Java.Lang.Object
+	{
+		public Dialog (Context context) { Context = context; }
+		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Context Context { get; }
+		public virtual bool IsShowing { get; private set; }
+		public virtual Android.Views.View ContentView { get; private set; }
+
+		public event EventHandler DismissEvent;
+
+		public virtual void SetContentView (Android.Views.View view) => ContentView = view;
+		public virtual void Show () => IsShowing = true;
+
+		public virtual void Dismiss ()
+		{
+			if (!IsShowing)
+				return;
+			IsShowing = false;
+			DismissEvent?.Invoke (this, EventArgs.Empty);
+		}
+
+		public virtual void Cancel () => Dismiss ();
+	}
+
+	/// <summary>A background service: the host creates it and calls its entry points.</summary>
+	[Register ("android/app/Service", DoNotGenerateAcw = true)]
+	public abstract class Service : ContextWrapper
+	{
+		protected Service () { }
+		protected Service (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public override Context ApplicationContext => Application.Context ?? this;
+		public virtual void OnCreate () { }
+		public virtual void OnDestroy () { }
+	}
+
+	[Flags]
+	public enum PendingIntentFlags
+	{
+		Mutable = 0x02000000,
+		Immutable = 0x04000000,
+		UpdateCurrent = 0x08000000,
+		CancelCurrent = 0x10000000,
+		NoCreate = 0x20000000,
+		OneShot = 0x40000000,
+	}
+
+	/// <summary>An intent handed to another party to start later: Send starts its activity.</summary>
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+	public sealed class PendingIntent : Java.Lang.Object
+	{
+		PendingIntent (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+		{
+			Context = context;
+			RequestCode = requestCode;
+			Intent = intent;
+			Flags = flags;
+		}
+
+		public PendingIntent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Context Context { get; }
+		public int RequestCode { get; }
+		public Intent Intent { get; }
+		public PendingIntentFlags Flags { get; }
+
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+			=> new PendingIntent (context, requestCode, intent, flags);
+
+		public void Send () => Context.StartActivity (Intent);
+	}
+
+	public enum NotificationImportance
+	{
+		Unspecified = -1000,
+		None = 0,
+		Min = 1,
+		Low = 2,
+		Default = 3,
+		High = 4,
+		Max = 5,
+	}
+
+	[Register ("android/app/NotificationChannel", DoNotGenerateAcw = true)]
+	public sealed class NotificationChannel : Java.Lang.Object
+	{
+		public NotificationChannel (string id, string name, NotificationImportance importance)
+		{
+			Id = id;
+			Name = name;
+			Importance = importance;
+		}
+
+		public NotificationChannel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string Id { get; }
+		public string Name { get; set; }
+		public NotificationImportance Importance { get; set; }
+		public string Description { get; set; }
+	}
+
+	/// <summary>A notification as posted: what the builder set.</summary>
+	[Register ("android/app/Notification", DoNotGenerateAcw = true)]
+	public sealed class Notification : Java.Lang.Object
+	{
+		public Notification () { }
+		public Notification (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string ChannelId { get; set; }
+		public string Title { get; set; }
+		public string Text { get; set; }
+		public int SmallIcon { get; set; }
+		public Android.Graphics.Bitmap LargeIcon { get; set; }
+		public Android.Graphics.Bitmap Picture { get; set; }
+		public bool AutoCancel { get; set; }
+		public PendingIntent ContentIntent { get; set; }
+		public string Group { get; set; }
+		public bool GroupSummary { get; set; }
+	}
+
+	/// <summary>The device's notification shade: channels and posted notifications by id.</summary>
+	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
+	public sealed class NotificationManager : Java.Lang.Object
+	{
+		static readonly NotificationManager device = new NotificationManager ();
+
+		readonly object gate = new object ();
+		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
+		readonly Dictionary<int, Notification> posted = new Dictionary<int, Notification> ();
+
+		NotificationManager () { }
+		public NotificationManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static NotificationManager FromContext (Context context) => device;
+
+		public bool AreNotificationsEnabled () => true;
+
+		public void CreateNotificationChannel (NotificationChannel channel)
+		{
+			lock (gate) {
+				// An existing channel keeps its importance; name and description follow the new one.
+				if (channels.TryGetValue (channel.Id, out var existing)) {
+					existing.Name = channel.Name;
+					existing.Description = channel.Description;
+				} else
+					channels [channel.Id] = channel;
+			}
+		}
+
+		public NotificationChannel GetNotificationChannel (string channelId)
+		{
+			lock (gate)
+				return channels.TryGetValue (channelId, out var c) ? c : null;
+		}
+
+		public void Notify (int id, Notification notification)
+		{
+			lock (gate)
+				posted [id] = notification;
+		}
+
+		public void Cancel (int id)
+		{
+			lock (gate)
+				posted.Remove (id);
+		}
+
+		public void CancelAll ()
+		{
+			lock (gate)
+				posted.Clear ();
+		}
+
+		/// <summary>The notifications in the shade, by id.</summary>
+		public IReadOnlyDictionary<int, Notification> GetActiveNotifications ()
+		{
+			lock (gate)
+				return new Dictionary<int, Notification> (posted);
+		}
+	}
+}
+
+namespace Android.Views
+{
+	[Register ("android/view/MenuItem", "", "")]
+	public interface IMenuItem : IJavaObject
+	{
+		int ItemId { get; }
+		int Order { get; }
+		string Title { get; }
+		bool IsChecked { get; }
+		bool IsEnabled { get; }
+		IMenuItem SetChecked (bool @checked);
+		IMenuItem SetEnabled (bool enabled);
+		IMenuItem SetTitle (string title);
+	}
+
+	[Register ("android/view/Menu", "", "")]
+	public interface IMenu : IJavaObject
+	{
+		int Size ();
+		IMenuItem GetItem (int index);
+		IMenuItem FindItem (int id);
+		IMenuItem Add (int groupId, int itemId, int order, string title);
+		void RemoveItem (int id);
+		void Clear ();
+	}
+
+	/// <summary>A menu kept in item order; checking an item unchecks the others (one checkable group).</summary>
+	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
+	public class Menu : Java.Lang.Object, IMenu
+	{
+		readonly List<Item> items = new List<Item> ();
+
+		public Menu () { }
+		protected Menu (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>Raised when an item's checked state is set to true.</summary>
+		public event Action<IMenuItem> ItemChecked;
+
+		public int Size () => items.Count;
+		public IMenuItem GetItem (int index) => index >= 0 && index < items.Count ? items [index] : null;
+		public IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
+
+		public IMenuItem Add (int groupId, int itemId, int order, string title)
+		{
+			var item = new Item (this, itemId, order, title);
+			var at = items.FindIndex (i => i.Order > order);
+			if (at < 0)
+				items.Add (item);
+			else
+				items.Insert (at, item);
+			return item;
+		}
+
+		public void RemoveItem (int id) => items.RemoveAll (i => i.ItemId == id);
+		public void Clear () => items.Clear ();
+
+		void Check (Item item)
+		{
+			foreach (var i in items)
+				i.Checked = i == item;
+			ItemChecked?.Invoke (item);
+		}
+
+		sealed class Item : Java.Lang.Object, IMenuItem
+		{
+			readonly Menu menu;
+
+			public Item (Menu menu, int itemId, int order, string title)
+			{
+				this.menu = menu;
+				ItemId = itemId;
+				Order = order;
+				Title = title;
+			}
+
+			public int ItemId { get; }
+			public int Order { get; }
+			public string Title { get; private set; }
+			public bool Checked;
+			public bool IsChecked => Checked;
+			public bool IsEnabled { get; private set; } = true;
+
+			public IMenuItem SetChecked (bool @checked)
+			{
+				if (@checked)
+					menu.Check (this);
+				else
+					Checked = false;
+				return this;
+			}
+
+			public IMenuItem SetEnabled (bool enabled) { IsEnabled = enabled; return this; }
+			public IMenuItem SetTitle (string title) { Title = title; return this; }
+		}
+	}
+}
+
+namespace Android.Widget
+{
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public class EditText : TextView
+	{
+		public EditText (Context context) : base (context) { }
+		public EditText (Context context, Android.Util.IAttributeSet attrs) : base (context, attrs) { }
+		protected EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual string Hint { get; set; }
+		public virtual int SelectionStart { get; private set; }
+		public virtual int SelectionEnd { get; private set; }
+		public virtual void SetSelection (int index) { SelectionStart = index; SelectionEnd = index; }
+	}
+
+	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
+	public class ImageButton : ImageView
+	{
+		public ImageButton (Context context) : base (context) { }
+		protected ImageButton (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	/// <summary>A search field: its query text, its plate and its search icon as child views with ids.</summary>
+	[Register ("android/widget/SearchView", DoNotGenerateAcw = true)]
+	public class SearchView : LinearLayout
+	{
+		public SearchView (Context context) : base (context) { }
+		protected SearchView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual string Query { get; private set; }
+		public virtual string QueryHint { get; set; }
+		public virtual void SetQuery (string query, bool submit) => Query = query;
+
+		/// <summary>The first view in this tree with the id, or null.</summary>
+		public Android.Views.View FindViewById (int id) => Find (this, id);
+
+		static Android.Views.View Find (Android.Views.View view, int id)
+		{
+			if (view.Id == id)
+				return view;
+			if (view is Android.Views.ViewGroup group)
+				for (int i = 0; i < group.ChildCount; i++) {
+					var found = Find (group.GetChildAt (i), id);
+					if (found != null)
+						return found;
+				}
+			return null;
+		}
+	}
+}
+
+namespace Android.Webkit
+{
+	public enum HitTestResult
+	{
+		UnknownType = 0,
+		AnchorType = 1,
+		PhoneType = 2,
+		GeoType = 3,
+		EmailType = 4,
+		ImageType = 5,
+		ImageAnchorType = 6,
+		SrcAnchorType = 7,
+		SrcImageAnchorType = 8,
+		EditTextType = 9,
+	}
+
+	[Register ("android/webkit/WebResourceRequest", "", "")]
+	public interface IWebResourceRequest : IJavaObject
+	{
+		Android.Net.Uri Url { get; }
+		bool IsForMainFrame { get; }
+		string Method { get; }
+	}
+
+	/// <summary>The page events of a web view; a plain client lets every load go on.</summary>
+	[Register ("android/webkit/WebViewClient", DoNotGenerateAcw = true)]
+	public class WebViewClient : Java.Lang.Object
+	{
+		public WebViewClient () { }
+		protected WebViewClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual void OnPageStarted (WebView view, string url, Android.Graphics.Bitmap favicon) { }
+		public virtual void OnPageFinished (WebView view, string url) { }
+		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
+
+		[Obsolete ("deprecated")]
+		public virtual bool ShouldOverrideUrlLoading (WebView view, string url) => false;
+	}
+}
