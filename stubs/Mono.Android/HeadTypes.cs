@@ -230,6 +230,9 @@ namespace Android.Views
 		/// <summary>Raised when an item's checked state is set to true.</summary>
 		public event Action<IMenuItem> ItemChecked;
 
+		/// <summary>Raised when items are added or removed.</summary>
+		public event EventHandler Changed;
+
 		public int Size () => items.Count;
 		public IMenuItem GetItem (int index) => index >= 0 && index < items.Count ? items [index] : null;
 		public IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
@@ -242,11 +245,21 @@ namespace Android.Views
 				items.Add (item);
 			else
 				items.Insert (at, item);
+			Changed?.Invoke (this, EventArgs.Empty);
 			return item;
 		}
 
-		public void RemoveItem (int id) => items.RemoveAll (i => i.ItemId == id);
-		public void Clear () => items.Clear ();
+		public void RemoveItem (int id)
+		{
+			if (items.RemoveAll (i => i.ItemId == id) > 0)
+				Changed?.Invoke (this, EventArgs.Empty);
+		}
+
+		public void Clear ()
+		{
+			items.Clear ();
+			Changed?.Invoke (this, EventArgs.Empty);
+		}
 
 		void Check (Item item)
 		{
