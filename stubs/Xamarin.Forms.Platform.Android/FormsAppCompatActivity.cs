@@ -1,0 +1,137 @@
+// Stand-in for Xamarin.Forms' Android activity: loads the Forms application, shows its main page through the renderers and passes the activity's lifecycle and back button on to the application.
+using System;
+using System.ComponentModel;
+using AndroidX.AppCompat.App;
+using Bundle = global::Android.OS.Bundle;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public class FormsAppCompatActivity : AppCompatActivity
+    {
+        private Xamarin.Forms.Application application;
+        private IVisualElementRenderer mainPageRenderer;
+        private bool started;
+        private bool sleeping;
+
+        /// <summary>
+        /// Layout resource of the tab bar (set before OnCreate).
+        /// </summary>
+        public static int TabLayoutResource { get; set; }
+
+        /// <summary>
+        /// Layout resource of the toolbar (set before OnCreate).
+        /// </summary>
+        public static int ToolbarResource { get; set; }
+
+        /// <summary>
+        /// The renderer of the page being shown.
+        /// </summary>
+        public IVisualElementRenderer MainPageRenderer => mainPageRenderer;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+        }
+
+        /// <summary>
+        /// Makes the application current and shows its main page, now and whenever it changes.
+        /// </summary>
+        protected void LoadApplication(Xamarin.Forms.Application application)
+        {
+            if (application == null)
+            {
+                throw new ArgumentNullException(nameof(application));
+            }
+
+            if (this.application != null)
+            {
+                this.application.PropertyChanged -= OnApplicationPropertyChanged;
+            }
+
+            this.application = application;
+            Xamarin.Forms.Application.Current = application;
+            application.PropertyChanged += OnApplicationPropertyChanged;
+            SetMainPage();
+        }
+
+        protected override void OnStart()
+        {
+            base.OnStart();
+
+            if (application != null && !started)
+            {
+                started = true;
+                application.SendStart();
+            }
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+
+            if (application != null && sleeping)
+            {
+                sleeping = false;
+                application.SendResume();
+            }
+        }
+
+        protected override void OnPause()
+        {
+            base.OnPause();
+
+            if (application != null && started && !sleeping)
+            {
+                sleeping = true;
+                application.SendSleep();
+            }
+        }
+
+        protected override void OnDestroy()
+        {
+            if (application != null)
+            {
+                application.PropertyChanged -= OnApplicationPropertyChanged;
+            }
+
+            mainPageRenderer?.Dispose();
+            mainPageRenderer = null;
+            base.OnDestroy();
+        }
+
+        /// <summary>
+        /// The main page handles back first (navigation pops); otherwise the activity's own back
+        /// action runs.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            if (application?.MainPage?.SendBackButtonPressed() == true)
+            {
+                return;
+            }
+
+            base.OnBackPressed();
+        }
+
+        private void OnApplicationPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage))
+            {
+                SetMainPage();
+            }
+        }
+
+        private void SetMainPage()
+        {
+            var page = application?.MainPage;
+            if (page == null || mainPageRenderer?.Element == page)
+            {
+                return;
+            }
+
+            mainPageRenderer?.Dispose();
+            mainPageRenderer = RendererFactory.Create(page, this);
+            SetContentView(mainPageRenderer.View);
+        }
+    }
+}
