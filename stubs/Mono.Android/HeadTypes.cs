@@ -392,3 +392,129 @@ namespace Android.Webkit
 		public virtual bool ShouldOverrideUrlLoading (WebView view, string url) => false;
 	}
 }
+
+namespace Android.OS
+{
+	/// <summary>A message with a bundle of data, as handed to and filled by a callee.</summary>
+	[Register ("android/os/Message", DoNotGenerateAcw = true)]
+	public sealed class Message : Java.Lang.Object
+	{
+		public Message () { }
+		public Message (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public int What { get; set; }
+		public Bundle Data { get; set; } = new Bundle ();
+
+		public static Message Obtain () => new Message ();
+	}
+}
+
+namespace Android.Views
+{
+	/// <summary>Recognises taps and scrolls in a touch stream: a down then an up near it is a single tap.</summary>
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public class GestureDetector : Java.Lang.Object
+	{
+		const float TouchSlop = 24f;
+
+		readonly IOnGestureListener listener;
+		MotionEvent down;
+		float lastX, lastY;
+		bool moved;
+
+		public GestureDetector (Context context, IOnGestureListener listener) { this.listener = listener; }
+		protected GestureDetector (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			switch (e.ActionMasked) {
+			case MotionEventActions.Down:
+				down = e;
+				lastX = e.GetX ();
+				lastY = e.GetY ();
+				moved = false;
+				return listener.OnDown (e);
+			case MotionEventActions.Move:
+				if (down == null)
+					return false;
+				var dx = lastX - e.GetX ();
+				var dy = lastY - e.GetY ();
+				if (!moved && Math.Abs (e.GetX () - down.GetX ()) < TouchSlop && Math.Abs (e.GetY () - down.GetY ()) < TouchSlop)
+					return false;
+				moved = true;
+				lastX = e.GetX ();
+				lastY = e.GetY ();
+				return listener.OnScroll (down, e, dx, dy);
+			case MotionEventActions.Up:
+				var tap = down != null && !moved;
+				down = null;
+				return tap && listener.OnSingleTapUp (e);
+			case MotionEventActions.Cancel:
+				down = null;
+				return false;
+			}
+			return false;
+		}
+
+		[Register ("android/view/GestureDetector$OnGestureListener", "", "")]
+		public interface IOnGestureListener : IJavaObject
+		{
+			bool OnDown (MotionEvent e);
+			bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
+			void OnLongPress (MotionEvent e);
+			bool OnScroll (MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
+			void OnShowPress (MotionEvent e);
+			bool OnSingleTapUp (MotionEvent e);
+		}
+
+		[Register ("android/view/GestureDetector$SimpleOnGestureListener", DoNotGenerateAcw = true)]
+		public class SimpleOnGestureListener : Java.Lang.Object, IOnGestureListener
+		{
+			public SimpleOnGestureListener () { }
+			protected SimpleOnGestureListener (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+			public virtual bool OnDown (MotionEvent e) => false;
+			public virtual bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY) => false;
+			public virtual void OnLongPress (MotionEvent e) { }
+			public virtual bool OnScroll (MotionEvent e1, MotionEvent e2, float distanceX, float distanceY) => false;
+			public virtual void OnShowPress (MotionEvent e) { }
+			public virtual bool OnSingleTapUp (MotionEvent e) => false;
+		}
+	}
+
+	/// <summary>The cutout of a display: none on the plain device's screen.</summary>
+	[Register ("android/view/DisplayCutout", DoNotGenerateAcw = true)]
+	public sealed class DisplayCutout : Java.Lang.Object
+	{
+		public DisplayCutout (Android.Graphics.Rect safeInsets) { SafeInsetLeft = safeInsets.Left; SafeInsetTop = safeInsets.Top; SafeInsetRight = safeInsets.Right; SafeInsetBottom = safeInsets.Bottom; }
+		public DisplayCutout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public int SafeInsetLeft { get; }
+		public int SafeInsetTop { get; }
+		public int SafeInsetRight { get; }
+		public int SafeInsetBottom { get; }
+	}
+
+	[Register ("android/view/WindowInsets", DoNotGenerateAcw = true)]
+	public sealed class WindowInsets : Java.Lang.Object
+	{
+		public WindowInsets (DisplayCutout displayCutout) { DisplayCutout = displayCutout; }
+		public WindowInsets (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public DisplayCutout DisplayCutout { get; }
+	}
+}
+
+namespace Android.Webkit
+{
+	[Register ("android/webkit/WebSettings", DoNotGenerateAcw = true)]
+	public class WebSettings : Java.Lang.Object
+	{
+		public WebSettings () { }
+		protected WebSettings (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual bool JavaScriptEnabled { get; set; }
+		public virtual bool JavaScriptCanOpenWindowsAutomatically { get; set; }
+		public virtual bool DomStorageEnabled { get; set; }
+	}
+}
