@@ -1,0 +1,87 @@
+using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.MVVM.Commands;
+using DravaLix.Mobile.MVVM.Models;
+using DravaLix.Mobile.MVVM.Models.DTOs;
+using DravaLix.Mobile.MVVM.ViewModels;
+
+namespace DravaLix.Tests.MVVM
+{
+    /// <summary>
+    /// The economic calendar: days of events, the detail carousel, following an event and the
+    /// country filter.
+    /// </summary>
+    [Collection(MvvmCollection.Name)]
+    public class CalendarTests : IDisposable
+    {
+        private readonly MvvmHost app = new();
+        private readonly Guid cpi = Guid.NewGuid();
+
+        public CalendarTests()
+        {
+            var today = DateTime.UtcNow.Date;
+            app.MapJson("GET", "/api/v2.0/", new object[]
+            {
+                new { id = Guid.NewGuid(), eventId = cpi, dateUtc = today.AddHours(8), name = "CPI", countryCode = "US", volatility = "HIGH" },
+                new { id = Guid.NewGuid(), eventId = Guid.NewGuid(), dateUtc = today.AddHours(9), name = "GDP", countryCode = "EU", volatility = "MED" },
+            });
+        }
+
+        public void Dispose() => app.Dispose();
+
+        [Fact]
+        public async Task Today_GroupsTheEventsByDayAndOpensTheTappedOneInTheCarousel()
+        {
+            var today = await app.OpenAsync<CalendarTodayViewModel>();
+
+            today.RefreshDataCommand.Execute(null);
+            await Eventually.TrueAsync(() => today.CalendarDayModels?.Count == 1);
+            var day = today.CalendarDayModels.Single();
+            today.ItemTappedCommand.Execute(day[1]);
+            await Eventually.TrueAsync(() => app.Navigation.Opened.Count == 1);
+
+            Assert.Equal(["CPI", "GDP"], day.Select(x => x.EventName));
+            Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery.Contains("/calendar/eventdates/"));
+            var (screen, parameter) = app.Navigation.Opened[0];
+            Assert.Equal(typeof(CalendarDetailCarouselViewModel), screen);
+            Assert.Equal(1, ((EventDateNavigationDto)parameter).CurrentPosition);
+        }
+
+        [Fact]
+        public async Task NotificationCommand_FollowsAndUnfollowsTheTappedEvent()
+        {
+            var command = new NotificationCalendarCommand();
+            var calendarEvent = new EventDateModel { EventId = cpi };
+
+            command.Execute(calendarEvent);
+            await Eventually.TrueAsync(() => calendarEvent.IsSubscribedToNotification);
+            Assert.Contains(cpi, await app.Get<IUserManager>().GetCalendarEventFollowAsync());
+
+            command.Execute(calendarEvent);
+            await Eventually.TrueAsync(() => !calendarEvent.IsSubscribedToNotification);
+            Assert.DoesNotContain(cpi, await app.Get<IUserManager>().GetCalendarEventFollowAsync());
+        }
+
+        [Fact]
+        public async Task Filter_SavesTheTickedCountriesAndTheCalendarReloadsWithThem()
+        {
+            await app.Get<ICalendarSettingAppService>().ClearAsync();
+            var today = await app.OpenAsync<CalendarTodayViewModel>();
+            await today.OnAppearing();
+            today.RefreshDataCommand.Execute(null);
+            await Eventually.TrueAsync(() => !today.IsRefreshing);
+            var filter = await app.OpenAsync<CalendarFilterViewModel>(new List<string> { "US", "EU" });
+
+            Assert.Equal(["US", "EU"], filter.Countries.Where(x => x.IsSelected).Select(x => x.Code));
+            filter.FlagTappedCommand.Execute(filter.Countries.Single(x => x.Code == "EU"));
+            filter.ConfirmTappedCommand.Execute(filter.Countries);
+            await Eventually.TrueAsync(() => app.Navigation.WentBack.Count == 1);
+
+            Assert.Equal(["US"], (await app.Get<IUserManager>().GetCalendarSettingAsync()).Countries);
+            await today.OnAppearing();
+            Assert.True(today.IsRefreshing);
+            today.RefreshDataCommand.Execute(null);
+            await Eventually.TrueAsync(() => today.HasFilter);
+            Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery.Contains("countries=US") && !r.PathAndQuery.Contains("countries=EU"));
+        }
+    }
+}
