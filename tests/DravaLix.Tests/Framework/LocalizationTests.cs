@@ -7,8 +7,31 @@ using Microsoft.Extensions.Options;
 
 namespace DravaLix.Tests.Framework
 {
-    public class LocalizationTests
+    /// <summary>
+    /// Setting a language changes the culture of the whole process, so these tests run alone.
+    /// </summary>
+    [CollectionDefinition(Name, DisableParallelization = true)]
+    public class CultureCollection
     {
+        public const string Name = "Culture";
+    }
+
+    [Collection(CultureCollection.Name)]
+    public class LocalizationTests : IDisposable
+    {
+        private readonly CultureInfo culture = CultureInfo.CurrentCulture;
+        private readonly CultureInfo uiCulture = CultureInfo.CurrentUICulture;
+        private readonly CultureInfo defaultCulture = CultureInfo.DefaultThreadCurrentCulture;
+        private readonly CultureInfo defaultUiCulture = CultureInfo.DefaultThreadCurrentUICulture;
+
+        public void Dispose()
+        {
+            CultureInfo.CurrentCulture = culture;
+            CultureInfo.CurrentUICulture = uiCulture;
+            CultureInfo.DefaultThreadCurrentCulture = defaultCulture;
+            CultureInfo.DefaultThreadCurrentUICulture = defaultUiCulture;
+        }
+
         private static readonly CultureLang English = new CultureLang { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.NewGuid() };
         private static readonly CultureLang British = new CultureLang { CultureName = "en-GB", AppCultureName = "en-gb", LanguageId = Guid.NewGuid() };
 
@@ -24,44 +47,26 @@ namespace DravaLix.Tests.Framework
         [Fact]
         public void Set_MakesTheSupportedLanguageCurrent_AndTheCultureFollows()
         {
-            CultureInfo before = CultureInfo.DefaultThreadCurrentUICulture;
-            try
-            {
-                var localization = new DravaLix.Framework.Localization.Localization(new Monitor());
-                Assert.Null(localization.Current);
+            var localization = new DravaLix.Framework.Localization.Localization(new Monitor());
+            Assert.Null(localization.Current);
 
-                localization.Set("EN-gb");
-                Assert.Same(British, localization.Current);
-                Assert.Equal("en-GB", CultureInfo.CurrentUICulture.Name);
+            localization.Set("EN-gb");
+            Assert.Same(British, localization.Current);
+            Assert.Equal("en-GB", CultureInfo.CurrentUICulture.Name);
 
-                localization.Set("en-US");
-                Assert.Same(English, localization.Current);
-                Assert.Equal("en-US", CultureInfo.DefaultThreadCurrentUICulture.Name);
-            }
-            finally
-            {
-                CultureInfo.DefaultThreadCurrentCulture = before;
-                CultureInfo.DefaultThreadCurrentUICulture = before;
-            }
+            localization.Set("en-US");
+            Assert.Same(English, localization.Current);
+            Assert.Equal("en-US", CultureInfo.DefaultThreadCurrentUICulture.Name);
         }
 
         [Fact]
         public void Set_UnsupportedLanguage_ThrowsAndKeepsTheCurrentOne()
         {
-            CultureInfo before = CultureInfo.DefaultThreadCurrentUICulture;
-            try
-            {
-                var localization = new DravaLix.Framework.Localization.Localization(new Monitor());
-                localization.Set("en-US");
+            var localization = new DravaLix.Framework.Localization.Localization(new Monitor());
+            localization.Set("en-US");
 
-                Assert.Throws<ArgumentException>(() => localization.Set("xx-XX"));
-                Assert.Same(English, localization.Current);
-            }
-            finally
-            {
-                CultureInfo.DefaultThreadCurrentCulture = before;
-                CultureInfo.DefaultThreadCurrentUICulture = before;
-            }
+            Assert.Throws<ArgumentException>(() => localization.Set("xx-XX"));
+            Assert.Same(English, localization.Current);
         }
     }
 }
