@@ -50,11 +50,6 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        /// <summary>
-        /// The thread that runs the queued main-thread work.
-        /// </summary>
-        public Thread MainThread => mainThread;
-
         public bool IsInvokeRequired => Thread.CurrentThread != mainThread;
 
         public string RuntimePlatform => Device.Android;

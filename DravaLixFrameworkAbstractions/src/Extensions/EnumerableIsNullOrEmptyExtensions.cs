@@ -5,7 +5,7 @@ namespace System.Linq
     /// <summary>
     /// Helpers over sequences, visible wherever System.Linq is imported.
     /// </summary>
-    public static class EnumerableExtensions
+    public static class EnumerableIsNullOrEmptyExtensions
     {
         /// <summary>
         /// True for null or a sequence without items.

@@ -3,7 +3,7 @@ namespace System
     /// <summary>
     /// Helpers over strings, visible wherever System is imported.
     /// </summary>
-    public static class StringExtensions
+    public static class StringIsNullOrEmptyExtensions
     {
         /// <summary>
         /// True for null or "".
