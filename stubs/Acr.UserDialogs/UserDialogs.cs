@@ -1,17 +1,18 @@
 // Stand-in for Acr.UserDialogs' entry point: the one dialogs instance of the app.
-using Android.App;
-
 namespace Acr.UserDialogs
 {
     public static class UserDialogs
     {
-        public static IUserDialogs Instance { get; private set; } = new UserDialogsImpl();
+        public static IUserDialogs Instance { get; set; } = new UserDialogsImpl();
 
         /// <summary>
-        /// The dialogs show on Xamarin.Forms pages, so the activity is not needed to show them.
+        /// The activity the dialogs are shown over.
         /// </summary>
-        public static void Init(Activity activity)
+        public static Android.App.Activity Activity { get; private set; }
+
+        public static void Init(Android.App.Activity activity)
         {
+            Activity = activity;
             Instance = new UserDialogsImpl();
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials.Platform on Android: keeps the activity the head initialised it with.
+// Stand-in for Xamarin.Essentials.Platform on Android: the activity the app runs in, as MainActivity hands it over.
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
@@ -7,9 +7,6 @@ namespace Xamarin.Essentials
 {
     public static class Platform
     {
-        /// <summary>
-        /// The activity passed to the last Init.
-        /// </summary>
         public static Activity CurrentActivity { get; private set; }
 
         public static void Init(Activity activity, Bundle bundle)
@@ -18,7 +15,7 @@ namespace Xamarin.Essentials
         }
 
         /// <summary>
-        /// This stand-in asks for no permission, so no request waits for the result.
+        /// No permission request is pending here: the stand-in asks for none.
         /// </summary>
         public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
         {
