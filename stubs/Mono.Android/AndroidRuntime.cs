@@ -117,6 +117,9 @@ namespace Android.Runtime
 		public static unsafe void FinishCreateInstance (IntPtr instance, string constructorSignature, JValue* constructorParameters) { }
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JniArgumentValue* parms) { }
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JniArgumentValue* parms) => IntPtr.Zero;
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JniArgumentValue* parms) => false;
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;

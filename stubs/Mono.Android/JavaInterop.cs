@@ -350,22 +350,13 @@ namespace Java.Interop
 
 	public static class JavaObjectExtensions
 	{
-		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
+		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class
 		{
 			if (instance == null)
 				return null;
 			if (instance is TResult r)
 				return r;
 			return (TResult) JniHandles.GetObject (instance.Handle, typeof (TResult));
-		}
-
-		public static TResult JavaCast<TResult> (this IJavaPeerable instance) where TResult : class, IJavaPeerable
-		{
-			if (instance == null)
-				return null;
-			if (instance is TResult r)
-				return r;
-			return (TResult) JniHandles.GetObject (instance.PeerReference.Handle, typeof (TResult));
 		}
 	}
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Java.Interop;
 using Java.Lang.Annotation;
 using SciChart.Core.Observable;
+using SciChart.Charting.Visuals.Annotations;
 using Android.Runtime;
 
 namespace SciChart.Charting.Model

@@ -794,8 +794,7 @@ namespace SciChart.Charting.Model.DataSeries
             }
         }
 
-        // This is the cache for insertRange with arrays. Unlike append and update, this form has
-        // no managed method that calls Java.
+        // This is the cache for insertRange with arrays; the managed InsertRange below calls Java.
         static Delegate cb_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
 #pragma warning disable 0169
         // Handler for insertRange(int, Comparable[] x5).
@@ -834,6 +833,50 @@ namespace SciChart.Charting.Model.DataSeries
                 JNIEnv.CopyArray (p5, native_close);
         }
 #pragma warning restore 0169
+
+        // This inserts from arrays at startIndex: X values, then open, high, low, close. Each
+        // array is copied into a new Java array before the call and copied back after it.
+        [Register ("insertRange", "(I[Ljava/lang/Comparable;[Ljava/lang/Comparable;[Ljava/lang/Comparable;[Ljava/lang/Comparable;[Ljava/lang/Comparable;)V", "GetInsertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_Handler")]
+        public virtual unsafe void InsertRange (int startIndex, global::Java.Lang.IComparable[] x, global::Java.Lang.IComparable[] open, global::Java.Lang.IComparable[] high, global::Java.Lang.IComparable[] low, global::Java.Lang.IComparable[] close)
+        {
+            const string __id = "insertRange.(I[Ljava/lang/Comparable;[Ljava/lang/Comparable;[Ljava/lang/Comparable;[Ljava/lang/Comparable;[Ljava/lang/Comparable;)V";
+            IntPtr native_x = JNIEnv.NewArray (x);
+            IntPtr native_open = JNIEnv.NewArray (open);
+            IntPtr native_high = JNIEnv.NewArray (high);
+            IntPtr native_low = JNIEnv.NewArray (low);
+            IntPtr native_close = JNIEnv.NewArray (close);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [6];
+                __args [0] = new JniArgumentValue (startIndex);
+                __args [1] = new JniArgumentValue (native_x);
+                __args [2] = new JniArgumentValue (native_open);
+                __args [3] = new JniArgumentValue (native_high);
+                __args [4] = new JniArgumentValue (native_low);
+                __args [5] = new JniArgumentValue (native_close);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                if (x != null) {
+                    JNIEnv.CopyArray (native_x, x);
+                    JNIEnv.DeleteLocalRef (native_x);
+                }
+                if (open != null) {
+                    JNIEnv.CopyArray (native_open, open);
+                    JNIEnv.DeleteLocalRef (native_open);
+                }
+                if (high != null) {
+                    JNIEnv.CopyArray (native_high, high);
+                    JNIEnv.DeleteLocalRef (native_high);
+                }
+                if (low != null) {
+                    JNIEnv.CopyArray (native_low, low);
+                    JNIEnv.DeleteLocalRef (native_low);
+                }
+                if (close != null) {
+                    JNIEnv.CopyArray (native_close, close);
+                    JNIEnv.DeleteLocalRef (native_close);
+                }
+            }
+        }
 
         static Delegate cb_removeAt_I;
 #pragma warning disable 0169

@@ -8,7 +8,7 @@ namespace SciChart.Charting.Modifiers.Behaviors
 	[global::Android.Runtime.Register ("com/scichart/charting/modifiers/behaviors/AxisTooltipsBehaviorBase", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {
 		"T extends com.scichart.charting.modifiers.IChartModifier"})]
-	public abstract class AxisTooltipsBehaviorBase : global::SciChart.Charting.Modifiers.ModifierBehavior, global::SciChart.Core.Common.IFunc1 {
+	public abstract class AxisTooltipsBehaviorBase : global::SciChart.Charting.Modifiers.Behaviors.ModifierBehavior, global::SciChart.Core.Common.IFunc1 {
 		// Binds this managed type to the Java class. Every call below finds its Java member by
 		// name plus JNI signature, so a renamed or retyped Java member fails only when it is
 		// called. The Java type parameter T appears only in the attribute; the managed type is not

@@ -1,6 +1,7 @@
 using System;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace SciChart.Charting.Modifiers.Behaviors
 {

@@ -11,7 +11,7 @@ namespace SciChart.Charting.Numerics.LabelProviders
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.numerics.labelProviders']/class[@name='LabelProviderBase']"
 	[global::Android.Runtime.Register ("com/scichart/charting/numerics/labelProviders/LabelProviderBase", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string[]{"T extends com.scichart.charting.visuals.axes.IAxis"})]
-	public abstract class LabelProviderBase : global::SciChart.Charting.Numerics.LabelProviders.AxisProviderBase, global::SciChart.Charting.Numerics.LabelProviders.ILabelProvider {
+	public abstract class LabelProviderBase : global::SciChart.Charting.Numerics.AxisProviderBase, global::SciChart.Charting.Numerics.LabelProviders.ILabelProvider {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.labelProviders']/class[@name='LabelProviderBase']/method[@name='formatCursorLabel' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
 		[Register ("formatCursorLabel", "(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", "GetFormatCursorLabel_Ljava_lang_Comparable_Handler")]
 		public abstract CharSequence FormatCursorLabelFormatted(global::Java.Lang.IComparable dataValue);

@@ -6,7 +6,7 @@ namespace SciChart.Charting.Numerics.TickCoordinatesProviders
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.numerics.tickCoordinatesProviders']/class[@name='DefaultTickCoordinatesProvider']"
 	[global::Android.Runtime.Register ("com/scichart/charting/numerics/tickCoordinatesProviders/DefaultTickCoordinatesProvider", DoNotGenerateAcw=true)]
-	public class DefaultTickCoordinatesProvider : global::SciChart.Charting.Numerics.TickCoordinatesProviders.AxisProviderBase, global::SciChart.Charting.Numerics.TickCoordinatesProviders.ITickCoordinatesProvider {
+	public class DefaultTickCoordinatesProvider : global::SciChart.Charting.Numerics.AxisProviderBase, global::SciChart.Charting.Numerics.TickCoordinatesProviders.ITickCoordinatesProvider {
 		/// <summary>
 		/// These peer members hide the base class's, so method lookups use this Java class rather
 		/// than AxisProviderBase.

@@ -6,7 +6,7 @@ namespace SciChart.Charting.Numerics.TickCoordinatesProviders
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.numerics.tickCoordinatesProviders']/class[@name='TickCoordinatesProviderForSurfaceInEditMode']"
 	[global::Android.Runtime.Register ("com/scichart/charting/numerics/tickCoordinatesProviders/TickCoordinatesProviderForSurfaceInEditMode", DoNotGenerateAcw=true)]
-	public class TickCoordinatesProviderForSurfaceInEditMode : global::SciChart.Charting.Numerics.TickCoordinatesProviders.AxisProviderBase, global::SciChart.Charting.Numerics.TickCoordinatesProviders.ITickCoordinatesProvider {
+	public class TickCoordinatesProviderForSurfaceInEditMode : global::SciChart.Charting.Numerics.AxisProviderBase, global::SciChart.Charting.Numerics.TickCoordinatesProviders.ITickCoordinatesProvider {
 		/// <summary>
 		/// These are its own peer members, so Java lookups target this class rather than
 		/// AxisProviderBase.

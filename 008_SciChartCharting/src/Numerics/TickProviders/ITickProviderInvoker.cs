@@ -129,7 +129,7 @@ namespace SciChart.Charting.Numerics.TickProviders
 		/// </summary>
 		static void n_Update (IntPtr jnienv, IntPtr native__this)
 		{
-			((SciChart.Charting.Numerics.TickProviders.IAxisProviderBase) Java.Lang.Object.GetObject<ITickProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Update ();
+			((SciChart.Charting.Numerics.IAxisProviderBase) Java.Lang.Object.GetObject<ITickProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Update ();
 		}
 #pragma warning restore 0169
 

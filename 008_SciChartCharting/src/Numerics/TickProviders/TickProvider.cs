@@ -5,7 +5,7 @@ using Java.Interop;
 namespace SciChart.Charting.Numerics.TickProviders {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.numerics.tickProviders']/class[@name='TickProvider']"
 	[Register ("com/scichart/charting/numerics/tickProviders/TickProvider", DoNotGenerateAcw=true)]
-	public abstract class TickProvider : global::SciChart.Charting.Numerics.TickProviders.AxisProviderBase, global::SciChart.Charting.Numerics.TickProviders.ITickProvider {
+	public abstract class TickProvider : global::SciChart.Charting.Numerics.AxisProviderBase, global::SciChart.Charting.Numerics.TickProviders.ITickProvider {
 		/// <summary>
 		/// Peer members for the Java TickProvider class; they hide the AxisProviderBase ones.
 		/// </summary>

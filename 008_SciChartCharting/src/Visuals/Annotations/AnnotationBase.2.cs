@@ -11,7 +11,7 @@ using SciChart.Core.Framework;
 
 namespace SciChart.Charting.Visuals.Annotations
 {
-    public abstract partial class AnnotationBase : FrameLayout, ISciChartSurfaceProvider, IJavaObject, IDisposable, IAnnotation, ILayoutManagerListener, IStrategyManagerListener, IThemeable, IAdornerProvider, SciChart.Core.IServiceProvider, IAttachable, ISuspendable, IAnnotationContainer, IInvalidatableElement, IAnnotationInteractionService
+    public abstract partial class AnnotationBase : FrameLayout, ISciChartSurfaceProvider, IJavaObject, global::System.IDisposable, IAnnotation, ILayoutManagerListener, IStrategyManagerListener, IThemeable, IAdornerProvider, SciChart.Core.IServiceProvider, IAttachable, ISuspendable, IAnnotationContainer, IInvalidatableElement, IAnnotationInteractionService
     {
         private static void n_DetachAdorners_Lcom_scichart_charting_visuals_annotations_IAdornerLayer_(IntPtr jnienv, IntPtr native__this, IntPtr native_adornerLayer)
         {

@@ -407,5 +407,150 @@ namespace SciChart.Charting.Visuals.Annotations
                 JNIEnv.DeleteLocalRef(handle);
             }
         }
+    
+        [Register ("applyThemeProvider", "(Lcom/scichart/charting/themes/IThemeProvider;)V", "GetApplyThemeProviderHandler")]
+        public virtual unsafe void ApplyThemeProvider (global::SciChart.Charting.Themes.IThemeProvider themeProvider)
+        {
+            const string __id = "applyThemeProvider.(Lcom/scichart/charting/themes/IThemeProvider;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((themeProvider == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) themeProvider).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                global::System.GC.KeepAlive (themeProvider);
+            }
+        }
+
+        public virtual unsafe global::SciChart.Core.IServiceContainer Services {
+            [Register ("getServices", "()Lcom/scichart/core/IServiceContainer;", "GetGetServicesHandler")]
+            get {
+                const string __id = "getServices.()Lcom/scichart/core/IServiceContainer;";
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+                return global::Java.Lang.Object.GetObject<global::SciChart.Core.IServiceContainer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        [Register ("attachTo", "(Lcom/scichart/core/IServiceContainer;)V", "GetAttachToHandler")]
+        public virtual unsafe void AttachTo (global::SciChart.Core.IServiceContainer services)
+        {
+            const string __id = "attachTo.(Lcom/scichart/core/IServiceContainer;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((services == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) services).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                global::System.GC.KeepAlive (services);
+            }
+        }
+
+        [Register ("detach", "()V", "GetDetachHandler")]
+        public virtual unsafe void Detach ()
+        {
+            const string __id = "detach.()V";
+            _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+        }
+
+        public virtual unsafe bool IsAttached {
+            [Register ("isAttached", "()Z", "GetIsAttachedHandler")]
+            get {
+                const string __id = "isAttached.()Z";
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+            }
+        }
+
+        [Register ("decrementSuspend", "()V", "GetDecrementSuspendHandler")]
+        public virtual unsafe void DecrementSuspend ()
+        {
+            const string __id = "decrementSuspend.()V";
+            _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+        }
+
+        public virtual unsafe bool IsSuspended {
+            [Register ("getIsSuspended", "()Z", "GetGetIsSuspendedHandler")]
+            get {
+                const string __id = "getIsSuspended.()Z";
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+            }
+        }
+    
+        public virtual unsafe global::Java.Lang.IComparable X1 {
+            [Register ("getX1", "()Ljava/lang/Comparable;", "GetGetX1Handler")]
+            get {
+                const string __id = "getX1.()Ljava/lang/Comparable;";
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            [Register ("setX1", "(Ljava/lang/Comparable;)V", "GetSetX1Handler")]
+            set {
+                const string __id = "setX1.(Ljava/lang/Comparable;)V";
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+                } finally {
+                    global::System.GC.KeepAlive (value);
+                }
+            }
+        }
+
+        public virtual unsafe global::Java.Lang.IComparable Y1 {
+            [Register ("getY1", "()Ljava/lang/Comparable;", "GetGetY1Handler")]
+            get {
+                const string __id = "getY1.()Ljava/lang/Comparable;";
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            [Register ("setY1", "(Ljava/lang/Comparable;)V", "GetSetY1Handler")]
+            set {
+                const string __id = "setY1.(Ljava/lang/Comparable;)V";
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+                } finally {
+                    global::System.GC.KeepAlive (value);
+                }
+            }
+        }
+
+        public virtual unsafe global::Java.Lang.IComparable X2 {
+            [Register ("getX2", "()Ljava/lang/Comparable;", "GetGetX2Handler")]
+            get {
+                const string __id = "getX2.()Ljava/lang/Comparable;";
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            [Register ("setX2", "(Ljava/lang/Comparable;)V", "GetSetX2Handler")]
+            set {
+                const string __id = "setX2.(Ljava/lang/Comparable;)V";
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+                } finally {
+                    global::System.GC.KeepAlive (value);
+                }
+            }
+        }
+
+        public virtual unsafe global::Java.Lang.IComparable Y2 {
+            [Register ("getY2", "()Ljava/lang/Comparable;", "GetGetY2Handler")]
+            get {
+                const string __id = "getY2.()Ljava/lang/Comparable;";
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            [Register ("setY2", "(Ljava/lang/Comparable;)V", "GetSetY2Handler")]
+            set {
+                const string __id = "setY2.(Ljava/lang/Comparable;)V";
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+                } finally {
+                    global::System.GC.KeepAlive (value);
+                }
+            }
+        }
     }
 }

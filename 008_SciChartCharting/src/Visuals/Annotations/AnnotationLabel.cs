@@ -6,7 +6,7 @@ namespace SciChart.Charting.Visuals.Annotations
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationLabel']"
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/annotations/AnnotationLabel", DoNotGenerateAcw=true)]
-	public class AnnotationLabel : global::SciChart.Charting.Visuals.TextLabelContainer {
+	public class AnnotationLabel : global::SciChart.Charting.Visuals.Annotations.TextLabelContainer {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.scichart.charting.visuals.annotations']/class[@name='AnnotationLabel']/field[@name='DEFAULT_AXIS_LABEL_STYLE_ACTION']"
 		[Register ("DEFAULT_AXIS_LABEL_STYLE_ACTION")]
 		public static global::SciChart.Core.Common.IAction1 DefaultAxisLabelStyleAction {

@@ -31,7 +31,7 @@ namespace SciChart.Charting.Visuals.Axes
   /// </summary>
   [Register("com/scichart/charting/visuals/axes/AxisBase", DoNotGenerateAcw = true)]
   [JavaTypeParameters(new string[] {"T extends java.lang.Comparable<T>"})]
-  public abstract class AxisBase : AxisCore, ISciChartSurfaceProvider, IJavaObject, IDisposable, IAxis, ILayoutable, IAxisCore, IThemeable, SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement, ISuspendable, IAxisGridLinesDrawable, IRenderSurfaceChangedListener, IUpdatable, IContextProvider, IHitTestable, IDrawable
+  public abstract class AxisBase : AxisCore, ISciChartSurfaceProvider, IJavaObject, global::System.IDisposable, IAxis, ILayoutable, IAxisCore, IThemeable, SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement, ISuspendable, IAxisGridLinesDrawable, IRenderSurfaceChangedListener, IUpdatable, IContextProvider, IHitTestable, IDrawable
   {
     // Because it is a const, this value is copied into calling assemblies at compile time. The
     // Java DEFAULT_AXIS_ID field is never read at runtime.

@@ -4,8 +4,7 @@ using SciChart.Charting.Themes;
 using Android.Graphics;
 using Android.Views;
 using SciChart.Charting.Visuals.Annotations;
-using SciChart.Charting.Visuals.Axes.LabelProviders;
-using SciChart.Charting.Visuals.Axes.TextFormatting;
+using Java.Interop;
 using Java.Lang;
 
 using SciChart.Charting.Visuals.Axes;
@@ -19,7 +18,7 @@ namespace SciChart.Charting.Visuals.Axes
     /// generated for this type, so the Java class must already exist in the library.
     /// </summary>
     [Register("com/scichart/charting/visuals/axes/AxisTooltip", DoNotGenerateAcw = true)]
-    public class AxisTooltip : global::SciChart.Charting.Visuals.Axes.TooltipBase, global::SciChart.Charting.Visuals.Axes.IAxisTooltip
+    public class AxisTooltip : global::SciChart.Charting.Visuals.TooltipBase, global::SciChart.Charting.Visuals.Axes.IAxisTooltip
     {
 
         [Register("tooltipBackgroundProperty")]

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Android.Graphics;
 using Android.Widget;
 using Android.Views;
+using Java.Interop;
 using Java.Lang;
 using Java.Util;
 using SciChart.Charting.Themes;
@@ -11,10 +12,7 @@ using SciChart.Charting.Visuals.Annotations;
 
 using SciChart.Charting.Visuals.Axes;
 using SciChart.Core.Framework;
-using SciChart.Charting.Visuals.Axes.TextFormatting;
-using SciChart.Charting.Visuals.Axes.LabelProviders;
 using Android.Content;
-using SciChart.Charting.Visuals.Axes.AutoRangeStrategies;
 
 
 namespace SciChart.Charting.Visuals.Axes

@@ -63,7 +63,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 	}
 
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/SeriesStyleBase", DoNotGenerateAcw=true)]
-	internal class SeriesStyleBaseInvoker : SeriesStyleBase {
+	internal class SeriesStyleBaseInvoker : SeriesStyleBase, global::SciChart.Charting.Visuals.RenderableSeries.IStyle {
 		/// <summary>
 		/// Declared new so method lookups resolve against this invoker type rather than the
 		/// abstract base.

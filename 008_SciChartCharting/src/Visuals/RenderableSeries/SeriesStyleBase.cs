@@ -2,6 +2,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 {
 	using System;
 	using Android.Runtime;
+	using Java.Interop;
 	using Java.Lang;
 	using Java.Lang.Reflect;
 

@@ -1,6 +1,7 @@
 using System;
 
 using Android.Runtime;
+using Java.Interop;
 using Android.Views;
 using SciChart.Core;
 

@@ -12,7 +12,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries.Tooltips
 	/// only wraps Java objects that already implement the interface.
 	/// </summary>
 	[Register ("com/scichart/charting/visuals/renderableSeries/tooltips/ISeriesTooltipBase", DoNotGenerateAcw=true)]
-	internal class ISeriesTooltipBaseInvoker : global::Java.Lang.Object, ISeriesTooltipBase, ITooltip, IJavaObject, IDisposable, IAttachable
+	internal class ISeriesTooltipBaseInvoker : global::Java.Lang.Object, ISeriesTooltipBase, ITooltip, IJavaObject, global::System.IDisposable, IAttachable
 	{
 		/// <summary>
 		/// Shared by every invoker of this interface. It resolves the interface class behind

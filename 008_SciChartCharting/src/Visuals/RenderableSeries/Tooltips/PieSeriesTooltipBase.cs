@@ -9,7 +9,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries.Tooltips {
 	/// </summary>
 	[global::Android.Runtime.Register("com/scichart/charting/visuals/renderableSeries/tooltips/PieSeriesTooltipBase", DoNotGenerateAcw = true)]
 	[global::Java.Interop.JavaTypeParameters(new string[] { "T extends com.scichart.charting.visuals.renderableSeries.hitTest.PieSeriesInfo" })]
-	public abstract class PieSeriesTooltipBase : global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.TooltipBase, global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.IPieSeriesTooltip
+	public abstract class PieSeriesTooltipBase : global::SciChart.Charting.Visuals.TooltipBase, global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.IPieSeriesTooltip
 	{
 		internal static readonly JniPeerMembers _members = new XAPeerMembers("com/scichart/charting/visuals/renderableSeries/tooltips/PieSeriesTooltipBase", typeof(PieSeriesTooltipBase));
 

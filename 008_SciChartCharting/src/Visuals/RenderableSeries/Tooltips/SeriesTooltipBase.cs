@@ -13,7 +13,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries.Tooltips
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries.tooltips']/class[@name='SeriesTooltipBase']"
 	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/tooltips/SeriesTooltipBase", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.scichart.charting.visuals.renderableSeries.hitTest.SeriesInfo"})]
-	public abstract class SeriesTooltipBase : global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.TooltipBase, global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.ISeriesTooltip {
+	public abstract class SeriesTooltipBase : global::SciChart.Charting.Visuals.TooltipBase, global::SciChart.Charting.Visuals.RenderableSeries.Tooltips.ISeriesTooltip {
 		// These static fields cache the marshalling delegates handed to the runtime for native
 		// registration. Holding them statically keeps them from being garbage-collected while Java
 		// can still call through them.
