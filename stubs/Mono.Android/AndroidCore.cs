@@ -169,6 +169,8 @@ namespace Android.Content
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionSend = "android.intent.action.SEND";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+		public const string CategoryDefault = "android.intent.category.DEFAULT";
+		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string ActionMain = "android.intent.action.MAIN";
 	}
 }
@@ -188,6 +190,7 @@ namespace Android.Content.Res
 		public virtual string GetString (int id) => "";
 		public virtual int GetColor (int id) => 0;
 		public virtual float GetDimension (int id) => 0;
+		public virtual int GetDimensionPixelSize (int id) => 0;
 	}
 
 	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]

@@ -127,6 +127,47 @@ namespace Android.Views
 		}
 	}
 
+	/// <summary>Detects gestures in the motion events it is given: a down and up within the tap slop is a single tap.</summary>
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public class GestureDetector : Java.Lang.Object
+	{
+		readonly IOnGestureListener listener;
+		MotionEvent down;
+
+		public GestureDetector (Context context, IOnGestureListener listener) { this.listener = listener; }
+		public GestureDetector (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			switch (e.ActionMasked) {
+			case MotionEventActions.Down:
+				down = MotionEvent.Obtain (e);
+				return listener.OnDown (e);
+			case MotionEventActions.Up:
+				var tap = down != null && Math.Abs (e.GetX () - down.GetX ()) < 24 && Math.Abs (e.GetY () - down.GetY ()) < 24;
+				down = null;
+				return tap && listener.OnSingleTapUp (e);
+			}
+			return false;
+		}
+
+		[Register ("android/view/GestureDetector$OnGestureListener", "", "")]
+		public interface IOnGestureListener : IJavaObject
+		{
+			bool OnDown (MotionEvent e);
+			bool OnSingleTapUp (MotionEvent e);
+		}
+
+		[Register ("android/view/GestureDetector$SimpleOnGestureListener", DoNotGenerateAcw = true)]
+		public class SimpleOnGestureListener : Java.Lang.Object, IOnGestureListener
+		{
+			public SimpleOnGestureListener () { }
+			protected SimpleOnGestureListener (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public virtual bool OnDown (MotionEvent e) => false;
+			public virtual bool OnSingleTapUp (MotionEvent e) => false;
+		}
+	}
+
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
 	public class Window : Java.Lang.Object
 	{
@@ -748,7 +789,30 @@ namespace Android.Webkit
 		public WebView (Context context) : base (context) { }
 		protected WebView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void LoadUrl (string url) { }
+		public virtual int ContentHeight => 0;
+		public virtual WebViewClient WebViewClient { get; private set; }
+		public virtual void SetWebViewClient (WebViewClient client) => WebViewClient = client;
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) { }
+	}
+}
+
+namespace Android.Webkit
+{
+	[Register ("android/webkit/WebResourceRequest", "", "")]
+	public interface IWebResourceRequest : IJavaObject
+	{
+		Android.Net.Uri Url { get; }
+	}
+
+	/// <summary>Told of a web view's page loads; by default it lets every URL load in the view.</summary>
+	[Register ("android/webkit/WebViewClient", DoNotGenerateAcw = true)]
+	public class WebViewClient : Java.Lang.Object
+	{
+		public WebViewClient () { }
+		protected WebViewClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public virtual void OnPageFinished (WebView view, string url) { }
+		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
+		public virtual bool ShouldOverrideUrlLoading (WebView view, string url) => false;
 	}
 }
 

@@ -181,9 +181,11 @@ namespace Java.Lang
 
 		Type type;
 
+		/// <summary>The class of a managed type: a bound type's Java name from its Register attribute, else its .NET name.</summary>
 		public static Class Of (Type type)
 		{
-			var c = new Class (JniHandles.ClassHandle (type.FullName), JniHandleOwnership.DoNotRegister);
+			var reg = (RegisterAttribute) Attribute.GetCustomAttribute (type, typeof (RegisterAttribute), false);
+			var c = new Class (JniHandles.ClassHandle (reg?.Name ?? type.FullName), JniHandleOwnership.DoNotRegister);
 			c.type = type;
 			return c;
 		}
@@ -191,7 +193,7 @@ namespace Java.Lang
 		public static Class FromType (Type type) => Of (type);
 		public static Class ForName (string name) => new Class (JniHandles.ClassHandle (name), JniHandleOwnership.DoNotRegister);
 
-		public string Name => type?.FullName ?? JniHandles.ClassName (Handle);
+		public string Name => (JniHandles.ClassName (Handle) ?? type?.FullName)?.Replace ('/', '.');
 		public string SimpleName => type?.Name ?? Name;
 		public string CanonicalName => Name;
 	}

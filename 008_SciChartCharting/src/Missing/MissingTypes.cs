@@ -338,7 +338,7 @@ namespace SciChart.Charting.Model.DataSeries {
 
 namespace SciChart.Charting.Model.DataSeries {
 	[global::Android.Runtime.Register ("com/scichart/charting/model/dataSeries/XDataSeries", DoNotGenerateAcw=true)]
-	public partial class XDataSeries : global::Java.Lang.Object {
+	public abstract partial class XDataSeries : global::SciChart.Charting.Model.DataSeries.DataSeries {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/model/dataSeries/XDataSeries", typeof (XDataSeries));
 
 		internal static new IntPtr class_ref {
@@ -361,7 +361,114 @@ namespace SciChart.Charting.Model.DataSeries {
 		{
 		}
 
-		public virtual unsafe bool IsDataEvenlySpaced {
+		[Register ("updateXRange", "(Lcom/scichart/data/model/IRange;)V", "GetUpdateXRangeHandler")]
+		protected override unsafe void UpdateXRange (global::SciChart.Data.Model.IRange xRange)
+		{
+			const string __id = "updateXRange.(Lcom/scichart/data/model/IRange;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((xRange == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) xRange).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (xRange);
+			}
+		}
+
+		[Register ("clear", "(Z)V", "GetClearHandler")]
+		public override unsafe void Clear (bool retainCapacity)
+		{
+			const string __id = "clear.(Z)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (retainCapacity);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// no references to release
+			}
+		}
+
+		[Register ("getIndicesXRange", "(Lcom/scichart/data/model/IndexRange;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V", "GetGetIndicesXRangeHandler")]
+		public override unsafe void GetIndicesXRange (global::SciChart.Data.Model.IndexRange xIndicesRange, global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator xCoordinateCalculator)
+		{
+			const string __id = "getIndicesXRange.(Lcom/scichart/data/model/IndexRange;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((xIndicesRange == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) xIndicesRange).Handle);
+				__args [1] = new JniArgumentValue ((xCoordinateCalculator == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) xCoordinateCalculator).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (xIndicesRange);
+				global::System.GC.KeepAlive (xCoordinateCalculator);
+			}
+		}
+
+		[Register ("getIndicesYRange", "(Lcom/scichart/data/model/IndexRange;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V", "GetGetIndicesYRangeHandler")]
+		public override unsafe void GetIndicesYRange (global::SciChart.Data.Model.IndexRange yIndicesRange, global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator yCoordinateCalculator)
+		{
+			const string __id = "getIndicesYRange.(Lcom/scichart/data/model/IndexRange;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((yIndicesRange == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) yIndicesRange).Handle);
+				__args [1] = new JniArgumentValue ((yCoordinateCalculator == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) yCoordinateCalculator).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (yIndicesRange);
+				global::System.GC.KeepAlive (yCoordinateCalculator);
+			}
+		}
+
+		[Register ("getWindowedYRange", "(Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;Z)Lcom/scichart/data/model/IRange;", "GetGetWindowedYRangeHandler")]
+		public override unsafe global::SciChart.Data.Model.IRange GetWindowedYRange (global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator xCoordCalc, bool getPositiveRange)
+		{
+			const string __id = "getWindowedYRange.(Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;Z)Lcom/scichart/data/model/IRange;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((xCoordCalc == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) xCoordCalc).Handle);
+				__args [1] = new JniArgumentValue (getPositiveRange);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IRange> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (xCoordCalc);
+			}
+		}
+
+		public override unsafe int Count {
+			[Register ("getCount", "()I", "GetGetCountHandler")]
+			get {
+				const string __id = "getCount.()I";
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			}
+		}
+
+		public override unsafe global::Java.Lang.Integer FifoCapacity {
+			[Register ("getFifoCapacity", "()Ljava/lang/Integer;", "GetGetFifoCapacityHandler")]
+			get {
+				const string __id = "getFifoCapacity.()Ljava/lang/Integer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setFifoCapacity", "(Ljava/lang/Integer;)V", "GetSetFifoCapacityHandler")]
+			set {
+				const string __id = "setFifoCapacity.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public override unsafe bool IsFifo {
+			[Register ("isFifo", "()Z", "GetIsFifoHandler")]
+			get {
+				const string __id = "isFifo.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+		}
+
+		public override unsafe bool IsDataEvenlySpaced {
 			[Register ("isDataEvenlySpaced", "()Z", "GetIsDataEvenlySpacedHandler")]
 			get {
 				const string __id = "isDataEvenlySpaced.()Z";
@@ -369,7 +476,7 @@ namespace SciChart.Charting.Model.DataSeries {
 			}
 		}
 
-		public virtual unsafe bool IsDataSortedAscending {
+		public override unsafe bool IsDataSortedAscending {
 			[Register ("isDataSortedAscending", "()Z", "GetIsDataSortedAscendingHandler")]
 			get {
 				const string __id = "isDataSortedAscending.()Z";
@@ -378,7 +485,7 @@ namespace SciChart.Charting.Model.DataSeries {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public unsafe XDataSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe XDataSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -388,7 +495,7 @@ namespace SciChart.Charting.Model.DataSeries {
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
-		public virtual unsafe global::SciChart.Charting.Model.DataSeries.DataSeriesType DataSeriesType {
+		public override unsafe global::SciChart.Charting.Model.DataSeries.DataSeriesType DataSeriesType {
 			[Register ("getDataSeriesType", "()Lcom/scichart/charting/model/dataSeries/DataSeriesType;", "GetGetDataSeriesTypeHandler")]
 			get {
 				const string __id = "getDataSeriesType.()Lcom/scichart/charting/model/dataSeries/DataSeriesType;";
@@ -398,7 +505,7 @@ namespace SciChart.Charting.Model.DataSeries {
 		}
 
 		[Register ("getWindowedYRange", "(Lcom/scichart/data/model/IndexRange;Z)Lcom/scichart/data/model/IRange;", "GetGetWindowedYRangeHandler")]
-		public virtual unsafe global::SciChart.Data.Model.IRange GetWindowedYRange (global::SciChart.Data.Model.IndexRange xIndexRange, bool getPositiveRange)
+		public override unsafe global::SciChart.Data.Model.IRange GetWindowedYRange (global::SciChart.Data.Model.IndexRange xIndexRange, bool getPositiveRange)
 		{
 			const string __id = "getWindowedYRange.(Lcom/scichart/data/model/IndexRange;Z)Lcom/scichart/data/model/IRange;";
 			try {
@@ -413,7 +520,7 @@ namespace SciChart.Charting.Model.DataSeries {
 		}
 
 		[Register ("updateYRange", "(Lcom/scichart/data/model/IRange;)V", "GetUpdateYRangeHandler")]
-		protected virtual unsafe void UpdateYRange (global::SciChart.Data.Model.IRange yRange)
+		protected override unsafe void UpdateYRange (global::SciChart.Data.Model.IRange yRange)
 		{
 			const string __id = "updateYRange.(Lcom/scichart/data/model/IRange;)V";
 			try {
@@ -430,7 +537,7 @@ namespace SciChart.Charting.Model.DataSeries {
 
 namespace SciChart.Charting.Model.DataSeries {
 	[global::Android.Runtime.Register ("com/scichart/charting/model/dataSeries/XyDataSeries", DoNotGenerateAcw=true)]
-	public partial class XyDataSeries : global::Java.Lang.Object {
+	public abstract partial class XyDataSeries : global::SciChart.Charting.Model.DataSeries.XDataSeries {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/model/dataSeries/XyDataSeries", typeof (XyDataSeries));
 
 		internal static new IntPtr class_ref {
@@ -454,7 +561,7 @@ namespace SciChart.Charting.Model.DataSeries {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public unsafe XyDataSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe XyDataSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -469,7 +576,7 @@ namespace SciChart.Charting.Model.DataSeries {
 
 namespace SciChart.Charting.Model {
 	[global::Android.Runtime.Register ("com/scichart/charting/model/PieRenderableSeriesCollection", DoNotGenerateAcw=true)]
-	public partial class PieRenderableSeriesCollection : global::Java.Lang.Object {
+	public partial class PieRenderableSeriesCollection : global::SciChart.Core.Observable.ObservableCollection {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/model/PieRenderableSeriesCollection", typeof (PieRenderableSeriesCollection));
 
 		internal static new IntPtr class_ref {
@@ -508,7 +615,7 @@ namespace SciChart.Charting.Model {
 
 namespace SciChart.Charting.Model {
 	[global::Android.Runtime.Register ("com/scichart/charting/model/PieSegmentCollection", DoNotGenerateAcw=true)]
-	public partial class PieSegmentCollection : global::Java.Lang.Object {
+	public partial class PieSegmentCollection : global::SciChart.Core.Observable.ObservableCollection {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/model/PieSegmentCollection", typeof (PieSegmentCollection));
 
 		internal static new IntPtr class_ref {
@@ -547,7 +654,7 @@ namespace SciChart.Charting.Model {
 
 namespace SciChart.Charting.Model {
 	[global::Android.Runtime.Register ("com/scichart/charting/model/RenderableSeriesCollection", DoNotGenerateAcw=true)]
-	public partial class RenderableSeriesCollection : global::Java.Lang.Object {
+	public partial class RenderableSeriesCollection : global::SciChart.Core.Observable.ObservableCollection {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/model/RenderableSeriesCollection", typeof (RenderableSeriesCollection));
 
 		internal static new IntPtr class_ref {
@@ -741,7 +848,7 @@ namespace SciChart.Charting.Modifiers.Behaviors {
 
 namespace SciChart.Charting.Modifiers {
 	[global::Android.Runtime.Register ("com/scichart/charting/modifiers/GestureModifierBase", DoNotGenerateAcw=true)]
-	public partial class GestureModifierBase : global::Java.Lang.Object {
+	public abstract partial class GestureModifierBase : global::SciChart.Charting.Modifiers.ChartModifierBase {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/scichart/charting/modifiers/GestureModifierBase", typeof (GestureModifierBase));
 
 		internal static new IntPtr class_ref {
@@ -765,7 +872,7 @@ namespace SciChart.Charting.Modifiers {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public unsafe GestureModifierBase () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe GestureModifierBase () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -1211,6 +1318,33 @@ namespace SciChart.Charting.Visuals.Axes {
 
 		protected AutoRange (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		[Register ("ALWAYS")]
+		public static AutoRange Always {
+			get {
+				const string __id = "ALWAYS.Lcom/scichart/charting/visuals/axes/AutoRange;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<AutoRange> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[Register ("ONCE")]
+		public static AutoRange Once {
+			get {
+				const string __id = "ONCE.Lcom/scichart/charting/visuals/axes/AutoRange;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<AutoRange> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[Register ("NEVER")]
+		public static AutoRange Never {
+			get {
+				const string __id = "NEVER.Lcom/scichart/charting/visuals/axes/AutoRange;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<AutoRange> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
 		}
 
 	}
@@ -2293,6 +2427,26 @@ namespace SciChart.Charting.Visuals.RenderableSeries {
 
 		protected BaseRenderableSeries (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public virtual unsafe global::SciChart.Charting.Model.DataSeries.IDataSeries DataSeries {
+			[Register ("getDataSeries", "()Lcom/scichart/charting/model/dataSeries/IDataSeries;", "GetGetDataSeriesHandler")]
+			get {
+				const string __id = "getDataSeries.()Lcom/scichart/charting/model/dataSeries/IDataSeries;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IDataSeries> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setDataSeries", "(Lcom/scichart/charting/model/dataSeries/IDataSeries;)V", "GetSetDataSeriesHandler")]
+			set {
+				const string __id = "setDataSeries.(Lcom/scichart/charting/model/dataSeries/IDataSeries;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
 		}
 
 		[Register ("internalDraw", "(Lcom/scichart/drawing/common/IRenderContext2D;Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/renderableSeries/data/ISeriesRenderPassData;)V", "GetInternalDrawHandler")]

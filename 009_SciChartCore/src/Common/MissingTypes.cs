@@ -547,6 +547,14 @@ namespace SciChart.Core.Observable {
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
+		public virtual unsafe bool IsEmpty {
+			[Register ("isEmpty", "()Z", "GetIsEmptyHandler")]
+			get {
+				const string __id = "isEmpty.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+		}
+
 		[Register ("clear", "()V", "GetClearHandler")]
 		public virtual unsafe void Clear ()
 		{

@@ -55,8 +55,21 @@ namespace SciChart.Core.Utility
 			throw new ArgumentException ("No Java value type for " + value.GetType ().FullName, nameof (value));
 		}
 
+		/// <summary>The Java class of a .NET value type, or of a bound Java type.</summary>
 		public static global::Java.Lang.Class ToClass (Type type)
 		{
+			if (type == typeof (double))
+				return global::Java.Lang.Class.FromType (typeof (global::Java.Lang.Double));
+			if (type == typeof (float))
+				return global::Java.Lang.Class.FromType (typeof (global::Java.Lang.Float));
+			if (type == typeof (int))
+				return global::Java.Lang.Class.FromType (typeof (global::Java.Lang.Integer));
+			if (type == typeof (long))
+				return global::Java.Lang.Class.FromType (typeof (global::Java.Lang.Long));
+			if (type == typeof (DateTime))
+				return global::Java.Lang.Class.FromType (typeof (global::Java.Util.Date));
+			if (type == typeof (string))
+				return global::Java.Lang.Class.FromType (typeof (global::Java.Lang.String));
 			return global::Java.Lang.Class.FromType (type);
 		}
 	}
