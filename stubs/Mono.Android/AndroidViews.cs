@@ -748,6 +748,9 @@ namespace Android.Webkit
 		public WebView (Context context) : base (context) { }
 		protected WebView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void LoadUrl (string url) { }
+		public virtual int ContentHeight => 0;
+		public virtual WebViewClient WebViewClient { get; private set; }
+		public virtual void SetWebViewClient (WebViewClient client) => WebViewClient = client;
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) { }
 	}
 }
