@@ -67,6 +67,7 @@ namespace DravaLix.Tests.MVVM
                     DefaultPreset = "Majors",
                     NewsListAlgoliaTake = 20,
                     SignalMessagesTake = 20,
+                    NonPremiumVisibleSignals = 1,
                     TimeSincePublicationRefreshIntervalMinutes = 1,
                     ForexNewsListAlgoliaCategories = new[] { new { Culture = "en-US", Categories = new[] { "forex-news" } } },
                     ForexAnalysisListAlgoliaCategories = new[] { new { Culture = "en-US", Categories = new[] { "forex-analysis" } } },
