@@ -130,6 +130,8 @@ namespace DravaLix.Tests.MVVM
                 .Build().Services;
             ServiceLocator.Register(Services);
             Get<ILocalization>().Set("en-US");
+            // Each test starts signed out, like a fresh install.
+            Get<IUserTokenCachedService>().Clear();
         }
 
         public static readonly Guid MonthlyPlan = Guid.Parse("5f0c7a34-2f57-4cc5-9b0a-3e2b8e4d7a01");
