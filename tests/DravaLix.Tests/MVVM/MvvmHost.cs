@@ -75,6 +75,7 @@ namespace DravaLix.Tests.MVVM
                     ForexTags = new[] { new { Id = ForexTag, Order = 2 }, new { Id = OilTag, Order = 1 } },
                     CalendarCountries = new[] { new { Code = "US", Checked = true }, new { Code = "EU", Checked = true }, new { Code = "JP", Checked = false } },
                     RatesTablePresets = new Dictionary<string, string[]> { ["Majors"] = ["EURUSD", "USDJPY"], ["Gold"] = ["XAUUSD"] },
+                    SponsoredBroker = new { Name = "House broker", IsVisible = true, IsSponsored = true },
                     SupportedNotificationTopics = new[] { new { Id = "news", TitleKey = "News", DescriptionKey = "News", IsActive = true } },
                 },
                 LocalizationOptions = new { SupportedLanguages = new[] { new { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.Parse("3c1b0e5e-95a5-4a4e-9b5d-1f0d2f9e6a11") } } },
