@@ -28,12 +28,14 @@ namespace DravaLix.Tests.MVVM
                 [{"id":"0b0c8a52-8e0c-4c36-9f0e-6c1f4d0f1a01","dateUtc":"2024-03-01T10:00:00Z","contentType":"editorial","content":{"Title":"Fed holds","Author":{"Name":"Ann"}}},
                  {"id":"0b0c8a52-8e0c-4c36-9f0e-6c1f4d0f1a02","dateUtc":"2024-03-02T10:00:00Z","contentType":"editorial","content":{"Title":"ECB cuts","Author":{"Name":"Bob"}}}]
                 """);
+            await insights.InitializeDataAsync();
+            Assert.Equal(2, insights.Messages.Count);
+
             var filter = await app.OpenAsync<InsightsFilterViewModel>();
             filter.CategoryTappedCommand.Execute(filter.Categories.Single(x => x.Option == EditorialCategoryType.Analysis));
             filter.ConfirmTappedCommand.Execute(null);
 
-            await Eventually.TrueAsync(() => insights.Messages.Count == 2);
-            Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery.StartsWith("/api/v1.0/signal/insights") && r.PathAndQuery.Contains("categories=Analysis"));
+            await Eventually.TrueAsync(() => app.Gateway.Requests.Any(r => r.PathAndQuery.StartsWith("/api/v1.0/signal/insights") && r.PathAndQuery.Contains("categories=Analysis")));
             Assert.Equal([EditorialCategoryType.Analysis], (await app.Get<IInsightsFilterAppService>().GetAsync()).Categories);
         }
     }

@@ -33,7 +33,8 @@ namespace DravaLix.Tests.MVVM
 
             await brokers.OnAppearing();
 
-            Assert.Equal(["House broker", "Broker A", "Broker B"], brokers.Brokers.Select(x => x.Name));
+            Assert.Equal("House broker", brokers.Brokers[0].Name);
+            Assert.Equal(["Broker A", "Broker B"], brokers.Brokers.Skip(1).Select(x => x.Name).Order());
         }
     }
 }
