@@ -1,0 +1,75 @@
+using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.MVVM.Models.DTOs;
+using DravaLix.Mobile.MVVM.ViewModels;
+using DravaLix.Tests.Application;
+
+namespace DravaLix.Tests.MVVM
+{
+    /// <summary>
+    /// Creating an account, resetting its password from the e-mailed link, and deleting it.
+    /// </summary>
+    [Collection(MvvmCollection.Name)]
+    public class AccountLifecycleTests : IDisposable
+    {
+        private readonly MvvmHost app = new();
+
+        public void Dispose() => app.Dispose();
+
+        [Fact]
+        public async Task SignUp_RegistersSignsInAndOpensTheSuccessScreen()
+        {
+            app.Gateway.Map("POST", "/api/v1.0/user/register", """{"Id":"0b0c8a52-8e0c-4c36-9f0e-6c1f4d0f1a01","Email":"new@example.org"}""");
+            app.MapJson("POST", "/api/v1.0/user/token", new { access_token = AppHost.AccessToken(Guid.NewGuid(), "new@example.org", false), expires_in = 3600, token_type = "Bearer", refresh_token = "refresh" });
+            var signUp = await app.OpenAsync<SignUpViewModel>();
+            signUp.Email = "new@example.org";
+            signUp.Password = "s3cret-pass";
+
+            signUp.SignUpCommand.Execute(null);
+            await Eventually.TrueAsync(() => app.Navigation.Opened.Any(x => x.ViewModel == typeof(SignUpSuccessViewModel)));
+
+            Assert.Equal("new@example.org", (await app.Get<IUserManager>().GetCurrentUserAsync()).Email);
+            Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery == "/api/v1.0/user/register" && r.Body.Contains("new@example.org"));
+        }
+
+        [Fact]
+        public async Task ResetPassword_SendsTheLinksCodeAndOnlyMatchingPasswordsContinue()
+        {
+            var userId = Guid.NewGuid().ToString();
+            app.Gateway.Map("POST", "/api/v1.0/user/resetPassword", _ => (200, ""));
+            var reset = await app.OpenAsync<ResetPasswordViewModel>(new PasswordDeepLink { UserId = userId, Code = "code-42" });
+
+            reset.Password = "new-secret";
+            reset.ConfirmPassword = "other";
+            Assert.False(reset.IsContinueEnabled);
+            reset.ContinueCommand.Execute(null);
+            await Task.Delay(100);
+            Assert.Empty(app.Navigation.Opened);
+
+            reset.ConfirmPassword = "new-secret";
+            Assert.True(reset.IsContinueEnabled);
+            reset.ContinueCommand.Execute(null);
+            await Eventually.TrueAsync(() => app.Navigation.Opened.Count == 1);
+
+            Assert.Equal(typeof(ResetPasswordSuccessViewModel), app.Navigation.Opened[0].ViewModel);
+            Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery == "/api/v1.0/user/resetPassword" && r.Body.Contains("code-42") && r.Body.Contains(userId));
+        }
+
+        [Fact]
+        public async Task DeleteAccount_AfterConfirmingDeletesAndSignsOut()
+        {
+            await app.StartAsync();
+            var confirm = await app.OpenAsync<DeleteAccountConfirmViewModel>();
+            confirm.Email = "ann@example.org";
+            confirm.Password = "s3cret";
+            app.MapJson("POST", "/api/v1.0/user/token", new { access_token = AppHost.AccessToken(Guid.NewGuid(), "ann@example.org", false), expires_in = 3600, token_type = "Bearer", refresh_token = "refresh" });
+            app.Gateway.Map("DELETE", "/api/v1.0/user", _ => (200, ""));
+
+            confirm.LogInCommand.Execute(null);
+            await Eventually.TrueAsync(() => app.Navigation.Opened.Count == 2);
+
+            Assert.False(confirm.DeleteAccountFailed);
+            Assert.Equal([typeof(MainMasterDetailViewModel), typeof(DeleteAccountDisclaimerTooltipViewModel)], app.Navigation.Opened.Select(x => x.ViewModel));
+            Assert.Null(await app.Get<IUserManager>().GetCurrentUserAsync());
+        }
+    }
+}
