@@ -80,6 +80,7 @@ namespace DravaLix.Tests.MVVM
                 },
                 LocalizationOptions = new { SupportedLanguages = new[] { new { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.Parse("3c1b0e5e-95a5-4a4e-9b5d-1f0d2f9e6a11") } } },
                 SubscriptionOptions = new { CampaignSubscriptions = new[] { new { Id = MonthlyPlan, Name = "Monthly", GoogleStoreId = "premium.month", AppleStoreId = "premium.month", Price = 9.99m, SubscriptionDays = 30, IsDorverenChoice = true, SavedPercentage = "20%" } } },
+                AdOptions = new { AdBannerUnitId = "banner", NumInteractionsBetweenAds = 3 },
                 DummyDataOptions = new { SignalMessagesJson = """[{"id":"0b0c8a52-8e0c-4c36-9f0e-6c1f4d0f1a09","contentType":"editorial","content":{"Title":"Sample insight"}}]""" },
                 LegalOptions = new { TermsOfServiceUrl = "http://127.0.0.1/terms", PrivacyPolicyUrl = "http://127.0.0.1/privacy" },
             });
@@ -93,6 +94,7 @@ namespace DravaLix.Tests.MVVM
                     x.Configure<ApplicationOptions>(c.Configuration.GetSection(nameof(ApplicationOptions)));
                     x.Configure<LocalizationOptions>(c.Configuration.GetSection(nameof(LocalizationOptions)));
                     x.Configure<LegalOptions>(c.Configuration.GetSection(nameof(LegalOptions)));
+                    x.Configure<AdOptions>(c.Configuration.GetSection(nameof(AdOptions)));
                     x.Configure<DummyDataOptions>(c.Configuration.GetSection(nameof(DummyDataOptions)));
                     x.Configure<SubscriptionOptions>(c.Configuration.GetSection(nameof(SubscriptionOptions)));
                     x.AddApplication();
