@@ -193,8 +193,8 @@ public class Store
         Configuration = Load<JsonObject>("configuration.json");
 
         var section = configuration.GetSection("Server");
-        AuthHeader = $"{section["AuthScheme"]} {section["AuthKey"]}";
-        tokenKey = Encoding.UTF8.GetBytes(section["TokenSecret"] ?? "secret");
+        AuthHeader = $"{section["AuthScheme"]} {section["AuthKey"]}".Trim();
+        tokenKey = System.Security.Cryptography.RandomNumberGenerator.GetBytes(32);
         AccessTokenSeconds = section.GetValue("AccessTokenSeconds", 3600);
         PushTokenSeconds = section.GetValue("PushTokenSeconds", 3600);
 
