@@ -1,8 +1,16 @@
 // Stand-in for Plugin.InAppBilling's store connection (billing stand-in): it answers unpaid - no products, no purchases, and a purchase attempt gives no purchase.
+using Android.BillingClient.Api;
+
 namespace Plugin.InAppBilling
 {
     public class InAppBillingImplementation : IInAppBilling
     {
+        /// <summary>
+        /// Raised on Android when the store reports changed purchases (a pending purchase
+        /// completing); nothing is ever bought here, so it is never raised.
+        /// </summary>
+        public static Action<BillingResult, List<InAppBillingPurchase>> OnAndroidPurchasesUpdated { get; set; }
+
         public bool IsConnected { get; private set; }
 
         public Task<bool> ConnectAsync(bool enablePendingPurchases = true)
