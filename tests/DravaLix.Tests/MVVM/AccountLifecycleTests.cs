@@ -71,5 +71,24 @@ namespace DravaLix.Tests.MVVM
             Assert.Equal([typeof(MainMasterDetailViewModel), typeof(DeleteAccountDisclaimerTooltipViewModel)], app.Navigation.Opened.Select(x => x.ViewModel));
             Assert.Null(await app.Get<IUserManager>().GetCurrentUserAsync());
         }
+
+        [Fact]
+        public async Task CancelSubscription_GoesBackWhenTheBackendCancelsAndFlagsARefusal()
+        {
+            await app.StartAsync();
+            await app.SignInAsync(isPremium: true);
+            app.Gateway.Map("POST", "/api/", _ => (200, ""));
+            app.Gateway.Map("PUT", "/api/v1.0/user/payment/", _ => (200, """{"Status":2}"""));
+            var cancel = await app.OpenAsync<CancelSubscriptionViewModel>();
+
+            cancel.CancelSubscriptionReasonCommand.Execute(null);
+            await Eventually.TrueAsync(() => cancel.DidCancellationFail);
+            Assert.Empty(app.Navigation.WentBack);
+
+            app.Gateway.Map("PUT", "/api/v1.0/user/payment/", _ => (200, """{"Status":0}"""));
+            cancel.CancelSubscriptionReasonCommand.Execute(null);
+            await Eventually.TrueAsync(() => app.Navigation.WentBack.Count == 1);
+            Assert.False(cancel.DidCancellationFail);
+        }
     }
 }
