@@ -36,5 +36,37 @@ namespace DravaLix.Tests.MVVM
             Assert.Equal(typeof(ForexNewsDetailCarouselViewModel), screen);
             Assert.Equal("Oil falls", ((PostsModelNavigationDto)parameter).Result[((PostsModelNavigationDto)parameter).CurrentPosition].Title);
         }
+
+        [Fact]
+        public async Task TagFilter_OffersTheMarketsTagsInOrderAndTheListReloadsWithTheChosenOnes()
+        {
+            app.MapJson("GET", "/api/v1.0/en-US/masterdata/tags", new { Tags = new[] { new { Id = MvvmHost.ForexTag, Name = "Forex" }, new { Id = Guid.NewGuid(), Name = "Stocks" }, new { Id = MvvmHost.OilTag, Name = "Oil" } } });
+            app.MapJson("GET", "/api/v1.0/post/search", new { hits = Array.Empty<object>() });
+            var list = await app.OpenAsync<ForexNewsListViewModel>();
+            var filter = await app.OpenAsync<ForexTagsFilterViewModel>(new List<string> { "Forex" });
+
+            Assert.Equal([("Oil", false), ("Forex", true)], filter.Tags.Select(x => (x.Description, x.IsSelected)));
+            filter.ItemTappedCommand.Execute(filter.Tags[0]);
+            filter.ConfirmTappedCommand.Execute(filter.Tags);
+            await Eventually.TrueAsync(() => app.Navigation.WentBack.Count == 1);
+            var chosen = Assert.IsAssignableFrom<IEnumerable<string>>(app.Navigation.WentBack[0]);
+            Assert.Equal(["Oil", "Forex"], chosen);
+
+            await list.OnReturnFromView(chosen);
+            list.RefreshDataCommand.Execute(null);
+
+            await Eventually.TrueAsync(() => app.Gateway.Requests.Any(r => r.PathAndQuery.Contains("Oil") && r.PathAndQuery.Contains("Forex")));
+        }
+
+        [Fact]
+        public async Task Recordings_LoadThePostsOfTheRecordingsCategories()
+        {
+            app.MapJson("GET", "/api/v1.0/post/search", new { hits = new[] { new { BusinessId = Guid.NewGuid(), Title = "Morning session", PublicationTime = 1709287200, Category = "Recordings" } } });
+
+            var recordings = await app.OpenAsync<RecordingsListViewModel>();
+
+            Assert.Equal("Morning session", recordings.PostModels.Single(x => !x.ShowAsTextAd).Title);
+            Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery.Contains("recordings"));
+        }
     }
 }
