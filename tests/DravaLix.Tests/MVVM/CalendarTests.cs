@@ -83,5 +83,28 @@ namespace DravaLix.Tests.MVVM
             await Eventually.TrueAsync(() => today.HasFilter);
             Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery.Contains("countries=US") && !r.PathAndQuery.Contains("countries=EU"));
         }
+
+        [Fact]
+        public async Task FollowedEvents_ListsThemAndUnfollowingCanBeUndone()
+        {
+            foreach (var followed in await app.Get<IUserManager>().GetCalendarEventFollowAsync())
+                await app.Get<IUserManager>().UnfollowCalendarEventAsync(followed);
+            await app.Get<IUserManager>().FollowCalendarEventAsync(cpi);
+            app.MapJson("GET", $"/api/v2.0/en/calendar/events/{cpi}", new { id = cpi, name = "CPI", countryCode = "US", category = new { name = "Inflation" } });
+
+            var followedEvents = await app.OpenAsync<CalendarNotificationsViewModel>();
+            var calendarEvent = Assert.Single(followedEvents.Events);
+            Assert.Equal("CPI", calendarEvent.Name);
+
+            followedEvents.UnFollowCommand.Execute(calendarEvent);
+            await Eventually.TrueAsync(() => followedEvents.UnfollowedEvent != null);
+            Assert.Empty(followedEvents.Events);
+            Assert.DoesNotContain(cpi, await app.Get<IUserManager>().GetCalendarEventFollowAsync());
+
+            followedEvents.FollowCommand.Execute(followedEvents.UnfollowedEvent);
+            await Eventually.TrueAsync(() => followedEvents.Events.Count == 1);
+            Assert.Null(followedEvents.UnfollowedEvent);
+            Assert.Contains(cpi, await app.Get<IUserManager>().GetCalendarEventFollowAsync());
+        }
     }
 }
