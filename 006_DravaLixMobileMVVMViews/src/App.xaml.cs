@@ -14,7 +14,11 @@ using DravaLix.Mobile.Application.Abstractions.Subscribers;
 using DravaLix.Mobile.MVVM.AnalyticsScreen;
 using DravaLix.Mobile.MVVM.Models.DTOs;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
+using DravaLix.Mobile.MVVM.Resources.Enums;
+using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels;
+using DravaLix.Mobile.MVVM.Views.Controls;
+using DravaLix.Mobile.MVVM.Views.MarkupExtensions;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Xamarin.Forms;
@@ -73,6 +77,7 @@ namespace DravaLix.Mobile.MVVM.Views
             global::Xamarin.Forms.Application.Current = this;
             SetApplicationLanguage();
             InitializeComponent();
+            AddTemplates();
         }
 
         /// <summary>
@@ -265,6 +270,131 @@ namespace DravaLix.Mobile.MVVM.Views
                 // with whatever language was already active.
                 iLogger.LogCritical(exception, "Failed setting Application Language.");
             }
+        }
+
+        /// <summary>
+        /// The templates that the pages look up by key, built by the methods below.
+        /// </summary>
+        private void AddTemplates()
+        {
+            Resources.Add("NavigationBarSeparatorControlTemplate", new ControlTemplate(CreateNavigationBarSeparator));
+            Resources.Add("SeparatorControlTemplate", new ControlTemplate(CreateHorizontalSeparator));
+            Resources.Add("CloseButtonTemplate", new ControlTemplate(CreateCloseButton));
+            Resources.Add("SkipIntroLabelTemplate", new ControlTemplate(() => CreateSkipIntroTemplate().CreateContent()));
+        }
+
+		/// <summary>
+		/// Works only inside a ControlTemplate, since the template bindings read IsRefreshing from
+		/// the templated parent's BindingContext.
+		/// </summary>
+		internal View CreateRefreshIndicator ()
+		{
+			var activityIndicator = new ActivityIndicator { HeightRequest = 30 };
+
+			activityIndicator.SetBinding (ActivityIndicator.IsRunningProperty, new TemplateBinding ("BindingContext.IsRefreshing"));
+			// Hiding it while idle also removes it from layout.
+			activityIndicator.SetBinding (VisualElement.IsVisibleProperty, new TemplateBinding ("BindingContext.IsRefreshing"));
+			activityIndicator.WidthRequest = 30;
+			// Binding "." to a fixed source hands that constant to the property.
+			activityIndicator.SetBinding (ActivityIndicator.ColorProperty, new Binding (".", source: "#E4871B"));
+
+			return activityIndicator;
+		}
+
+		internal View CreateNavigationBarSeparator ()
+		{
+			var separator = new BoxView { HeightRequest = 0.5 };
+
+			// A directly set value outranks a style setter, so the 0.5 height stays.
+			separator.Style = (Style)Resources ["NavigationBarSeparatorControlTemplateStyle"];
+			separator.SetBinding (BoxView.ColorProperty, new Binding (".", source: "#DDDEDF"));
+
+			return separator;
+		}
+
+		internal View CreateDarkSeparator ()
+		{
+			var separator = new BoxView { HeightRequest = 1 };
+
+			separator.SetBinding (BoxView.ColorProperty, new Binding (".", source: "#A3A3A8"));
+
+			return separator;
+		}
+
+		internal View CreateHorizontalSeparator ()
+		{
+			var separator = new BoxView { HeightRequest = 0.5 };
+
+			separator.SetBinding (BoxView.ColorProperty, new Binding (".", source: "#DDDEDF"));
+
+			return separator;
+		}
+
+		internal View CreateVerticalSeparator ()
+		{
+			var separator = new BoxView { WidthRequest = 1 };
+
+			separator.SetBinding (BoxView.ColorProperty, new Binding (".", source: "#DDDEDF"));
+
+			return separator;
+		}
+
+		internal View CreateCloseButton ()
+		{
+			var closeButton = new TintImageButton ();
+
+			closeButton.SetBinding (ImageButton.CommandProperty, new TemplateBinding ("BindingContext.CloseTappedCommand"));
+			closeButton.Style = (Style)Resources ["CloseImageButtonStyle"];
+			closeButton.SetOnAppTheme (TintImageButton.TintColorProperty, Color.Black, Color.White);
+
+			return closeButton;
+		}
+
+		internal View CreateStaticBanner ()
+		{
+			// The negative bottom margin lets the banner reach 7 units below its slot.
+			var banner = new Image
+			{
+				Margin = new Thickness (0, 0, 10, -7),
+				Aspect = Aspect.AspectFit,
+				BackgroundColor = Color.Transparent,
+				HeightRequest = 32,
+				HorizontalOptions = LayoutOptions.End
+			};
+
+			var imageExtension = new ImageExtension { Text = "StaticBanner", Source = ImageType.Png };
+			// No service provider is passed, so the extension must not need one.
+			var imageSource = ((IMarkupExtension)imageExtension).ProvideValue (null);
+
+			banner.SetBinding (Image.SourceProperty, new Binding (".", source: imageSource));
+			banner.VerticalOptions = LayoutOptions.Start;
+			banner.WidthRequest = 136;
+
+			return banner;
+		}
+
+
+        /// <summary>
+        /// Builds a fresh underlined label each time the template is inflated, so every tour page
+        /// gets its own instance.
+        /// </summary>
+        private DataTemplate CreateSkipIntroTemplate()
+        {
+            return new DataTemplate(() =>
+            {
+                var label = new Label
+                {
+                    FontFamily = (string)Resources["RegularFont"],
+                    FontSize = 16,
+                    HorizontalTextAlignment = TextAlignment.End,
+                    Text = AppResources.ProductTour_SkipIntro
+                };
+                // First colour applies in the light theme, second in dark; the label switches when
+                // the system theme changes.
+                label.SetAppThemeColor(Label.TextColorProperty, Color.FromHex("#4A5568"), Color.FromHex("#F3F3F8"));
+                label.TextDecorations = TextDecorations.Underline;
+                return label;
+            });
         }
     }
 }
