@@ -5,6 +5,24 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
 {
     public partial class MessagingEditorialRelatedSignalItemControl : Grid
     {
+        /// <summary>
+        /// Two-way binding by default, so a binding on this property can also push a command
+        /// assigned here back to its source. The default value is null; nothing is invoked until a
+        /// command is bound or set.
+        /// </summary>
+        public static readonly global::Xamarin.Forms.BindableProperty OpenStrategyCommandProperty = global::Xamarin.Forms.BindableProperty.Create("OpenStrategyCommand", typeof(global::System.Windows.Input.ICommand), typeof(MessagingEditorialRelatedSignalItemControl), default(global::System.Windows.Input.ICommand), Xamarin.Forms.BindingMode.TwoWay, null, null, null, null, null);
+
+        /// <summary>
+        /// Registered with the same owner type, default and binding mode as the other two command
+        /// properties.
+        /// </summary>
+        public static readonly global::Xamarin.Forms.BindableProperty OpenDetailCommandProperty = global::Xamarin.Forms.BindableProperty.Create("OpenDetailCommand", typeof(global::System.Windows.Input.ICommand), typeof(MessagingEditorialRelatedSignalItemControl), default(global::System.Windows.Input.ICommand), Xamarin.Forms.BindingMode.TwoWay, null, null, null, null, null);
+
+        /// <summary>
+        /// The registered name must match the property name used in bindings from layout.
+        /// </summary>
+        public static readonly global::Xamarin.Forms.BindableProperty OpenRelatedContentCommandProperty = global::Xamarin.Forms.BindableProperty.Create("OpenRelatedContentCommand", typeof(global::System.Windows.Input.ICommand), typeof(MessagingEditorialRelatedSignalItemControl), default(global::System.Windows.Input.ICommand), Xamarin.Forms.BindingMode.TwoWay, null, null, null, null, null);
+
         #region Properties
 
         public ICommand OpenRelatedContentCommand

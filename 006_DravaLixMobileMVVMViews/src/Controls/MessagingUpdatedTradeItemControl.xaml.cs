@@ -15,7 +15,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         /// Bindable so the surrounding page can supply the tap action through a binding; it
         /// defaults to null when no command is bound.
         /// </summary>
-        public static readonly BindableProperty TapCommandProperty = BindableProperty.Create(nameof(TapCommand), typeof(ICommand), typeof(CalendarItemControl), null);
+        public static readonly BindableProperty TapCommandProperty = BindableProperty.Create(nameof(TapCommand), typeof(ICommand), typeof(MessagingUpdatedTradeItemControl), null);
         public ICommand TapCommand
         {
             get => (ICommand)GetValue(TapCommandProperty);

@@ -4,8 +4,21 @@ using Xamarin.Forms.Xaml;
 
 namespace DravaLix.Mobile.MVVM.Views.Controls
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ProductTourPremiumTemplateItemControl : ProductTourItemControlBase
     {
+        /// <summary>
+        /// Defaults to null; the two-way mode lets a value set on the control flow back to its
+        /// binding source.
+        /// </summary>
+        public static readonly BindableProperty SubscribeCommandProperty =
+            BindableProperty.Create(nameof(SubscribeCommand), typeof(ICommand), typeof(ProductTourPremiumTemplateItemControl), null, BindingMode.TwoWay);
+        /// <summary>
+        /// Defaults to true, so the subscribe option shows unless a page sets this to false.
+        /// </summary>
+        public static readonly BindableProperty IsSubscribeVisibleProperty =
+            BindableProperty.Create(nameof(IsSubscribeVisible), typeof(bool), typeof(ProductTourPremiumTemplateItemControl), true, BindingMode.TwoWay);
+
         public ProductTourPremiumTemplateItemControl()
         {
             InitializeComponent();

@@ -2,9 +2,11 @@ using DravaLix.Framework.Abstractions.Services;
 using Microsoft.Extensions.Logging;
 using System;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace DravaLix.Mobile.MVVM.Views.Views
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class StrategyDetailView : ContentPage
     {
         /// <summary>
