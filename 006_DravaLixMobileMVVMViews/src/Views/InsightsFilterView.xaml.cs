@@ -9,6 +9,17 @@ using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.Xaml.Internals;
+using Xamarin.CommunityToolkit.Effects;
+using Xamarin.CommunityToolkit.Extensions;
+using Xamarin.CommunityToolkit.UI.Views;
+using DravaLix.Mobile.MVVM.ViewModels.Fundamentals;
+using Xamarin.Forms.Internals;
+using System.Reflection;
+using CarouselView.FormsPlugin.Abstractions;
+using DravaLix.Mobile.MVVM.Resources.Colors;
+using OxyPlot;
+using OxyPlot.Series;
+using OxyPlot.Xamarin.Forms;
 
 namespace DravaLix.Mobile.MVVM.Views.Views;
 
@@ -383,4 +394,262 @@ public partial class InsightsFilterView : BaseContentPage
         setter.Value = CreateThemeBinding(setter, property, light, dark);
         return setter;
     }
-}
+
+    private Switch onlyTradeSwitch;
+    private FlexLayout MarketGrid;
+    private FlexLayout CategoriesGrid;
+    private FlexLayout TopicsGrid;
+    private Button ClearAllButton;
+    private Button ConfirmButton;
+
+    private object LoadMarketTemplate() => CreateMarketItemTemplate().CreateContent();
+
+    private object LoadCategoryTemplate() => new ba(new object[] { CategoriesGrid, this }).LoadDataTemplate();
+
+        private DataTemplate CreateMarketItemTemplate()
+        {
+            return new DataTemplate(() =>
+            {
+                var marketFrame = new Frame
+                {
+                    Margin = new Thickness(6),
+                    Padding = new Thickness(16, 10),
+                    WidthRequest = 128
+                };
+
+                var marketTapGesture = new TapGestureRecognizer();
+                // The command lives on the page's view model, so the binding reaches it through
+                // MarketGrid's BindingContext; the card's own BindingContext is the market item,
+                // which has no such command.
+                marketTapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext.MarketTappedCommand", source: MarketGrid));
+                // "." passes the whole bound market item as the parameter, not just its title.
+                marketTapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                marketFrame.GestureRecognizers.Add(marketTapGesture);
+
+                // One trigger per IsSelected state, so the card always gets an explicit style; the
+                // value is compared as the string "false" or "true".
+                marketFrame.Triggers.Add(CreateSelectionStyleTrigger(typeof(Frame), "false", "MarketFrameStyle"));
+                marketFrame.Triggers.Add(CreateSelectionStyleTrigger(typeof(Frame), "true", "MarketFrameSelectedStyle"));
+
+                var marketTitleLabel = new Label();
+                marketTitleLabel.SetBinding(Label.TextProperty, "Option");
+                marketTitleLabel.Triggers.Add(CreateSelectionStyleTrigger(typeof(Label), "false", "MarketTitleLabelStyle"));
+                marketTitleLabel.Triggers.Add(CreateSelectionStyleTrigger(typeof(Label), "true", "MarketTitleLabelSelectedStyle"));
+
+                marketFrame.Content = marketTitleLabel;
+                return marketFrame;
+            });
+        }
+
+        private DataTrigger CreateSelectionStyleTrigger(Type targetType, string isSelectedValue, string styleKey)
+        {
+            var trigger = new DataTrigger(targetType)
+            {
+                Binding = new Binding("IsSelected"),
+                Value = isSelectedValue
+            };
+            trigger.Setters.Add(new Setter
+            {
+                Property = VisualElement.StyleProperty,
+                Value = FindStaticResource(styleKey)
+            });
+            return trigger;
+        }
+
+        /// <summary>
+        /// Page resources win over application resources; a key in neither makes the application
+        /// lookup throw rather than return null.
+        /// </summary>
+        private object FindStaticResource(string key)
+        {
+            if (Resources != null && Resources.TryGetValue(key, out var value))
+            {
+                return value;
+            }
+
+            return Application.Current.Resources[key];
+        }
+    
+
+		private sealed partial class ba {
+			private readonly object[] parentValues;
+
+			internal ba(object[] parentValues) {
+				this.parentValues = parentValues;
+			}
+
+			/// <summary>
+			/// Builds one category row per item; the row's binding context is the category option,
+			/// so bindings here resolve against that item rather than the page.
+			/// </summary>
+			internal object LoadDataTemplate() {
+				var grid = new Grid {
+					Margin = new Thickness(0, 0, 0, 8),
+					ColumnDefinitions = (ColumnDefinitionCollection)new ColumnDefinitionCollectionTypeConverter().ConvertFromInvariantString("10*,80*,10*"),
+					RowDefinitions = (RowDefinitionCollection)new RowDefinitionCollectionTypeConverter().ConvertFromInvariantString("Auto")
+				};
+				// A fresh name scope per row keeps names inside each templated row from clashing
+				// across rows.
+				NameScope.SetNameScope(grid, new NameScope());
+
+				var tapGestureRecognizer = new TapGestureRecognizer();
+				// The command lives on the page's view model, so the binding goes through the
+				// named grid's BindingContext; the tapped option is passed as the parameter.
+				tapGestureRecognizer.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext.CategoryTappedCommand", source: FindReference("CategoriesGrid")));
+				tapGestureRecognizer.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
+				grid.GestureRecognizers.Add(tapGestureRecognizer);
+
+				var icon = new Icon();
+				// Row 1 is set although only one Auto row is defined; the grid places it in an
+				// implicitly added row.
+				icon.SetValue(Grid.RowProperty, 1);
+				icon.SetValue(Grid.ColumnProperty, 0);
+				icon.SetBinding(Icon.ResourceIdProperty, new Binding("Option",
+					converter: FindResource<IValueConverter>("CategoryIconConverter"),
+					converterParameter: "DravaLix.Mobile.MVVM.Resources.Images.Icons.{0}"));
+				icon.Style = FindResource<Style>("CategoryIconStyle");
+				grid.Children.Add(icon);
+
+				var label = new Label();
+				label.SetValue(Grid.RowProperty, 1);
+				label.SetValue(Grid.ColumnProperty, 1);
+				label.FontSize = 15;
+				label.SetBinding(Label.TextProperty, new Binding("Option", converter: FindResource<IValueConverter>("OptionToCategoryNameConverter")));
+				label.SetAppThemeColor(Label.TextColorProperty, Color.FromHex("#484A54"), Color.FromHex("#FFFFFF"));
+				label.VerticalOptions = LayoutOptions.Start;
+				grid.Children.Add(label);
+
+				var checkBox = new CheckBox();
+				checkBox.SetValue(Grid.RowProperty, 1);
+				checkBox.SetValue(Grid.ColumnProperty, 2);
+				// Negative top margin pulls the checkbox up to line up with the label's first
+				// line.
+				checkBox.Margin = new Thickness(0, -8, 0, 0);
+				checkBox.SetBinding(CheckBox.IsCheckedProperty, new Binding("IsSelected"));
+				checkBox.VerticalOptions = LayoutOptions.Start;
+				checkBox.SetAppThemeColor(CheckBox.ColorProperty, Color.FromHex("#304C70"), Color.FromHex("#A0AEC0"));
+				grid.Children.Add(checkBox);
+
+				return grid;
+			}
+
+			private object FindReference(string name) {
+				foreach (var parent in parentValues) {
+					if (parent is BindableObject bindable) {
+						var found = NameScope.GetNameScope(bindable)?.FindByName(name);
+						if (found != null)
+							return found;
+					}
+				}
+				return null;
+			}
+
+			/// <summary>
+			/// Looks through enclosing elements' resources first, then application resources;
+			/// returns default when the key is found nowhere.
+			/// </summary>
+			private T FindResource<T>(string key) {
+				foreach (var parent in parentValues) {
+					if (parent is VisualElement element && element.Resources != null && element.Resources.TryGetValue(key, out var value))
+						return (T)value;
+				}
+				if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out var applicationValue))
+					return (T)applicationValue;
+				return default;
+			}
+		}
+	
+
+        private View LoadTopicTemplate()
+        {
+            var frame = new Frame
+            {
+                Margin = new Thickness(4),
+                Padding = new Thickness(20, 8),
+                CornerRadius = 16,
+                HasShadow = false
+            };
+
+            var tapGesture = new TapGestureRecognizer();
+            // The template's own BindingContext is the topic item, so the command is read from the
+            // grid's context instead, and the item itself goes in as the parameter.
+            tapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext.TopicTappedCommand", source: TopicsGrid));
+            tapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
+            frame.GestureRecognizers.Add(tapGesture);
+
+            frame.Triggers.Add(CreateSelectionTrigger(typeof(Frame), false, VisualElement.BackgroundColorProperty, "#F3F3F8", "#4A5568"));
+            frame.Triggers.Add(CreateSelectionTrigger(typeof(Frame), true, VisualElement.BackgroundColorProperty, "#304C70", "#F9F9FC"));
+
+            var label = new Label();
+
+            // Looks in the page resources first, then the application's. If neither has the key,
+            // boldFont stays null and the label keeps the default font.
+            if (!Resources.TryGetValue("BoldFont", out var boldFont))
+            {
+                Application.Current?.Resources.TryGetValue("BoldFont", out boldFont);
+            }
+
+            label.FontFamily = boldFont as string;
+            label.FontSize = 15;
+            label.HorizontalOptions = LayoutOptions.Center;
+            label.SetBinding(Label.TextProperty, new Binding("TopicName", stringFormat: "#{0}"));
+
+            // The light and dark pairs are reversed against the frame's background colours, so the
+            // text contrasts with its background in both states and both themes.
+            label.Triggers.Add(CreateSelectionTrigger(typeof(Label), false, Label.TextColorProperty, "#484A54", "#FFFFFF"));
+            label.Triggers.Add(CreateSelectionTrigger(typeof(Label), true, Label.TextColorProperty, "#FFFFFF", "#484A54"));
+
+            frame.Content = label;
+            return frame;
+        }
+
+        /// <summary>
+        /// Builds one trigger per selection state. Both states are added, so the colours follow
+        /// IsSelected in both directions.
+        /// </summary>
+        private static DataTrigger CreateSelectionTrigger(Type targetType, bool isSelected, BindableProperty property, string light, string dark)
+        {
+            var trigger = new DataTrigger(targetType)
+            {
+                Binding = new Binding("IsSelected"),
+                Value = isSelected
+            };
+
+            var setter = new Setter { Property = property };
+            var themeColor = new AppThemeBindingExtension
+            {
+                Light = Color.FromHex(light),
+                Dark = Color.FromHex(dark)
+            };
+            // AppThemeBindingExtension needs an IProvideValueTarget whose target is the Setter and
+            // whose property is Setter.Value, so it yields a binding the setter can hold and
+            // re-evaluate when the theme changes.
+            setter.Value = ((IMarkupExtension<BindingBase>)themeColor).ProvideValue(new SetterValueTarget(setter));
+
+            trigger.Setters.Add(setter);
+            return trigger;
+        }
+
+        private sealed class SetterValueTarget : IServiceProvider, IProvideValueTarget
+        {
+            public SetterValueTarget(Setter setter)
+            {
+                TargetObject = setter;
+            }
+
+            public object TargetObject { get; }
+
+            /// <summary>
+            /// Reports the Setter.Value property info, so the extension treats the target as a
+            /// Setter value rather than a bindable property.
+            /// </summary>
+            public object TargetProperty => typeof(Setter).GetRuntimeProperty(nameof(Setter.Value));
+
+            public object GetService(Type serviceType)
+            {
+                // Only IProvideValueTarget is served; any other service request gets null.
+                return serviceType == typeof(IProvideValueTarget) ? this : null;
+            }
+        }
+    
+    }
