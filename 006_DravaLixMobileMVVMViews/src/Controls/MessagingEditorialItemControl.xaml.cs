@@ -1,6 +1,5 @@
 using System.Windows.Input;
 using Xamarin.Forms;
-using DravaLix.Mobile.MVVM.Views.Models;
 using Xamarin.Essentials;
 using Xamarin.Forms.Xaml;
 using System;

@@ -12,7 +12,6 @@ using Xamarin.Forms.Xaml.Internals;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.UI.Views;
-using DravaLix.Mobile.MVVM.ViewModels.Fundamentals;
 using Xamarin.Forms.Internals;
 using System.Reflection;
 using CarouselView.FormsPlugin.Abstractions;

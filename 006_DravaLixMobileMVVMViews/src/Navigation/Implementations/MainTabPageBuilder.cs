@@ -26,7 +26,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
         /// Pages are created on every call, so calling this twice yields two independent page
         /// trees.
         /// </summary>
-        public IEnumerable<Page> GetPagesToMainTab()
+        public virtual IEnumerable<Page> GetPagesToMainTab()
         {
             var newsPage = iFactoryPage.CreatePageWithTabs<NewsSectionViewModel>(
                 new List<Page>()
