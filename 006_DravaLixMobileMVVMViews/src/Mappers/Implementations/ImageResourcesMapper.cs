@@ -26,7 +26,12 @@ namespace DravaLix.Mobile.MVVM.Views.Mappers.Implementations
             { ImageType.LeftMenu, GetFolderByPlatform("Menu") },
             { ImageType.RadioButton, GetFolderByPlatform("RadioButton") },
             { ImageType.Icons, GetFolderByPlatform("Icons") },
-            { ImageType.SlideShow, GetFolderByPlatform("Gallery") }
+            { ImageType.SlideShow, GetFolderByPlatform("Gallery") },
+            { ImageType.Svg, string.Empty },
+            { ImageType.Png, string.Empty },
+            { ImageType.Information, GetFolderByPlatform("Information") },
+            { ImageType.TopChoice, GetFolderByPlatform("TopChoice") },
+            { ImageType.Volatility, GetFolderByPlatform("Volatility") }
         };
 
         private static string GetFolderByPlatform(string subFolder)
