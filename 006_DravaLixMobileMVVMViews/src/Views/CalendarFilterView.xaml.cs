@@ -88,7 +88,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
 			VolatilityButton mediumButton = new VolatilityButton();
 			Grid.SetColumn(mediumButton, 1);
 			mediumButton.SetBinding(VolatilityButton.IsSelectedProperty, "VolatilityMedSelected", BindingMode.TwoWay);
-			mediumButton.SetValue(VolatilityButton.TypeProperty, Volatility.Medium);
+			mediumButton.SetValue(VolatilityButton.TypeProperty, Volatility.Med);
 			volatilityGrid.Children.Add(mediumButton);
 
 			VolatilityButton highButton = new VolatilityButton();
