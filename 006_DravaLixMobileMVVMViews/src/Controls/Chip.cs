@@ -30,8 +30,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
 
             var mark = new BoxView { WidthRequest = 8, HeightRequest = 8, VerticalOptions = LayoutOptions.Center };
             mark.SetBinding(BoxView.ColorProperty, new Binding(nameof(LeftColor), source: this));
-            mark.SetBinding(BoxView.CornerRadiusProperty, new Binding(nameof(LeftColorMode), source: this, converter: new Converters.BoolToObjectConverter { TrueValue = new CornerRadius(4), FalseValue = new CornerRadius(0) }, converterParameter: null));
-
+            
             label = new Label { FontSize = 13, VerticalTextAlignment = TextAlignment.Center };
             label.SetBinding(Label.TextColorProperty, new Binding(nameof(TextColor), source: this));
 
@@ -82,5 +81,14 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         }
 
         private readonly Label label;
+    }
+
+    /// <summary>
+    /// How a chip draws its left mark.
+    /// </summary>
+    public enum ChipLeftColorMode
+    {
+        Circle,
+        Bar
     }
 }
