@@ -36,5 +36,28 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             // Loads the XAML markup. Named child elements exist only after this call.
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The editorial (title and text) with the calendar event it points to below it; a tap on
+        /// the editorial opens it, a tap on the event opens the event.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            var editorial = new StackLayout { Children = { MessagingLayout.Text("Content.Title", 16, true), MessagingLayout.Text("Content.Description") } };
+            MessagingLayout.OnTap(editorial, this, OpenDetailCommandProperty);
+
+            var calendarEvent = MessagingLayout.Card(new StackLayout
+            {
+                Children =
+                {
+                    MessagingLayout.Text("Content.RelatedCalendarEvent.Name", 15, true),
+                    MessagingLayout.Text("Content.RelatedCalendarEvent.CountryCode", 13),
+                    MessagingLayout.Text("Content.RelatedCalendarEvent.DateUtc", 12, format: "{0:g}")
+                }
+            });
+            MessagingLayout.OnTap(calendarEvent, this, OpenRelatedContentCommandProperty);
+
+            Children.Add(MessagingLayout.Card(new StackLayout { Children = { editorial, calendarEvent } }));
+        }
     }
 }

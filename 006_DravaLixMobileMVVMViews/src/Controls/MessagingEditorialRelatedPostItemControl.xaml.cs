@@ -39,5 +39,23 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The editorial (title and text) with the post it points to below it; a tap on the
+        /// editorial opens it, a tap on the post opens the post.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            var editorial = new StackLayout { Children = { MessagingLayout.Text("Content.Title", 16, true), MessagingLayout.Text("Content.Description") } };
+            MessagingLayout.OnTap(editorial, this, OpenDetailCommandProperty);
+
+            var post = MessagingLayout.Card(new StackLayout
+            {
+                Children = { MessagingLayout.Text("Content.RelatedPost.Title", 15, true), MessagingLayout.Text("Content.RelatedPost.Summary", 13), MessagingLayout.Text("Content.RelatedPost.AuthorName", 12) }
+            });
+            MessagingLayout.OnTap(post, this, OpenRelatedContentCommandProperty);
+
+            Children.Add(MessagingLayout.Card(new StackLayout { Children = { editorial, post } }));
+        }
     }
 }

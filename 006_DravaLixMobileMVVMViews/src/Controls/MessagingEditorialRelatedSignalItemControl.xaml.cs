@@ -57,5 +57,33 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         }
 
         #endregion
+
+        /// <summary>
+        /// The editorial (title and text) with the signal it points to below it; a tap on the
+        /// editorial opens it, on the signal opens the signal, on the strategy name opens the
+        /// strategy.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            var editorial = new StackLayout { Children = { MessagingLayout.Text("Content.Title", 16, true), MessagingLayout.Text("Content.Description") } };
+            MessagingLayout.OnTap(editorial, this, OpenDetailCommandProperty);
+
+            var strategy = MessagingLayout.Text("Content.RelatedSignal.StrategyFancyName", 13);
+            MessagingLayout.OnTap(strategy, this, OpenStrategyCommandProperty);
+
+            var signal = MessagingLayout.Card(new StackLayout
+            {
+                Children =
+                {
+                    MessagingLayout.Text("Content.RelatedSignal.Asset", 15, true),
+                    MessagingLayout.Text("Content.RelatedSignal.SideType", 13),
+                    MessagingLayout.Text("Content.RelatedSignal.EntryPrice", 13),
+                    strategy
+                }
+            });
+            MessagingLayout.OnTap(signal, this, OpenRelatedContentCommandProperty);
+
+            Children.Add(MessagingLayout.Card(new StackLayout { Children = { editorial, signal } }));
+        }
     }
 }

@@ -46,6 +46,27 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         }
 
         #endregion Constructors
+
+        /// <summary>
+        /// A trade message: symbol and side, the action, the entry price, stop loss, take profit
+        /// and pips; a tap runs TapCommand with the message.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            var details = new Grid { ColumnSpacing = 12, RowSpacing = 4 };
+            details.Children.Add(MessagingLayout.Text("Content.Symbol", 16, true), 0, 0);
+            details.Children.Add(MessagingLayout.Text("Content.Side", 14), 1, 0);
+            details.Children.Add(MessagingLayout.Text("Content.ActionType", 14), 2, 0);
+            details.Children.Add(MessagingLayout.Text("Content.EntryPrice", 13), 0, 1);
+            details.Children.Add(MessagingLayout.Text("Content.StopLoss", 13, format: "SL {0}"), 1, 1);
+            details.Children.Add(MessagingLayout.Text("Content.TakeProfit", 13, format: "TP {0}"), 2, 1);
+            details.Children.Add(MessagingLayout.Text("Content.Pips", 13, format: "{0} pips"), 0, 2);
+            details.Children.Add(MessagingLayout.Text("DateUtc", 12, format: "{0:g}"), 1, 2);
+
+            var card = MessagingLayout.Card(details);
+            MessagingLayout.OnTap(card, this, TapCommandProperty);
+            Children.Add(card);
+        }
     }
 
 }

@@ -75,5 +75,36 @@ namespace DravaLix.Mobile.MVVM.Views.Controls {
                 iLogger.LogError(e, "Could not initialize SignalOpenItemControl");
             }
         }
+
+        private Grid SignalsOpenIC;
+
+        /// <summary>
+        /// An open signal: asset and strategy, entry price, stop loss, take profit, pips and the
+        /// opening time. A tap on the card runs TapCommand, on the strategy StrategyDetailCommand
+        /// and on the information mark ToolTipCommand, each with the signal.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            SignalsOpenIC = new Grid { ColumnSpacing = 12, RowSpacing = 4, HeightRequest = 170 };
+
+            var strategy = MessagingLayout.Text("StrategyFancyName", 13);
+            MessagingLayout.OnTap(strategy, this, StrategyDetailCommandProperty);
+
+            var toolTip = new Label { Text = "ⓘ", FontSize = 16, HorizontalOptions = LayoutOptions.End };
+            MessagingLayout.OnTap(toolTip, this, ToolTipCommandProperty);
+
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("Asset", 16, true), 0, 0);
+            SignalsOpenIC.Children.Add(strategy, 1, 0);
+            SignalsOpenIC.Children.Add(toolTip, 2, 0);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("EntryPrice", 13), 0, 1);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("StopLoss", 13, format: "SL {0}"), 1, 1);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("TakeProfit", 13, format: "TP {0}"), 2, 1);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("Pips", 13, format: "{0} pips"), 0, 2);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("OpeningTimeUtc", 12, format: "{0:g}"), 1, 2);
+
+            var card = MessagingLayout.Card(SignalsOpenIC);
+            MessagingLayout.OnTap(card, this, TapCommandProperty);
+            Children.Add(card);
+        }
     }
 }
