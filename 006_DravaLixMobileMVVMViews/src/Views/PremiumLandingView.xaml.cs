@@ -2,6 +2,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DravaLix.Mobile.MVVM.Views.Base;
 using System;
+using DravaLix.Mobile.MVVM.Resources.Localization;
+using DravaLix.Mobile.MVVM.Views.Converters;
 
 namespace DravaLix.Mobile.MVVM.Views.Views
 {
@@ -63,6 +65,52 @@ namespace DravaLix.Mobile.MVVM.Views.Views
 
             return image;
         }
-    
-    }
+
+        /// <summary>
+        /// The paywall: the close button, the campaign's header image, its subscriptions (each its
+        /// campaign picture, a tap choosing it), the subscribe button, the disclaimer and the links
+        /// to the terms and the privacy policy.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            var close = new Button { Text = AppResources.Close, BackgroundColor = Color.Transparent, HorizontalOptions = LayoutOptions.End };
+            close.SetBinding(Button.CommandProperty, "CloseCommand");
+
+            var header = new Image { Aspect = Aspect.AspectFit, HeightRequest = 160 };
+            header.SetBinding(Image.SourceProperty, new Binding("CampaignConfig.HeaderImageUrl", converter: new ImageUriConverter()));
+
+            var subscriptions = new CollectionView { SelectionMode = SelectionMode.Single, ItemTemplate = new DataTemplate(LoadDataTemplate) };
+            subscriptions.SetBinding(ItemsView.ItemsSourceProperty, "CampaignSubscriptions");
+            subscriptions.SetBinding(SelectableItemsView.SelectedItemProperty, "SelectedSubscription", BindingMode.TwoWay);
+            subscriptions.SetBinding(SelectableItemsView.SelectionChangedCommandProperty, "SubscriptionTappedCommand");
+            subscriptions.SetBinding(SelectableItemsView.SelectionChangedCommandParameterProperty, "SelectedSubscription");
+
+            var subscribe = new Button { Text = AppResources.Subscribe, Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"] };
+            subscribe.SetBinding(Button.CommandProperty, "SubscribeToPremiumCommand");
+
+            var disclaimer = new Label { FontSize = 12, HorizontalTextAlignment = TextAlignment.Center };
+            disclaimer.SetBinding(Label.TextProperty, "CampaignConfig.Disclaimer");
+
+            var terms = new Button { Text = AppResources.TermsOfService, BackgroundColor = Color.Transparent, FontSize = 12 };
+            terms.SetBinding(Button.CommandProperty, "OpenTermsOfServicePremiumCommand");
+            var privacy = new Button { Text = AppResources.PrivacyPolicy, BackgroundColor = Color.Transparent, FontSize = 12 };
+            privacy.SetBinding(Button.CommandProperty, "OpenPrivacyPolicyCommand");
+
+            var page = new StackLayout
+            {
+                Padding = new Thickness(20),
+                Children =
+                {
+                    close,
+                    header,
+                    subscriptions,
+                    subscribe,
+                    disclaimer,
+                    new StackLayout { Orientation = StackOrientation.Horizontal, HorizontalOptions = LayoutOptions.Center, Children = { terms, privacy } }
+                }
+            };
+            page.SetOnAppTheme(VisualElement.BackgroundColorProperty, Color.White, Color.FromHex("#1A202C"));
+            Content = page;
+        }
+	}
 }
