@@ -1,6 +1,7 @@
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Xamarin.Forms.Internals;
 
 namespace DravaLix.Mobile.MVVM.Views.DataTemplates
 {
@@ -118,6 +119,52 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
             // Builds the child views from the compiled XAML. Child elements do not exist before
             // this call.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The post: the header the page sets, the post's tags (a tap runs TagTappedCommand with
+        /// the tag), its HTML content, and while the paywall shows the subscribe button and the
+        /// free articles left.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            NameScope.SetNameScope(this, new NameScope());
+            ((INameScope)NameScope.GetNameScope(this)).RegisterName("PostCarousel", this);
+            RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+            RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+            RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
+            RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+
+            var header = new ContentView();
+            header.SetBinding(ContentView.ContentProperty, new Binding(nameof(Header), source: this));
+            Children.Add(header, 0, 0);
+
+            var tagLoader = new gi { parentValues = new object[] { this } };
+            var tags = new CollectionView
+            {
+                ItemsLayout = new LinearItemsLayout(ItemsLayoutOrientation.Horizontal) { ItemSpacing = 4 },
+                HeightRequest = 32,
+                ItemTemplate = new DataTemplate(tagLoader.LoadDataTemplate)
+            };
+            tags.SetBinding(ItemsView.ItemsSourceProperty, "Tags");
+            Children.Add(tags, 0, 1);
+
+            var content = new WebView { VerticalOptions = LayoutOptions.FillAndExpand };
+            content.SetBinding(WebView.SourceProperty, new Binding("HtmlContent", converter: new Converters.HtmlSafeTextToHtmlSourceConverter()));
+            Children.Add(content, 0, 2);
+
+            var remaining = new Label { FontSize = 13, HorizontalTextAlignment = TextAlignment.Center };
+            remaining.SetBinding(Label.TextProperty, new Binding(nameof(FreeRemainingArticles), source: this, stringFormat: "{0}"));
+            var subscribe = new Button { Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"], Text = Resources.Localization.AppResources.Subscribe };
+            subscribe.SetBinding(Button.CommandProperty, new Binding(nameof(SubscribeCommand), source: this));
+            var payWall = new StackLayout { Padding = new Thickness(20), Children = { remaining, subscribe } };
+            payWall.SetBinding(IsVisibleProperty, new Binding(nameof(ShowPayWall), source: this));
+            Children.Add(payWall, 0, 3);
+        }
+
+        private sealed partial class gi
+        {
+            internal object[] parentValues;
         }
     }
 }
