@@ -155,7 +155,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
 
             var remaining = new Label { FontSize = 13, HorizontalTextAlignment = TextAlignment.Center };
             remaining.SetBinding(Label.TextProperty, new Binding(nameof(FreeRemainingArticles), source: this, stringFormat: "{0}"));
-            var subscribe = new Button { Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"], Text = Resources.Localization.AppResources.Subscribe };
+            var subscribe = new Button { Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"], Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.Subscribe };
             subscribe.SetBinding(Button.CommandProperty, new Binding(nameof(SubscribeCommand), source: this));
             var payWall = new StackLayout { Padding = new Thickness(20), Children = { remaining, subscribe } };
             payWall.SetBinding(IsVisibleProperty, new Binding(nameof(ShowPayWall), source: this));
