@@ -1,6 +1,5 @@
 using DravaLix.Mobile.MVVM.Resources.Colors;
 using DravaLix.Mobile.MVVM.Resources.Localization;
-using DravaLix.Mobile.MVVM.ViewModels.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.Converters;
 using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.Effects;

@@ -1,6 +1,5 @@
 using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
-using DravaLix.Mobile.MVVM.Helpers;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Windows.Input;

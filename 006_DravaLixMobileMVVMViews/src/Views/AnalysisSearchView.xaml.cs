@@ -1,6 +1,5 @@
 using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.DataTemplates.Selectors;
-using DravaLix.Mobile.MVVM.ViewModels.ContentSearchViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,5 @@
 using CarouselView.FormsPlugin.Abstractions;
 using DravaLix.Mobile.Application.Abstractions.Extensions;
-using DravaLix.Mobile.Application.Abstractions.LinkingContext;
 using DravaLix.Mobile.MVVM.Views.Base;
 using Naxam.Controls.Forms;
 using Rg.Plugins.Popup.IoC;
