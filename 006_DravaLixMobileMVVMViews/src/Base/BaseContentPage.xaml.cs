@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DravaLix.Mobile.MVVM.Views.Base
 {
-    [XamlFilePath("Base\\BaseContentPage.xaml")]
     public partial class BaseContentPage : ContentPage
     {
         protected readonly ILogger iLogger;

@@ -9,7 +9,6 @@ using DravaLix.Framework.Abstractions.Services;
 
 namespace DravaLix.Mobile.MVVM.Views.Base
 {
-    [XamlFilePath("Base\\BasePopupPage.xaml")]
     public partial class BasePopupPage : PopupPage
     {
         protected readonly ILogger iLogger;

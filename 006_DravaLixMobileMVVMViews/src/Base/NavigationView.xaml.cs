@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DravaLix.Mobile.MVVM.Views.Base
 {
-    [XamlFilePath("Base\\NavigationView.xaml")]
     public partial class NavigationView : NavigationPage
     {
         public NavigationView()

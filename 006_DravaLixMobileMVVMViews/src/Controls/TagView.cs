@@ -63,7 +63,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             }
         }
 
-        void TagViewPropertyChanging(object sender, PropertyChangingEventArgs e)
+        void TagViewPropertyChanging(object sender, Xamarin.Forms.PropertyChangingEventArgs e)
         {
             if (e.PropertyName == TagItemsProperty.PropertyName)
             {

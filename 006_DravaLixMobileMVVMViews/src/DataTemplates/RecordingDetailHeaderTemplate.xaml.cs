@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 namespace DravaLix.Mobile.MVVM.Views.DataTemplates
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("DataTemplates\\RecordingDetailHeaderTemplate.xaml")]
     public partial class RecordingDetailHeaderTemplate : PostSimpleCarouselTemplate
     {
         public RecordingDetailHeaderTemplate()

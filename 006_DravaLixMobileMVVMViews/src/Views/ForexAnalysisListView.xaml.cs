@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DravaLix.Mobile.MVVM.Views.Views
 {
-  [XamlFilePath("Views\\ForexAnalysisListView.xaml")]
   public partial class ForexAnalysisListView : PostListView
   {
     public ForexAnalysisListView()

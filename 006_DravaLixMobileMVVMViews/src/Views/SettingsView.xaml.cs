@@ -15,7 +15,6 @@ using DravaLix.Mobile.MVVM.Resources.Localization;
 
 namespace DravaLix.Mobile.MVVM.Views.Views
 {
-    [XamlFilePath("Views\\SettingsView.xaml")]
     public partial class SettingsView : BaseContentPage
     {
         /// <summary>
