@@ -41,6 +41,37 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         /// </summary>
         public static readonly BindableProperty OpenDetailCommandProperty =
             BindableProperty.Create(nameof(OpenDetailCommand), typeof(ICommand), typeof(MessagingEditorialItemControl), null, BindingMode.OneWay);
+
+        /// <summary>
+        /// Commands the signals page binds: a tap on the card (TapCommand, with the message), on
+        /// its picture (ImageTapCommand, with the picture's address) and on a link (OpenLinkCommand).
+        /// </summary>
+        public static readonly BindableProperty TapCommandProperty =
+            BindableProperty.Create(nameof(TapCommand), typeof(ICommand), typeof(MessagingEditorialItemControl));
+
+        public static readonly BindableProperty ImageTapCommandProperty =
+            BindableProperty.Create(nameof(ImageTapCommand), typeof(ICommand), typeof(MessagingEditorialItemControl));
+
+        public static readonly BindableProperty OpenLinkCommandProperty =
+            BindableProperty.Create(nameof(OpenLinkCommand), typeof(ICommand), typeof(MessagingEditorialItemControl));
+
+        public ICommand TapCommand
+        {
+            get => (ICommand)GetValue(TapCommandProperty);
+            set => SetValue(TapCommandProperty, value);
+        }
+
+        public ICommand ImageTapCommand
+        {
+            get => (ICommand)GetValue(ImageTapCommandProperty);
+            set => SetValue(ImageTapCommandProperty, value);
+        }
+
+        public ICommand OpenLinkCommand
+        {
+            get => (ICommand)GetValue(OpenLinkCommandProperty);
+            set => SetValue(OpenLinkCommandProperty, value);
+        }
     
 
         /// <summary>
@@ -75,7 +106,11 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             var tapGesture = new TapGestureRecognizer();
             tapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("OpenDetailCommand", source: this));
             tapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
+            var cardTapGesture = new TapGestureRecognizer();
+            cardTapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding(nameof(TapCommand), source: this));
+            cardTapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
             GestureRecognizers.Add(tapGesture);
+            GestureRecognizers.Add(cardTapGesture);
 
             Resources.Add("DateTimeConverter", dateTimeConverter);
             Resources.Add("CategoryIconConverter", categoryIconConverter);
@@ -309,6 +344,10 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                 VerticalOptions = LayoutOptions.Center
             };
             contentImage.SetBinding(Image.SourceProperty, new Binding("Content.ImageUrl"));
+            var imageTapGesture = new TapGestureRecognizer();
+            imageTapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding(nameof(ImageTapCommand), source: this));
+            imageTapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("Content.ImageUrl"));
+            contentImage.GestureRecognizers.Add(imageTapGesture);
             imageGrid.Children.Add(contentImage);
 
             bodyStack.Children.Add(imageGrid);
