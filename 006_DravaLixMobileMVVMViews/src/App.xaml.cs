@@ -72,7 +72,7 @@ namespace DravaLix.Mobile.MVVM.Views
             this.iAnalyticsService = iAnalyticsService ?? throw new ArgumentNullException(nameof(iAnalyticsService));
             this.iNotificationsService = iNotificationsService ?? throw new ArgumentNullException(nameof(iNotificationsService));
 
-            // Set before InitializeComponent so anything that reads Application.Current while the
+            // Set before InitializeComponent so anything that reads Xamarin.Forms.Application.Current while the
             // XAML resources load gets this instance.
             global::Xamarin.Forms.Application.Current = this;
             SetApplicationLanguage();

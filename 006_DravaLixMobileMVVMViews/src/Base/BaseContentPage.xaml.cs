@@ -36,7 +36,7 @@ namespace DravaLix.Mobile.MVVM.Views.Base
             this.InitializeComponent();
 
             // Keeps page content clear of the iOS notch and home indicator.
-            this.On<iOS>().SetUseSafeArea(true);
+            this.On<Xamarin.Forms.PlatformConfiguration.iOS>().SetUseSafeArea(true);
         }
 
         /// <summary>

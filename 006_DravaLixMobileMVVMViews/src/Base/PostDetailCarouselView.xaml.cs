@@ -51,7 +51,7 @@ namespace DravaLix.Mobile.MVVM.Views.Base
 			// Safe areas are off so the carousel draws under the status bar; the header row and
 			// bottom row below pad for it instead.
 			this.On<iOS>().SetUseSafeArea(false);
-			this.On<Android>().SetUseSafeArea(false);
+			this.On<Xamarin.Forms.PlatformConfiguration.Android>().SetUseSafeArea(false);
 
 			// The header fills the Auto row 0, so its height sets where row 1, the back button and
 			// banner, begins.
@@ -66,7 +66,7 @@ namespace DravaLix.Mobile.MVVM.Views.Base
             base.OnDisappearing();
 
             // Only Android is set back on leaving; the iOS setting made in OnAppearing stays off.
-            this.On<Android>().SetUseSafeArea(true);
+            this.On<Xamarin.Forms.PlatformConfiguration.Android>().SetUseSafeArea(true);
         }
         #endregion
 

@@ -148,18 +148,18 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             Resources.Add("IconToSvg", iconToSvgConverter);
 
             var filterLabelStyle = new Style(typeof(Label));
-            filterLabelStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.Transparent });
-            filterLabelStyle.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 50d });
+            filterLabelStyle.Setters.Add(new Setter { Property = Xamarin.Forms.VisualElement.BackgroundColorProperty, Value = Color.Transparent });
+            filterLabelStyle.Setters.Add(new Setter { Property = Xamarin.Forms.VisualElement.HeightRequestProperty, Value = 50d });
             filterLabelStyle.Setters.Add(new Setter { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.Center });
             filterLabelStyle.Setters.Add(new Setter { Property = Label.HorizontalTextAlignmentProperty, Value = TextAlignment.Center });
             filterLabelStyle.Setters.Add(new Setter { Property = Label.TextColorProperty, Value = SourceBinding("#718096") });
             filterLabelStyle.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
             filterLabelStyle.Setters.Add(new Setter { Property = Label.VerticalTextAlignmentProperty, Value = TextAlignment.Center });
-            filterLabelStyle.Setters.Add(new Setter { Property = VisualElement.WidthRequestProperty, Value = 48d });
+            filterLabelStyle.Setters.Add(new Setter { Property = Xamarin.Forms.VisualElement.WidthRequestProperty, Value = 48d });
             Resources.Add("FilterLabel", filterLabelStyle);
 
             var secondaryFilterLabelStyle = new Style(typeof(Label)) { BasedOn = filterLabelStyle };
-            secondaryFilterLabelStyle.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.Transparent });
+            secondaryFilterLabelStyle.Setters.Add(new Setter { Property = Xamarin.Forms.VisualElement.BackgroundColorProperty, Value = Color.Transparent });
             Resources.Add("SecondaryFilterLabel", secondaryFilterLabelStyle);
 
             Label CreateFilterLabel(CandlePeriodType period, Style style, object converterParameter, EventHandler tapped)
@@ -181,7 +181,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                     RowSpacing = 0,
                     VerticalOptions = LayoutOptions.Start
                 };
-                grid.SetBinding(VisualElement.BackgroundColorProperty, SourceBinding("#FFFFFF"));
+                grid.SetBinding(Xamarin.Forms.VisualElement.BackgroundColorProperty, SourceBinding("#FFFFFF"));
                 for (int i = 0; i < 4; i++)
                 {
                     grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
@@ -219,7 +219,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             var background = new BoxView();
             Grid.SetRowSpan(background, 8);
             Grid.SetColumn(background, 1);
-            background.SetBinding(VisualElement.BackgroundColorProperty, SourceBinding("#FFFFFF"));
+            background.SetBinding(Xamarin.Forms.VisualElement.BackgroundColorProperty, SourceBinding("#FFFFFF"));
             mainGrid.Children.Add(background);
 
             var chartTypeGrid = new Grid
@@ -232,14 +232,14 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             };
             Grid.SetRow(chartTypeGrid, 0);
             Grid.SetColumn(chartTypeGrid, 1);
-            chartTypeGrid.SetBinding(VisualElement.BackgroundColorProperty, SourceBinding("#FFFFFF"));
+            chartTypeGrid.SetBinding(Xamarin.Forms.VisualElement.BackgroundColorProperty, SourceBinding("#FFFFFF"));
 
             var chartTypeHighlight = new BoxView
             {
                 CornerRadius = new CornerRadius(5),
                 Opacity = 0.1
             };
-            chartTypeHighlight.SetBinding(VisualElement.BackgroundColorProperty, SourceBinding("#E4871B"));
+            chartTypeHighlight.SetBinding(Xamarin.Forms.VisualElement.BackgroundColorProperty, SourceBinding("#E4871B"));
             chartTypeGrid.Children.Add(chartTypeHighlight);
 
             var chartTypeIcon = new Icon

@@ -88,7 +88,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         /// Throws if the key is absent from application resources, so the fonts must be registered
         /// before this control is built.
         /// </summary>
-        private static string StaticFont(string key) => (string)Application.Current.Resources[key];
+        private static string StaticFont(string key) => (string)Xamarin.Forms.Application.Current.Resources[key];
 
         private static double SmallFontSize => Device.GetNamedSize(NamedSize.Small, typeof(Label));
 

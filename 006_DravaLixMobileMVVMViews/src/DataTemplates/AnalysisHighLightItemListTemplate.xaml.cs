@@ -20,11 +20,11 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
 
         /// <summary>
         /// The default style is looked up once, when the type is first used, and all instances
-        /// share it. Application.Current must already exist and hold this key at that point, or
+        /// share it. Xamarin.Forms.Application.Current must already exist and hold this key at that point, or
         /// type initialization throws.
         /// </summary>
         public static readonly BindableProperty TitleStyleProperty =
-            BindableProperty.Create(nameof(TitleStyle), typeof(Style), typeof(AnalysisHighLightItemListTemplate), Application.Current.Resources["HighLightTemplateTitleLabelStyle"]);
+            BindableProperty.Create(nameof(TitleStyle), typeof(Style), typeof(AnalysisHighLightItemListTemplate), Xamarin.Forms.Application.Current.Resources["HighLightTemplateTitleLabelStyle"]);
 
         public Style TitleStyle
         {

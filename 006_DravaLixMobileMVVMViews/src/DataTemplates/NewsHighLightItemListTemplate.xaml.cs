@@ -13,10 +13,10 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
     {
         /// <summary>
         /// The default is read from application resources when this type is first used, so
-        /// Application.Current must already hold this key or the lookup throws. Later changes to
+        /// Xamarin.Forms.Application.Current must already hold this key or the lookup throws. Later changes to
         /// that resource don't reach the default.
         /// </summary>
-        public static readonly BindableProperty TitleStyleProperty = BindableProperty.Create(nameof(TitleStyle), typeof(Style), typeof(NewsHighLightItemListTemplate), Application.Current.Resources["HighLightTemplateTitleLabelStyle"]);
+        public static readonly BindableProperty TitleStyleProperty = BindableProperty.Create(nameof(TitleStyle), typeof(Style), typeof(NewsHighLightItemListTemplate), Xamarin.Forms.Application.Current.Resources["HighLightTemplateTitleLabelStyle"]);
         public static readonly BindableProperty BookmarkCommandProperty = BindableProperty.Create(nameof(BookmarkCommand), typeof(ICommand), typeof(NewsHighLightItemListTemplate));
 
         /// <summary>

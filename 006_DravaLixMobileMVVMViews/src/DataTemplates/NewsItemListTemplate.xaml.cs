@@ -15,7 +15,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
         #region Bindable Properties
         /// <summary>
         /// The default style is read from application resources once, when this type is first used,
-        /// so "NewsTitleLabelStyle" must already be in Application.Current.Resources by then or the
+        /// so "NewsTitleLabelStyle" must already be in Xamarin.Forms.Application.Current.Resources by then or the
         /// lookup throws.
         /// </summary>
         public static readonly BindableProperty TitleStyleProperty = BindableProperty.Create(

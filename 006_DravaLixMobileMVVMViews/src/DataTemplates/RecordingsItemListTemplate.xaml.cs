@@ -14,7 +14,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
     {
         #region Bindable properties
         /// <summary>The backing store for the TitleStyle bindable property.</summary>
-        public static readonly BindableProperty TitleStyleProperty = BindableProperty.Create(nameof(TitleStyle), typeof(Style), typeof(RecordingsItemListTemplate), Application.Current.Resources["NewsTitleLabelStyle"], BindingMode.OneWay);
+        public static readonly BindableProperty TitleStyleProperty = BindableProperty.Create(nameof(TitleStyle), typeof(Style), typeof(RecordingsItemListTemplate), Xamarin.Forms.Application.Current.Resources["NewsTitleLabelStyle"], BindingMode.OneWay);
         /// <summary>The backing store for the ShareCommand bindable property.</summary>
         public static readonly BindableProperty ShareCommandProperty = BindableProperty.Create(nameof(ShareCommand), typeof(System.Windows.Input.ICommand), typeof(RecordingsItemListTemplate), default(System.Windows.Input.ICommand), BindingMode.OneWay);
         /// <summary>The backing store for the IsPremium bindable property.</summary>
@@ -29,7 +29,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
         {
             get
             {
-                // The default style comes from Application.Current.Resources when the type is
+                // The default style comes from Xamarin.Forms.Application.Current.Resources when the type is
                 // first loaded, so that resource must already exist or type initialization fails.
                 return (Style)GetValue(TitleStyleProperty);
             }

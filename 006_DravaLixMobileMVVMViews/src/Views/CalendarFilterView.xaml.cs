@@ -270,7 +270,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             if (Resources.TryGetValue(key, out var value))
                 return value;
 
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
+            if (Xamarin.Forms.Application.Current != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out value))
                 return value;
 
             return null;

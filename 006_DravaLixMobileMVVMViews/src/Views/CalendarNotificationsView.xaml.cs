@@ -65,7 +65,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             Resources.Add("NotNullConverter", notNullConverter);
             Resources.Add("NotificationIconStyle", notificationIconStyle);
 
-            var boldFont = (string)Application.Current.Resources["BoldFont"];
+            var boldFont = (string)Xamarin.Forms.Application.Current.Resources["BoldFont"];
 
             var rootGrid = new Grid
             {
@@ -403,7 +403,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                 };
                 // The converter turns the country code into an embedded image resource id, using
                 // the format string to build the full resource path.
-                flag.SetBinding(Icon.ResourceIdProperty, new Binding("CountryCode", converter: FindResource("CountryCodeToImage") as IValueConverter, converterParameter: IconResourceFormat));
+                flag.SetBinding(Controls.Icon.ResourceIdProperty, new Binding("CountryCode", converter: FindResource("CountryCodeToImage") as IValueConverter, converterParameter: IconResourceFormat));
                 flag.WidthRequest = 18d;
 
                 // The 20 by 20 clip with radius 9 sits inside the 22 by 22 grey ring with radius
@@ -468,9 +468,9 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                 var notificationIcon = new Icon { HorizontalOptions = LayoutOptions.Center };
                 // Binds to the icon name itself; the converter maps it to an SVG resource using
                 // the same resource path format as the flag.
-                notificationIcon.SetBinding(Icon.ResourceIdProperty, new Binding(".", converter: FindResource("IconToSvg") as IValueConverter, converterParameter: IconResourceFormat, source: ImageResources.NotificationActive));
+                notificationIcon.SetBinding(Controls.Icon.ResourceIdProperty, new Binding(".", converter: FindResource("IconToSvg") as IValueConverter, converterParameter: IconResourceFormat, source: ImageResources.NotificationActive));
                 notificationIcon.Style = FindResource("NotificationIconStyle") as Style;
-                notificationIcon.SetAppThemeColor(Icon.ColorProperty, Color.FromHex("#718096"), Color.FromHex("#FFFFFF"));
+                notificationIcon.SetAppThemeColor(Controls.Icon.ColorProperty, Color.FromHex("#718096"), Color.FromHex("#FFFFFF"));
                 unfollowButton.Children.Add(notificationIcon);
 
                 var unfollowLabel = new Label { Text = AppResources.Unfollow };
@@ -516,7 +516,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                     }
                 }
 
-                if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out var applicationValue))
+                if (Xamarin.Forms.Application.Current?.Resources != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out var applicationValue))
                     return applicationValue;
 
                 return null;

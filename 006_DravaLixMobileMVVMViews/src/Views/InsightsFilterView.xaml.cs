@@ -39,7 +39,7 @@ public partial class InsightsFilterView : BaseContentPage
         Resources.Add("InvertedBoolConverter", new InvertedBoolConverter());
 
         var marketFrameStyle = new Style(typeof(Frame));
-        marketFrameStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0) });
+        marketFrameStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(0) });
         marketFrameStyle.Setters.Add(new Setter { Property = Frame.CornerRadiusProperty, Value = 10f });
         marketFrameStyle.Setters.Add(new Setter { Property = Frame.HasShadowProperty, Value = false });
         marketFrameStyle.Setters.Add(CreateThemeSetter(VisualElement.BackgroundColorProperty, "#FFFFFF", "#2D3748"));
@@ -76,7 +76,7 @@ public partial class InsightsFilterView : BaseContentPage
         categoryIconStyle.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 18d });
         categoryIconStyle.Setters.Add(new Setter { Property = VisualElement.MinimumHeightRequestProperty, Value = 18d });
         categoryIconStyle.Setters.Add(new Setter { Property = VisualElement.MinimumWidthRequestProperty, Value = 18d });
-        categoryIconStyle.Setters.Add(CreateThemeSetter(Icon.ColorProperty, "#7598C4", "#7598C4"));
+        categoryIconStyle.Setters.Add(CreateThemeSetter(Controls.Icon.ColorProperty, "#7598C4", "#7598C4"));
         Resources.Add("CategoryIconStyle", categoryIconStyle);
 
         var titleLabel = new Label
@@ -367,7 +367,7 @@ public partial class InsightsFilterView : BaseContentPage
     /// </summary>
     private object GetStaticResource(string key)
     {
-        return Resources.TryGetValue(key, out var value) ? value : Application.Current.Resources[key];
+        return Resources.TryGetValue(key, out var value) ? value : Xamarin.Forms.Application.Current.Resources[key];
     }
 
     private static IServiceProvider CreateServiceProvider(object target, object targetProperty)
@@ -466,7 +466,7 @@ public partial class InsightsFilterView : BaseContentPage
                 return value;
             }
 
-            return Application.Current.Resources[key];
+            return Xamarin.Forms.Application.Current.Resources[key];
         }
     
 
@@ -503,7 +503,7 @@ public partial class InsightsFilterView : BaseContentPage
 				// implicitly added row.
 				icon.SetValue(Grid.RowProperty, 1);
 				icon.SetValue(Grid.ColumnProperty, 0);
-				icon.SetBinding(Icon.ResourceIdProperty, new Binding("Option",
+				icon.SetBinding(Controls.Icon.ResourceIdProperty, new Binding("Option",
 					converter: FindResource<IValueConverter>("CategoryIconConverter"),
 					converterParameter: "DravaLix.Mobile.MVVM.Resources.Images.Icons.{0}"));
 				icon.Style = FindResource<Style>("CategoryIconStyle");
@@ -518,15 +518,15 @@ public partial class InsightsFilterView : BaseContentPage
 				label.VerticalOptions = LayoutOptions.Start;
 				grid.Children.Add(label);
 
-				var checkBox = new CheckBox();
+				var checkBox = new Xamarin.Forms.CheckBox();
 				checkBox.SetValue(Grid.RowProperty, 1);
 				checkBox.SetValue(Grid.ColumnProperty, 2);
 				// Negative top margin pulls the checkbox up to line up with the label's first
 				// line.
 				checkBox.Margin = new Thickness(0, -8, 0, 0);
-				checkBox.SetBinding(CheckBox.IsCheckedProperty, new Binding("IsSelected"));
+				checkBox.SetBinding(Xamarin.Forms.CheckBox.IsCheckedProperty, new Binding("IsSelected"));
 				checkBox.VerticalOptions = LayoutOptions.Start;
-				checkBox.SetAppThemeColor(CheckBox.ColorProperty, Color.FromHex("#304C70"), Color.FromHex("#A0AEC0"));
+				checkBox.SetAppThemeColor(Xamarin.Forms.CheckBox.ColorProperty, Color.FromHex("#304C70"), Color.FromHex("#A0AEC0"));
 				grid.Children.Add(checkBox);
 
 				return grid;
@@ -552,7 +552,7 @@ public partial class InsightsFilterView : BaseContentPage
 					if (parent is VisualElement element && element.Resources != null && element.Resources.TryGetValue(key, out var value))
 						return (T)value;
 				}
-				if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out var applicationValue))
+				if (Xamarin.Forms.Application.Current?.Resources != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out var applicationValue))
 					return (T)applicationValue;
 				return default;
 			}
@@ -585,7 +585,7 @@ public partial class InsightsFilterView : BaseContentPage
             // boldFont stays null and the label keeps the default font.
             if (!Resources.TryGetValue("BoldFont", out var boldFont))
             {
-                Application.Current?.Resources.TryGetValue("BoldFont", out boldFont);
+                Xamarin.Forms.Application.Current?.Resources.TryGetValue("BoldFont", out boldFont);
             }
 
             label.FontFamily = boldFont as string;

@@ -223,7 +223,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                 },
                 RowSpacing = 0
             };
-            mainGrid.SetBinding(Layout.PaddingProperty, new Binding("ContentPadding", source: this));
+            mainGrid.SetBinding(Xamarin.Forms.Layout.PaddingProperty, new Binding("ContentPadding", source: this));
             mainGrid.SetAppThemeColor(VisualElement.BackgroundColorProperty, Color.White, Color.FromHex("#1A202C"));
 
             var refreshView = new FXRefreshView();
@@ -516,7 +516,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                     return value;
                 }
 
-                if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
+                if (Xamarin.Forms.Application.Current?.Resources != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out value))
                 {
                     return value;
                 }

@@ -18,7 +18,6 @@ using Xamarin.Essentials;
 using Microsoft.Extensions.DependencyInjection;
 using OperationResult;
 using DravaLix.Mobile.Application.Abstractions.Extensions;
-using System.Diagnostics;
 using Microsoft.Extensions.Configuration;
 using DravaLix.Mobile.Application.Abstractions;
 
@@ -89,7 +88,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             circularImageStyle.Setters.Add(new Setter { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.Center });
             circularImageStyle.Setters.Add(new Setter { Property = Frame.CornerRadiusProperty, Value = 100f });
             circularImageStyle.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(10, 20, 10, 20) });
-            circularImageStyle.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(15) });
+            circularImageStyle.Setters.Add(new Setter { Property = Xamarin.Forms.Layout.PaddingProperty, Value = new Thickness(15) });
             circularImageStyle.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 70d });
             circularImageStyle.Setters.Add(new Setter { Property = VisualElement.WidthRequestProperty, Value = 70d });
             Resources.Add("CircularImageInFrame", circularImageStyle);
@@ -368,9 +367,9 @@ namespace DravaLix.Mobile.MVVM.Views.Views
 
         private T FindStaticResource<T>(string key)
         {
-            // Page resources win over application resources; a missing Application.Current falls
+            // Page resources win over application resources; a missing Xamarin.Forms.Application.Current falls
             // through to the throw.
-            if (Resources.TryGetValue(key, out var value) || Application.Current?.Resources?.TryGetValue(key, out value) == true)
+            if (Resources.TryGetValue(key, out var value) || Xamarin.Forms.Application.Current?.Resources?.TryGetValue(key, out value) == true)
             {
                 return (T)value;
             }

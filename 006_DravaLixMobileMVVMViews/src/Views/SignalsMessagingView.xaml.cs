@@ -180,7 +180,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             Resources.Add("GroupHeaderVisibilityConverter", new global::DravaLix.Mobile.MVVM.Views.Converters.MessageHeaderDateVisibilityConverter());
 
             var contentViewContent = new Grid { RowSpacing = 0.0 };
-            contentViewContent.SetBinding(Layout.PaddingProperty, new Binding("ContentPadding", source: MessagingV));
+            contentViewContent.SetBinding(Xamarin.Forms.Layout.PaddingProperty, new Binding("ContentPadding", source: MessagingV));
             contentViewContent.SetBinding(BackgroundColorProperty, new Binding(".", source: "#F5F5F9"));
             contentViewContent.SetValue(Grid.RowDefinitionsProperty, new RowDefinitionCollectionTypeConverter().ConvertFromInvariantString("Auto,*"));
 
@@ -385,7 +385,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             if (Resources.TryGetValue(key, out var value)) {
                 return value;
             }
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value)) {
+            if (Xamarin.Forms.Application.Current != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out value)) {
                 return value;
             }
             throw new KeyNotFoundException($"StaticResource not found for key {key}");

@@ -13,7 +13,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
     /// </summary>
     public class MainTabPageBuilder : IMainTabPageBuilder
     {
-        private readonly IFactoryPage iFactoryPage;
+        protected readonly IFactoryPage iFactoryPage;
 
         public MainTabPageBuilder(IFactoryPage iFactoryPage)
         {
@@ -92,7 +92,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
         /// Sets the id in place and returns the same page, so it can be used inline inside the
         /// collection initializer.
         /// </summary>
-        private static Page SetAutomationId(Page page, string automationId)
+        protected static Page SetAutomationId(Page page, string automationId)
         {
             page.AutomationId = automationId;
             return page;

@@ -50,7 +50,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
                 {
                     // Every status other than NotRequired, including unknown values, sends the
                     // user to the terms screen first.
-                    if (gdprStatus != Application.Abstractions.Dtos.GDPRStatusType.NotRequired)
+                    if (gdprStatus != Application.Abstractions.Dtos.GDPRStatusType.Approved)
                     {
                         await NavigateToAsync<TermsConditionsViewModel>(null, false);
                     }

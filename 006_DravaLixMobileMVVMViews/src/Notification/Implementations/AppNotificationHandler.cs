@@ -72,7 +72,7 @@ namespace DravaLix.Mobile.MVVM.Views.Notification.Implementations
 
                         // Every action type except Close counts as an open position.
                         notification = new SignalNotification(
-                            isOpen: actionType != TradeActionType.Close,
+                            isOpen: actionType != TradeActionType.Closed,
                             positionMaintenanceId: notificationData.PositionMaintenanceId.Value);
 
                         break;

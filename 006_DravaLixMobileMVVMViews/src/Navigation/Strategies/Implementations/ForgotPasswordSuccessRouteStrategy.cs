@@ -21,7 +21,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
       {
          // When a LoginView is already on the menu stack, it is handed to the base in place of the
          // current page, so going back returns to sign-in.
-         var validPage = Application.Current.GetNavigationView().Navigation.NavigationStack
+         var validPage = Xamarin.Forms.Application.Current.GetNavigationView().Navigation.NavigationStack
              .FirstOrDefault(x => x is LoginView);
          return base.GoBackAsync(validPage ?? page, parameter);
       }

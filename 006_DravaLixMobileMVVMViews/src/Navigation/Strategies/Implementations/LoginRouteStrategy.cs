@@ -19,7 +19,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
       public override async Task NavigateAsync(Page page, object parameter = null)
       {
          // Returns early when sign-in is already showing, so a second LoginView is never stacked.
-         if (IsMatch(Application.Current.GetCurrentPage()))
+         if (IsMatch(Xamarin.Forms.Application.Current.GetCurrentPage()))
          {
             return;
          }
@@ -38,7 +38,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
 
          // After going back, the main master-detail view model reloads its data with the returned
          // parameter.
-         if (Application.Current.MainPage is MainMasterDetailView mainMasterDetailView)
+         if (Xamarin.Forms.Application.Current.MainPage is MainMasterDetailView mainMasterDetailView)
          {
             if (mainMasterDetailView.BindingContext is ViewModelBase viewModel)
             {

@@ -16,9 +16,9 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
         public override async Task NavigateAsync(Page page, object parameter = null)
         {
             // Does nothing when reset password is already showing, so no second copy is pushed.
-            if (Application.Current.GetCurrentPage() is ResetPasswordView) return;
+            if (Xamarin.Forms.Application.Current.GetCurrentPage() is ResetPasswordView) return;
 
-            var navigation = Application.Current.GetNavigationView().Navigation;
+            var navigation = Xamarin.Forms.Application.Current.GetNavigationView().Navigation;
             if (navigation.ModalStack.Count > 0)
             {
                 // Removes every modal page except the top one without animation, then pops the

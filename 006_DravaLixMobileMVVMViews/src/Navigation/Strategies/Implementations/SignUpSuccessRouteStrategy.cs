@@ -21,7 +21,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
         {
             await base.GoBackAsync(page, parameter);
 
-            var mainMasterDetailView = Application.Current.MainPage as MainMasterDetailView;
+            var mainMasterDetailView = Xamarin.Forms.Application.Current.MainPage as MainMasterDetailView;
             if (mainMasterDetailView != null)
             {
                 if (mainMasterDetailView.BindingContext is MVVM.ViewModels.Base.ViewModelBase mvvm)

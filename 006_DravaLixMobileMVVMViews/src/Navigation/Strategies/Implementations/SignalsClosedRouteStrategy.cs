@@ -1,3 +1,4 @@
+using DravaLix.Mobile.MVVM.Views.Base;
 using DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Contracts;
 using DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base;
 using DravaLix.Mobile.MVVM.Views.Views;
@@ -19,7 +20,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
         /// </summary>
         public override async Task NavigateAsync(Page page, object parameter = null)
         {
-            var mainMasterDetailView = Application.Current.MainPage as MainMasterDetailView;
+            var mainMasterDetailView = Xamarin.Forms.Application.Current.MainPage as MainMasterDetailView;
             if (mainMasterDetailView != null)
             {
                 var navigationView = mainMasterDetailView.Detail as NavigationView;

@@ -27,14 +27,14 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
         {
             // Before any main page exists, a fresh terms page with a navigation bar becomes the
             // main page, and the given page is not used.
-            if (Application.Current.MainPage == null)
+            if (Xamarin.Forms.Application.Current.MainPage == null)
             {
                 var term = iFactoryPage.CreatePageWithNavigationBar<TermsConditionsViewModel>();
-                Application.Current.MainPage = term;
+                Xamarin.Forms.Application.Current.MainPage = term;
             }
             else
             {
-                await Application.Current.GetNavigationView().Navigation.PushModalAsync(page);
+                await Xamarin.Forms.Application.Current.GetNavigationView().Navigation.PushModalAsync(page);
             }
         }
 
@@ -44,7 +44,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
         /// </summary>
         public async Task GoBackAsync(Page page, object parameter = null)
         {
-            var navigation = Application.Current.GetNavigationView().Navigation;
+            var navigation = Xamarin.Forms.Application.Current.GetNavigationView().Navigation;
             if(parameter is bool showSignUpView)
             {
                 if (!showSignUpView)
@@ -59,7 +59,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
 
         public async Task GoBackToRootAsync(Page rootPage, object parameter)
         {
-            await Application.Current.GetNavigationView().Navigation.PopToRootAsync();
+            await Xamarin.Forms.Application.Current.GetNavigationView().Navigation.PopToRootAsync();
         }
     }
 }

@@ -14,7 +14,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
     {
         public async override Task NavigateAsync(Page page, object parameter = null)
         {
-            var mainMasterDetailView = Application.Current.MainPage as MainMasterDetailView;
+            var mainMasterDetailView = Xamarin.Forms.Application.Current.MainPage as MainMasterDetailView;
             if (mainMasterDetailView != null)
             {
                 var navigationView = mainMasterDetailView.Detail as NavigationView;

@@ -18,7 +18,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
 
         public async Task NavigateAsync(Page page, object parameter = null)
         {
-            Page mainPage = Application.Current.MainPage;
+            Page mainPage = Xamarin.Forms.Application.Current.MainPage;
 
             if (mainPage is MainMasterDetailView masterDetailView)
             {
@@ -59,7 +59,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
         /// </summary>
         public async Task GoBackAsync(Page page, object parameter = null)
         {
-            Page mainPage = Application.Current.MainPage;
+            Page mainPage = Xamarin.Forms.Application.Current.MainPage;
 
             if (mainPage is MainMasterDetailView masterDetailView)
             {
@@ -106,7 +106,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
         /// </summary>
         public async Task GoBackToRootAsync(Page rootPage, object parameter)
         {
-            await Application.Current.GetNavigationView().Navigation.PopToRootAsync();
+            await Xamarin.Forms.Application.Current.GetNavigationView().Navigation.PopToRootAsync();
         }
     }
 }

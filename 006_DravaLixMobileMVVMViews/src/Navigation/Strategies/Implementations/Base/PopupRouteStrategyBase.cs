@@ -32,11 +32,11 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
             PopupPage popupPage
                 = page as PopupPage;
 
-            if (Application.Current.MainPage is MainTabView tabView)
+            if (Xamarin.Forms.Application.Current.MainPage is MainTabView tabView)
             {
                 await tabView.Navigation.PushPopupAsync(popupPage);
             }
-            else if (Application.Current.MainPage is MainMasterDetailView masterDetailView)
+            else if (Xamarin.Forms.Application.Current.MainPage is MainMasterDetailView masterDetailView)
             {
                 await masterDetailView.Detail.Navigation.PushPopupAsync(popupPage);
             }
@@ -44,7 +44,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
 
         public virtual async Task GoBackAsync(Page page, object parameter)
         {
-            var context = Application.Current.GetNavigationView().Navigation;
+            var context = Xamarin.Forms.Application.Current.GetNavigationView().Navigation;
             // Pops only when a pop-up is open, so calling this twice does not pop into an empty
             // stack.
             if (PopupNavigation.Instance.PopupStack.Count > 0)
@@ -61,7 +61,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
         {
             try
             {
-                var context = Application.Current.GetNavigationView().Navigation;
+                var context = Xamarin.Forms.Application.Current.GetNavigationView().Navigation;
 
                 // Pops every open pop-up without animation before the stack is taken back to its
                 // root, so no pop-up is left over the root page.

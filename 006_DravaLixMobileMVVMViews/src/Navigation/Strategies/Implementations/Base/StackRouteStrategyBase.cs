@@ -16,7 +16,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
         public abstract bool IsMatch(Page page);
         public virtual async Task NavigateAsync(Page page, object parameter = null)
         {
-            Page mainPage = Application.Current.MainPage;
+            Page mainPage = Xamarin.Forms.Application.Current.MainPage;
 
             if (mainPage is MainMasterDetailView masterDetailView)
             {
@@ -69,7 +69,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
         protected virtual async Task InternalGoBackAsync(Page page, Func<INavigation, Task> popAsync, object parameter)
         {
             Page mainPage
-                = Application.Current.MainPage;
+                = Xamarin.Forms.Application.Current.MainPage;
             // The master-detail detail's navigation comes first; the tab shell's own navigation is
             // used only when the main page is not master-detail.
             INavigation mainPageNavigation

@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+
+namespace DravaLix.Mobile.MVVM.Views.Controls
+{
+    /// <summary>
+    /// The badge of a tab: the attached text (a count of new items) its page shows on the tab bar.
+    /// </summary>
+    public static class Badge
+    {
+        public static readonly BindableProperty BadgeTextProperty =
+            BindableProperty.CreateAttached("BadgeText", typeof(string), typeof(Badge), default(string));
+
+        public static string GetBadgeText(BindableObject view) => (string)view.GetValue(BadgeTextProperty);
+
+        public static void SetBadgeText(BindableObject view, string value) => view.SetValue(BadgeTextProperty, value);
+    }
+}
