@@ -367,8 +367,26 @@ namespace DravaLix.Mobile.MVVM.Views.Views
         }
     
 
+        /// <summary>
+        /// One followed event's row; the rows find the page, whose commands they run, under its
+        /// name.
+        /// </summary>
+        private object CreateEventTemplate()
+        {
+            if (Xamarin.Forms.Internals.NameScope.GetNameScope(this) == null)
+            {
+                var nameScope = new Xamarin.Forms.Internals.NameScope();
+                ((Xamarin.Forms.Internals.INameScope)nameScope).RegisterName("selfCalendarNotificationsView", this);
+                Xamarin.Forms.Internals.NameScope.SetNameScope(this, nameScope);
+            }
+
+            return new NotificationTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
+        }
+
         private sealed partial class NotificationTemplate
         {
+            internal object[] parentValues;
+
             private const string IconResourceFormat = "DravaLix.Mobile.MVVM.Resources.Images.Icons.{0}";
 
             /// <summary>

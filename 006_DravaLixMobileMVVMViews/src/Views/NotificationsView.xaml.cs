@@ -31,6 +31,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             InitializeComponent();
         }
 
+        private NotificationsView NotificationsV;
         private FlexLayout NotificationsNoPremiumGrid;
         private FlexLayout NotificationsGrid;
 

@@ -114,21 +114,6 @@ namespace DravaLix.Mobile.MVVM.Views.Views
         /// that looks them up.
         /// </summary>
         private void InitializeComponent() {
-            if (global::Xamarin.Forms.Internals.ResourceLoader.IsEnabled) {
-                global::Xamarin.Forms.Internals.ResourceLoader.ResourceLoadingQuery __resourceLoadingQuery = new global::Xamarin.Forms.Internals.ResourceLoader.ResourceLoadingQuery();
-                __resourceLoadingQuery.AssemblyName = typeof(global::DravaLix.Mobile.MVVM.Views.Views.SignalsMessagingView).GetTypeInfo().Assembly.GetName();
-                __resourceLoadingQuery.ResourcePath = "Views/SignalsMessagingView.xaml";
-                __resourceLoadingQuery.Instance = this;
-                if (global::Xamarin.Forms.Internals.ResourceLoader.CanProvideContentFor(__resourceLoadingQuery)) {
-                    __InitComponentRuntime();
-                    return;
-                }
-            }
-            if (global::Xamarin.Forms.Xaml.Internals.XamlLoader.XamlFileProvider != null && global::Xamarin.Forms.Xaml.Internals.XamlLoader.XamlFileProvider(GetType()) != null) {
-                __InitComponentRuntime();
-                return;
-            }
-
             var collectionView = new FXCollectionView();
 
             global::Xamarin.Forms.Internals.INameScope nameScope = global::Xamarin.Forms.Internals.NameScope.GetNameScope(this);
