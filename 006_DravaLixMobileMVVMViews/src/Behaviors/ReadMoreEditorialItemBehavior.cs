@@ -1,5 +1,6 @@
 using DravaLix.Framework.Abstractions;
 using DravaLix.Mobile.MVVM.AnalyticsScreen;
+using AnalyticScreenMapper = DravaLix.Framework.Abstractions.AnalyticScreenMapper;
 using System;
 using System.Collections.Generic;
 

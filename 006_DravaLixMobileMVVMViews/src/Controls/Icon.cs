@@ -1,4 +1,5 @@
 using DravaLix.Mobile.MVVM.Resources.Images;
+using DravaLix.Mobile.MVVM.Views.Extensions;
 using SkiaSharp;
 using SkiaSharp.Extended.Svg;
 using SkiaSharp.Views.Forms;

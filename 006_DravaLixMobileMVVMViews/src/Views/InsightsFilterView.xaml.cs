@@ -14,11 +14,7 @@ using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms.Internals;
 using System.Reflection;
-using CarouselView.FormsPlugin.Abstractions;
 using DravaLix.Mobile.MVVM.Resources.Colors;
-using OxyPlot;
-using OxyPlot.Series;
-using OxyPlot.Xamarin.Forms;
 
 namespace DravaLix.Mobile.MVVM.Views.Views;
 
