@@ -109,7 +109,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #region PostListViewModel overrides
         protected override async Task OnSearchTappedAsync()
         {
-            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(navigateBack: true);
+            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>
@@ -178,9 +178,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override ContentType GetContentType()
         {
-            // The list uses ForexPage while the news list uses ForexNews; the two forex lists
-            // report different content types.
-            return ContentType.ForexPage;
+            // The list uses Analysis while the news list uses News; the two forex lists report
+            // different content types.
+            return ContentType.Analysis;
         }
 
         protected override string GetTitleValue()

@@ -108,8 +108,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #region SearchViewModel overrides
         protected override ContentType GetContentType()
         {
-            // ForexPage here, while the forex news list reports ForexNews.
-            return ContentType.ForexPage;
+            // Analysis here, while the forex news list reports News.
+            return ContentType.Analysis;
         }
 
         protected override string GetTitleValue()
@@ -133,7 +133,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override async Task OnSearchTappedAsync()
         {
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(navigateBack: true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>

@@ -331,7 +331,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 // This reassigns only the copy captured by the lambda. PurchaseAsync received the
                 // string by value, so its failure logs show the message without the transactionId.
                 baseLogMessage = $"{baseLogMessage} - transactionId: {googleSubscription?.TransactionId}";
-                iLogAppPaymentService.Log(LogLevel.Debug,
+                iLogAppPaymentService.Log(LogLevel.Info,
                     new PaymentLogMessage { Message = $"Create DORVEREN subscription request. {baseLogMessage}", PurchaseToken = googleSubscription?.PurchaseToken });
 
                 try
@@ -340,7 +340,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
                     if (subscribeCompleted)
                     {
-                        iLogAppPaymentService.Log(LogLevel.Debug,
+                        iLogAppPaymentService.Log(LogLevel.Info,
                             new PaymentLogMessage { Message = $"Create DORVEREN subscription SUCCESS. {baseLogMessage}", PurchaseToken = googleSubscription?.PurchaseToken });
                         Analytics.Current.TrackScreen("subscription-purchase");
                         return true;
@@ -385,7 +385,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 // This reassigns only the copy captured by the lambda. PurchaseAsync received the
                 // string by value, so its failure logs show the message without the transactionId.
                 baseLogMessage = $"{baseLogMessage} - transactionId: {appleSubscription.TransactionId}";
-                iLogAppPaymentService.Log(LogLevel.Debug,
+                iLogAppPaymentService.Log(LogLevel.Info,
                     new PaymentLogMessage { Message = $"Create DORVEREN subscription request. {baseLogMessage}" });
 
                 try
@@ -393,7 +393,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                     var subscribeCompleted = await iUserManager.SubscribeAsync(Subscription.Id.ToString(), appleSubscription);
                     if (subscribeCompleted)
                     {
-                        iLogAppPaymentService.Log(LogLevel.Debug,
+                        iLogAppPaymentService.Log(LogLevel.Info,
                             new PaymentLogMessage { Message = $"Create DORVEREN subscription SUCCESS. {baseLogMessage}" });
                         Analytics.Current.TrackScreen("subscription-purchase");
                         return true;
@@ -493,6 +493,49 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // The finally block hides the loader on every exit, including cancellation and the
                 // already-subscribed return.
+                iAlert.HideLoading();
+            }
+        }
+
+        /// <summary>
+        /// Offered after the store charged but the backend did not register the purchase: asks
+        /// the store of this device to restore it for the active campaign, then continues as after
+        /// a purchase.
+        /// </summary>
+        private async Task OnRestorePurchaseAsync()
+        {
+            try
+            {
+                var user = await iUserManager.GetCurrentUserAsync();
+                var campaign = iCampaignSubscriptionService.GetActiveCampaign();
+                bool restored;
+
+                using (iAlert.Loading(AppResources.RestoringPurchases))
+                {
+                    restored = IsApplePaymentSupported
+                        ? await iApplePaymentService.RestorePurchasesAsync(user, campaign)
+                        : await iGooglePaymentService.RestorePurchasesAsync(user, campaign);
+                }
+
+                if (restored)
+                {
+                    IsRestorePurchase = false;
+                    DidPaymentFail = false;
+                    await iNavigationService.GoBackToRootAsync();
+                    await iNavigationService.NavigateToAsync<WelcomeViewModel>(user?.Email, false);
+                }
+                else
+                {
+                    await iAlert.ShowAsync(AppResources.Error, AppResources.ErrorRestorePurchase, AppResources.Ok);
+                }
+            }
+            catch (Exception ex)
+            {
+                this.iLogger.LogError(ex, ex.Message);
+                await iAlert.ShowAsync(AppResources.Error, AppResources.ErrorRestorePurchase, AppResources.Ok);
+            }
+            finally
+            {
                 iAlert.HideLoading();
             }
         }

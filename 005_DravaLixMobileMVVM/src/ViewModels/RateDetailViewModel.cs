@@ -187,7 +187,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 {
                     asset
                 },
-                PushType = TTPushType.Tick
+                PushType = TTPushType.Everything
             });
         }
 
@@ -270,7 +270,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private async Task GetCandlesAsync(Asset asset)
         {            
-            IEnumerable<Candlestick> CandlesByAssetAsync = await this.iMarketToolsAppService.GetCandleByAssetAsync(this.asset, CandlePeriodType.Hourly);
+            IEnumerable<Candlestick> CandlesByAssetAsync = await this.iMarketToolsAppService.GetCandleByAssetAsync(this.asset, CandlePeriodType.Intraday60);
 
             // On an empty result the alert is shown and the previous Candles are kept, so the
             // chart keeps its last data rather than being cleared.
@@ -327,6 +327,36 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             }
 
             return iNavigationService.NavigateToAsync<LiveChartViewModel>(asset, true);
+        }
+
+        /// <summary>
+        /// One tab per indicator period, in the order the service returns them; the tabs and
+        /// contents keep their previous values when nothing comes back.
+        /// </summary>
+        private async Task LoadTechnicalIndicatorsAsync(TickModel sourceTick)
+        {
+            var indicators = (await iMarketToolsAppService.GetTechnicalIndicatorsAsync(sourceTick.AssetId))?.ToList();
+
+            TechIndicatorsDidLoad = indicators?.Count > 0;
+
+            if (TechIndicatorsDidLoad)
+            {
+                TechIndicatorTabs = indicators.Select(x => x.Type?.ToUpper()).ToList();
+                TechIndicatorContents = indicators;
+            }
+        }
+
+        /// <summary>
+        /// Shows the first pivot-point set the service returns.
+        /// </summary>
+        private async Task LoadKeyLevelsAsync(TickModel sourceTick)
+        {
+            var keyLevel = (await iMarketToolsAppService.GetKeyLevelsAsync(sourceTick.AssetId))?.FirstOrDefault();
+
+            KeyLevelsDidLoad = keyLevel != null;
+
+            if (KeyLevelsDidLoad)
+                KeyLevels = keyLevel;
         }
 
         private async Task LoadForecastAsync(string cultureName, TickModel sourceTick)
