@@ -73,7 +73,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
 
         PlotModel model;
         LineSeries actualSerie;
-        ColumnSeries deviationSerie;
+        BarSeries deviationSerie;
         LineSeries consensusSerie;
         LinearAxis actualYAxis;
         LinearAxis deviationYAxis;
@@ -231,9 +231,9 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             return actualSerie;
         }
 
-        private ColumnSeries CreateDeviationSerie()
+        private BarSeries CreateDeviationSerie()
         {
-            ColumnSeries deviationSerie = new ColumnSeries
+            BarSeries deviationSerie = new BarSeries
             {
                 FillColor = Color.FromHex("#ECAB5F").ToOxyColor(),
                 StrokeColor = OxyColors.Transparent,
@@ -252,7 +252,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                 // A missing deviation becomes a zero-height column, so column positions still
                 // match history positions. A category index of -1 places the item by its position
                 // in Items.
-                deviationSerie.Items.Add(new ColumnItem(item.HasValue ? (double)item.Value : 0, -1));
+                deviationSerie.Items.Add(new BarItem(item.HasValue ? (double)item.Value : 0, -1));
             }
 
             return deviationSerie;

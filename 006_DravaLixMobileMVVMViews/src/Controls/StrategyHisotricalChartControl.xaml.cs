@@ -176,12 +176,12 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             return xAxis;
         }
 
-        private ColumnSeries PopulateBarSerie(LinearAxis yAxis)
+        private BarSeries PopulateBarSerie(LinearAxis yAxis)
         {
-            ColumnSeries series = new ColumnSeries();
+            BarSeries series = new BarSeries();
             series.FillColor = BarPositiveColor.ToOxyColor();
             // The width is in plot units.
-            series.ColumnWidth = 10;
+            series.BarWidth = 10;
             series.NegativeFillColor = BarNegativeColor.ToOxyColor();
             // Binds the columns to the hidden left axis rather than to the visible growth axis.
             series.YAxisKey = yAxis.Key
@@ -193,7 +193,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             series.ItemsSource = Historical.Select(x => {
                 // A category index of -1 places each column by its position in the list, so the
                 // first history entry becomes the first column.
-                var item = new ColumnItem((double)x.Pips, -1);
+                var item = new BarItem((double)x.Pips, -1);
                 return item;
             }).ToList();
 
