@@ -31,7 +31,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             var extension = new ImageExtension { Text = name, Source = type };
             // Runs the markup extension outside XAML; a null service provider is passed, so
             // ProvideValue must not need one.
-            return (ImageSource)((IMarkupExtension)extension).ProvideValue(null);
+            return (ImageSource)(string)((IMarkupExtension)extension).ProvideValue(null);
         }
 
         /// <summary>

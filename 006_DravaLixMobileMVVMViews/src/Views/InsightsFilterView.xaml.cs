@@ -94,7 +94,7 @@ public partial class InsightsFilterView : BaseContentPage
         };
         closeButton.SetBinding(ImageButton.CommandProperty, "CloseTappedCommand");
         var closeImage = new ImageExtension { Text = "CloseSearch", Source = ImageType.Svg };
-        closeButton.Source = (ImageSource)((IMarkupExtension)closeImage).ProvideValue(CreateServiceProvider(closeButton, ImageButton.SourceProperty));
+        closeButton.Source = (ImageSource)(string)((IMarkupExtension)closeImage).ProvideValue(CreateServiceProvider(closeButton, ImageButton.SourceProperty));
         closeButton.SetBinding(TintImageButton.TintColorProperty, CreateThemeBinding(closeButton, TintImageButton.TintColorProperty, "#2D3748", "#EBF4FB"));
 
         var headerLayout = new StackLayout

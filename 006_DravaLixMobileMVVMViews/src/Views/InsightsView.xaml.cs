@@ -308,7 +308,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             var informationImage = new TintImage
             {
                 HeightRequest = 40,
-                Source = (ImageSource)((IMarkupExtension)new ImageExtension { Text = "Information", Source = ImageType.Svg }).ProvideValue(null)
+                Source = (ImageSource)(string)((IMarkupExtension)new ImageExtension { Text = "Information", Source = ImageType.Svg }).ProvideValue(null)
             };
             informationImage.SetValue(TintImage.TintColorProperty, Color.FromHex("#A0AEC0"));
             errorGrid.Children.Add(informationImage);

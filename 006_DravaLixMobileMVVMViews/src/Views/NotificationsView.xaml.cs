@@ -183,7 +183,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                 Aspect = Aspect.AspectFit,
                 HeightRequest = 28,
                 HorizontalOptions = LayoutOptions.End,
-                Source = (ImageSource)((IMarkupExtension)new ImageExtension { Text = "Arrow_Right", Source = ImageType.Svg }).ProvideValue(null)
+                Source = (ImageSource)(string)((IMarkupExtension)new ImageExtension { Text = "Arrow_Right", Source = ImageType.Svg }).ProvideValue(null)
             };
             Grid.SetRow(calendarArrow, 1);
             Grid.SetColumn(calendarArrow, 1);

@@ -214,7 +214,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
 
             var image = new TintImage { HeightRequest = 40.0 };
             var informationImage = new ImageExtension { Text = "Information", Source = ImageType.Information };
-            image.Source = (ImageSource)((global::Xamarin.Forms.Xaml.IMarkupExtension)informationImage).ProvideValue(null);
+            image.Source = (ImageSource)(string)((global::Xamarin.Forms.Xaml.IMarkupExtension)informationImage).ProvideValue(null);
             image.SetBinding(TintImage.TintColorProperty, new Binding(".", source: "#A0AEC0"));
             grid.Children.Add(image);
 
@@ -280,7 +280,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                 Rotation = 180.0
             };
             var scrollDownImage = new ImageExtension { Text = "ScrollDown", Source = ImageType.Information };
-            scrollDownIcon.Source = (ImageSource)((global::Xamarin.Forms.Xaml.IMarkupExtension)scrollDownImage).ProvideValue(null);
+            scrollDownIcon.Source = (ImageSource)(string)((global::Xamarin.Forms.Xaml.IMarkupExtension)scrollDownImage).ProvideValue(null);
             scrollDownIcon.SetValue(TintImage.TintColorProperty, Color.White);
             containerScrollDown.Children.Add(scrollDownIcon);
 
