@@ -78,6 +78,7 @@ namespace DravaLix.Tests.MVVM
                 },
                 LocalizationOptions = new { SupportedLanguages = new[] { new { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.Parse("3c1b0e5e-95a5-4a4e-9b5d-1f0d2f9e6a11") } } },
                 SubscriptionOptions = new { CampaignSubscriptions = new[] { new { Id = MonthlyPlan, Name = "Monthly", GoogleStoreId = "premium.month", AppleStoreId = "premium.month", Price = 9.99m, SubscriptionDays = 30, IsDorverenChoice = true } } },
+                AdOptions = new { NumInteractionsBetweenAds = 5 },
                 LegalOptions = new { TermsOfServiceUrl = "http://127.0.0.1/terms", PrivacyPolicyUrl = "http://127.0.0.1/privacy" },
             });
 
@@ -90,6 +91,7 @@ namespace DravaLix.Tests.MVVM
                     x.Configure<ApplicationOptions>(c.Configuration.GetSection(nameof(ApplicationOptions)));
                     x.Configure<LocalizationOptions>(c.Configuration.GetSection(nameof(LocalizationOptions)));
                     x.Configure<LegalOptions>(c.Configuration.GetSection(nameof(LegalOptions)));
+                    x.Configure<AdOptions>(c.Configuration.GetSection(nameof(AdOptions)));
                     x.Configure<SubscriptionOptions>(c.Configuration.GetSection(nameof(SubscriptionOptions)));
                     x.AddApplication();
                     x.AddSdk();
