@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DravaLix.Mobile.MVVM.Views.Base
 {
-    [XamlFilePath("Base\\BaseContentPage.xaml")]
     public partial class BaseContentPage : ContentPage
     {
         protected readonly ILogger iLogger;
@@ -37,7 +36,7 @@ namespace DravaLix.Mobile.MVVM.Views.Base
             this.InitializeComponent();
 
             // Keeps page content clear of the iOS notch and home indicator.
-            this.On<iOS>().SetUseSafeArea(true);
+            this.On<Xamarin.Forms.PlatformConfiguration.iOS>().SetUseSafeArea(true);
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
-using DravaLix.Mobile.MVVM.Helpers;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Windows.Input;
@@ -10,6 +9,28 @@ using Xamarin.Forms.Xaml;
 namespace DravaLix.Mobile.MVVM.Views.Controls {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SignalsOpenItemControl : Grid {
+        /// <summary>
+        /// No default value is given, so each command stays null until a binding sets it. Anything
+        /// that executes these commands must allow for null.
+        /// </summary>
+        public static readonly BindableProperty TapCommandProperty = BindableProperty.Create(nameof(TapCommand),
+                                                                       typeof(ICommand),
+                                                                       typeof(SignalsOpenItemControl));
+
+        /// <summary>
+        /// The name passed to Create must match the property wrapper's name for XAML bindings to
+        /// resolve, which is why nameof is used.
+        /// </summary>
+        public static readonly BindableProperty StrategyDetailCommandProperty =
+                                                        BindableProperty.Create(nameof(StrategyDetailCommand),
+                                                        typeof(ICommand),
+                                                        typeof(SignalsOpenItemControl));
+
+        public static readonly BindableProperty ToolTipCommandProperty =
+                                                        BindableProperty.Create(nameof(ToolTipCommand),
+                                                        typeof(ICommand),
+                                                        typeof(SignalsOpenItemControl));
+
         public ICommand TapCommand {
             get => (ICommand)GetValue(TapCommandProperty);
             set => SetValue(TapCommandProperty, value);
@@ -52,6 +73,37 @@ namespace DravaLix.Mobile.MVVM.Views.Controls {
             } catch (Exception e) {
                 iLogger.LogError(e, "Could not initialize SignalOpenItemControl");
             }
+        }
+
+        private Grid SignalsOpenIC;
+
+        /// <summary>
+        /// An open signal: asset and strategy, entry price, stop loss, take profit, pips and the
+        /// opening time. A tap on the card runs TapCommand, on the strategy StrategyDetailCommand
+        /// and on the information mark ToolTipCommand, each with the signal.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            SignalsOpenIC = new Grid { ColumnSpacing = 12, RowSpacing = 4, HeightRequest = 170 };
+
+            var strategy = MessagingLayout.Text("StrategyFancyName", 13);
+            MessagingLayout.OnTap(strategy, this, StrategyDetailCommandProperty);
+
+            var toolTip = new Label { Text = "ⓘ", FontSize = 16, HorizontalOptions = LayoutOptions.End };
+            MessagingLayout.OnTap(toolTip, this, ToolTipCommandProperty);
+
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("Asset", 16, true), 0, 0);
+            SignalsOpenIC.Children.Add(strategy, 1, 0);
+            SignalsOpenIC.Children.Add(toolTip, 2, 0);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("EntryPrice", 13), 0, 1);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("StopLoss", 13, format: "SL {0}"), 1, 1);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("TakeProfit", 13, format: "TP {0}"), 2, 1);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("Pips", 13, format: "{0} pips"), 0, 2);
+            SignalsOpenIC.Children.Add(MessagingLayout.Text("OpeningTimeUtc", 12, format: "{0:g}"), 1, 2);
+
+            var card = MessagingLayout.Card(SignalsOpenIC);
+            MessagingLayout.OnTap(card, this, TapCommandProperty);
+            Children.Add(card);
         }
     }
 }
