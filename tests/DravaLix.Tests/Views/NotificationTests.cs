@@ -12,7 +12,7 @@ public class NotificationTests
 {
     public NotificationTests() => ViewsHost.Start();
 
-    [Fact(Skip = ViewsHost.NeedsImageResources)]
+    [Fact]
     public void A_landing_notification_opens_the_premium_landing_over_the_insights_tab()
     {
         RouteTests.StartOnMainScreen();

@@ -27,7 +27,7 @@ public class RouteTests
         });
     }
 
-    [Fact(Skip = ViewsHost.NeedsImageResources)]
+    [Fact]
     public void A_menu_route_pushes_its_page_with_its_view_model_on_the_main_screen()
     {
         StartOnMainScreen();
@@ -42,7 +42,7 @@ public class RouteTests
         Assert.IsType<SettingsViewModel>(settings.BindingContext);
     }
 
-    [Fact(Skip = ViewsHost.NeedsImageResources)]
+    [Fact]
     public void A_popup_route_opens_its_page_with_its_view_model_over_the_screen()
     {
         StartOnMainScreen();

@@ -13,7 +13,7 @@ public class StartTests
 {
     public StartTests() => ViewsHost.Start();
 
-    [Fact(Skip = ViewsHost.NeedsImageResources)]
+    [Fact]
     public void App_start_opens_the_terms_until_they_are_approved_then_the_main_screen()
     {
         var preferences = ViewsHost.Get<IAppPreferences>();

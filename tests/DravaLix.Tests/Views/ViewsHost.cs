@@ -17,12 +17,6 @@ namespace DravaLix.Tests.Views;
 /// </summary>
 public static class ViewsHost
 {
-    /// <summary>
-    /// The pages name their images through ImageExtension, which reads the image names from 005's
-    /// embedded ImageResources resources; until 005 embeds them, a page with images can't be built.
-    /// </summary>
-    public const string NeedsImageResources = "needs DravaLix.Mobile.MVVM.Resources.Images.ImageResources.resources embedded in 005";
-
     private static readonly object Lock = new();
     private static bool started;
 
