@@ -58,4 +58,26 @@ public class RouteTests
         var landing = Assert.IsType<PremiumLandingView>(popup);
         Assert.IsType<PremiumLandingViewModel>(landing.BindingContext);
     }
+
+    [Theory]
+    [InlineData(typeof(OnBoardingViewModel), typeof(OnBoardingView))]
+    [InlineData(typeof(ChangePlanViewModel), typeof(ChangePlanView))]
+    [InlineData(typeof(MessagingImageViewModel), typeof(MessagingImageView))]
+    public void The_onboarding_change_plan_and_messaging_image_routes_open_their_pages(Type viewModel, Type view)
+    {
+        StartOnMainScreen();
+
+        Page current = ViewsHost.OnMainThread(async () =>
+        {
+            var navigation = ViewsHost.Get<INavigationService>();
+            await (Task)typeof(INavigationService).GetMethod(nameof(INavigationService.NavigateToAsync))!
+                .MakeGenericMethod(viewModel).Invoke(navigation, new object[] { null, false });
+            Page page = Xamarin.Forms.Application.Current.GetCurrentPage();
+            await navigation.GoBackAsync();
+            return page;
+        });
+
+        Assert.IsType(view, current);
+        Assert.IsType(viewModel, current.BindingContext);
+    }
 }

@@ -145,6 +145,9 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
             RegisterPage<DeleteAccountDisclaimerTooltipViewModel, DeleteAccountDisclaimerTooltipView>();
             RegisterPage<InterstitialAdModel, InterstitialAdView>();
             RegisterPage<WelcomeViewModel, WelcomeView>();
+            RegisterPage<OnBoardingViewModel, OnBoardingView>();
+            RegisterPage<ChangePlanViewModel, ChangePlanView>();
+            RegisterPage<MessagingImageViewModel, MessagingImageView>();
         }
 
         /// <summary>

@@ -117,6 +117,8 @@ namespace Microsoft.Extensions.DependencyInjection
             // A new screen needs its strategy added to this list, or the routing services never
             // receive it.
             services.AddSingleton<IPageRouteStrategy, WelcomeRouteStrategy>();
+            services.AddSingleton<IPageRouteStrategy, OnBoardingRouteStrategy>();
+            services.AddSingleton<IPageRouteStrategy, ChangePlanRouteStrategy>();
         }
 
         #region Mappers

@@ -16,7 +16,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
     {
         public override bool IsMatch(Page page)
         {
-            return page is InsightsImageView;
+            return page is InsightsImageView || page is MessagingImageView;
         }
 
         protected override async Task PushAsync(Page page, NavigationView navigationView)
