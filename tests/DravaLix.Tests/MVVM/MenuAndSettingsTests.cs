@@ -52,7 +52,8 @@ namespace DravaLix.Tests.MVVM
         [Fact]
         public async Task Notifications_StoreEachTopicsSwitch()
         {
-            app.Get<IUserPreferences>().NotificationUpdateActivationPreference = new NotificationUpdateActivationPreference { Values = new Dictionary<string, bool>() };
+            // As on a fresh install: no switch stored yet.
+            app.Get<IUserPreferences>().NotificationUpdateActivationPreference = null;
             var notifications = await app.OpenAsync<NotificationsViewModel>();
             var topic = Assert.Single(notifications.NotificationTopics);
             Assert.Equal("News", topic.Title);

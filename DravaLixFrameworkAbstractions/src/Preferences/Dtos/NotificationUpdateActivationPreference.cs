@@ -7,6 +7,6 @@ namespace DravaLix.Framework.Abstractions.Preferences.Dtos
     /// </summary>
     public class NotificationUpdateActivationPreference
     {
-        public Dictionary<string, bool> Values { get; set; }
+        public Dictionary<string, bool> Values { get; set; } = new Dictionary<string, bool>();
     }
 }
