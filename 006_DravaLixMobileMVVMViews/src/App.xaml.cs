@@ -7,6 +7,8 @@ using System.Web;
 using DravaLix.Framework.Abstractions;
 using DravaLix.Framework.Abstractions.Localization;
 using DravaLix.Framework.Abstractions.MainThread;
+using DravaLix.Framework.Abstractions.PubSub;
+using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
@@ -38,6 +40,7 @@ namespace DravaLix.Mobile.MVVM.Views
         private readonly IMainThread iMainThread;
         private readonly IAnalyticsService iAnalyticsService;
         private readonly INotificationsService iNotificationsService;
+        private readonly IEnumerable<IPremiumFeatureAppService> iPremiumFeatureAppServices;
 
         private readonly System.Threading.CancellationTokenSource cancellationTokenSource = new System.Threading.CancellationTokenSource();
 
@@ -59,7 +62,9 @@ namespace DravaLix.Mobile.MVVM.Views
             ILogger<App> iLogger,
             IAnalyticsService iAnalyticsService,
             INotificationsService iNotificationsService,
-            IBasicSettingsService iBasicSettingsService)
+            IBasicSettingsService iBasicSettingsService,
+            IEnumerable<IPremiumFeatureAppService> iPremiumFeatureAppServices,
+            IPubSub<User> iUserPubSub)
         {
             this.iHostedSubscribers = iHostedSubscribers ?? throw new ArgumentNullException(nameof(iHostedSubscribers));
             this.iLocalization = iLocalization ?? throw new ArgumentNullException(nameof(iLocalization));
@@ -71,6 +76,11 @@ namespace DravaLix.Mobile.MVVM.Views
             this.iLogger = iLogger ?? throw new ArgumentNullException(nameof(iLogger));
             this.iAnalyticsService = iAnalyticsService ?? throw new ArgumentNullException(nameof(iAnalyticsService));
             this.iNotificationsService = iNotificationsService ?? throw new ArgumentNullException(nameof(iNotificationsService));
+            this.iPremiumFeatureAppServices = iPremiumFeatureAppServices ?? throw new ArgumentNullException(nameof(iPremiumFeatureAppServices));
+
+            // Each sign-in, token refresh and sign-out publishes the user; the premium features
+            // follow it.
+            iUserPubSub.Sub(this, user => _ = LoadPremiumFeaturesAsync(user));
 
             // Set before InitializeComponent so anything that reads Xamarin.Forms.Application.Current while the
             // XAML resources load gets this instance.
@@ -212,6 +222,9 @@ namespace DravaLix.Mobile.MVVM.Views
 
             Analytics.Current.Init();
 
+            // The premium features of the user signed in from the last session.
+            _ = Task.Run(async () => await LoadPremiumFeaturesAsync(await iUserManager.GetCurrentUserAsync()));
+
             // The pending link or notification is passed to the first navigation so the app can
             // open straight on it; it is cleared only after this await, so items stored during
             // startup are still picked up if they arrive before InitializeAsync reads the field.
@@ -239,6 +252,22 @@ namespace DravaLix.Mobile.MVVM.Views
                 }
                 );
             });
+        }
+
+        /// <summary>
+        /// Every premium feature (the signals push, the premium notification topics) is loaded for
+        /// a premium user and dropped for anyone else.
+        /// </summary>
+        private async Task LoadPremiumFeaturesAsync(User user)
+        {
+            try
+            {
+                await Task.WhenAll(iPremiumFeatureAppServices.Select(x => x.LoadFeatureAsync(user)));
+            }
+            catch (Exception exception)
+            {
+                iLogger.LogError(exception, "Failed loading the premium features.");
+            }
         }
 
         private void RegisterFCMToken()
