@@ -16,6 +16,7 @@ using DravaLix.Mobile.MVVM.Services.Tasks;
 using DravaLix.Mobile.MVVM.ViewModels.Base;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
+using Xamarin.Essentials;
 
 namespace DravaLix.Mobile.MVVM.ViewModels
 {
@@ -59,6 +60,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         public ICommand NavigateToCalendarNotificationsCommand { get; }
         public ICommand SubscribeCommand { get; }
         public ICommand SendSuggestionsCommand { get; }
+        public ICommand OpenDeviceSettingsCommand { get; }
 
         public NotificationsViewModel(ILogger<NotificationsViewModel> iLogger,
                                       ITaskHelperFactory taskHelperFactory,
@@ -85,6 +87,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             NavigateToCalendarNotificationsCommand = new DelegateCommand(async () => await iNavigationService.NavigateToAsync<CalendarNotificationsViewModel>(null, false));
             SubscribeCommand = new DelegateCommand(async () => await iNavigationService.NavigateToAsync<PremiumLandingViewModel>(null, true));
             SendSuggestionsCommand = new DelegateCommand(async () => await iEmailService.ComposeAsync(AppResources.Notifications_Send_Suggestion, string.Empty, iContactSupportOptions.CurrentValue.ContactSupportRecipients));
+            // Notifications switched off for the whole app are turned on again in the phone's
+            // settings of this app.
+            OpenDeviceSettingsCommand = new DelegateCommand(() => AppInfo.ShowSettingsUI());
         }
 
         public override async Task<bool> InitializeDataAsync(object parameter = null)

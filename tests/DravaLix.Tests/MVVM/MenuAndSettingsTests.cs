@@ -66,5 +66,17 @@ namespace DravaLix.Tests.MVVM
             notifications.NotificationsToggledCommand.Execute(topic);
             await Eventually.TrueAsync(() => app.Get<INotificationTopicService>().GetActiveNotificationTopics().Single().IsActive);
         }
+
+        [Fact]
+        public async Task Notifications_OpenThePhonesSettingsOfTheApp()
+        {
+            var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
+            int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            var notifications = await app.OpenAsync<NotificationsViewModel>();
+
+            notifications.OpenDeviceSettingsCommand.Execute(null);
+
+            Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.Contains(" settings "));
+        }
     }
 }
