@@ -5,8 +5,10 @@ namespace DravaLix.Mobile.Application.Abstractions.Dtos
     /// </summary>
     public enum LogLevel
     {
+        Trace,
         Info,
         Warning,
-        Error
+        Error,
+        CRITICAL
     }
 }

@@ -15,10 +15,12 @@ namespace DravaLix.Mobile.Application.Services.Implementations
     {
         private readonly IBasicSettingsMapper iBasicSettingsMapper;
         private readonly ILandingSettingsRest iLandingSettingsRest;
+        private readonly IBasicSettingsRest iBasicSettingsRest;
         private BasicSettings basicSettings = default;
 
-        public BasicSettingsService(IBasicSettingsMapper iBasicSettingsMapper, ILandingSettingsRest iLandingSettingsRest)
+        public BasicSettingsService(IBasicSettingsMapper iBasicSettingsMapper, ILandingSettingsRest iLandingSettingsRest, IBasicSettingsRest iBasicSettingsRest)
         {
+            this.iBasicSettingsRest = iBasicSettingsRest ?? throw new ArgumentNullException(nameof(iBasicSettingsRest));
             this.iBasicSettingsMapper = iBasicSettingsMapper ?? throw new ArgumentNullException(nameof(iBasicSettingsMapper));
             this.iLandingSettingsRest = iLandingSettingsRest ?? throw new ArgumentNullException(nameof(iLandingSettingsRest));
         }
@@ -30,8 +32,12 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             set => basicSettings = value;
         }
 
+        public bool IsWatchDogEnabled { get; private set; }
+
         public async Task LoadBasicSettingsAsync()
         {
+            IsWatchDogEnabled = (await iBasicSettingsRest.BasicSettingsAsync())?.WatchdogEnabled ?? false;
+
             // Loads at most once per instance; after a non-null result, later calls do not fetch
             // again. A null mapped result makes the next call try again.
             if (basicSettings != default)

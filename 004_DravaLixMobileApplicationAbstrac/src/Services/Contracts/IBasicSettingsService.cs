@@ -10,6 +10,11 @@ namespace DravaLix.Mobile.Application.Abstractions.Services.Contracts
         /// </summary>
         BasicSettings Settings { get; set; }
 
+        /// <summary>
+        /// The server's watchdog switch, read by LoadBasicSettingsAsync.
+        /// </summary>
+        bool IsWatchDogEnabled { get; }
+
         Task LoadBasicSettingsAsync();
     }
 }

@@ -36,6 +36,7 @@ public static class ServiceCollectionExtensions
         services.AddHttpClient<IPostRest, PostRest>();
         services.AddHttpClient<ILogAppRest, LogAppRest>();
         services.AddHttpClient<ILandingSettingsRest, LandingSettingRest>();
+        services.AddHttpClient<IBasicSettingsRest, BasicSettingRest>();
         services.AddHttpClient<IUserRest, UserRest>();
         services.AddHttpClient<ISignalRest, SignalRest>();
         services.AddHttpClient<ICalendarRest, CalendarRest>();
