@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.OS
 {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed class Bundle : Java.Lang.Object
+	public sealed partial class Bundle : Java.Lang.Object
 	{
 		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
 
@@ -61,7 +61,7 @@ namespace Android.OS
 
 	/// <summary>Posts work to a queue; callbacks run on the thread pool after their delay.</summary>
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
-	public class Handler : Java.Lang.Object
+	public partial class Handler : Java.Lang.Object
 	{
 		public Handler () { }
 		public Handler (Looper looper) { }
@@ -145,7 +145,7 @@ namespace Android.Content
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object
+	public partial class Intent : Java.Lang.Object
 	{
 		public Intent () { }
 		public Intent (string action) { Action = action; }
@@ -169,6 +169,8 @@ namespace Android.Content
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionSend = "android.intent.action.SEND";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+		public const string CategoryDefault = "android.intent.category.DEFAULT";
+		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string ActionMain = "android.intent.action.MAIN";
 	}
 }
@@ -188,6 +190,7 @@ namespace Android.Content.Res
 		public virtual string GetString (int id) => "";
 		public virtual int GetColor (int id) => 0;
 		public virtual float GetDimension (int id) => 0;
+		public virtual int GetDimensionPixelSize (int id) => 0;
 	}
 
 	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
@@ -268,7 +271,7 @@ namespace Android.Content.PM
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract class Uri : Java.Lang.Object
+	public abstract partial class Uri : Java.Lang.Object
 	{
 		protected Uri () { }
 		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -382,7 +385,7 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Content.ContextWrapper
+	public partial class Activity : Content.ContextWrapper
 	{
 		public Activity () { }
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -455,7 +458,7 @@ namespace Android.App
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class IntentFilterAttribute : Attribute
+	public sealed partial class IntentFilterAttribute : Attribute
 	{
 		public IntentFilterAttribute (string [] actions) { Actions = actions; }
 		public string [] Actions { get; }

@@ -428,7 +428,7 @@ namespace Android.Graphics
 namespace Android.Graphics.Drawables
 {
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
-	public abstract class Drawable : Java.Lang.Object
+	public abstract partial class Drawable : Java.Lang.Object
 	{
 		protected Drawable () { }
 		protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -477,7 +477,7 @@ namespace Android.Graphics.Drawables
 	}
 
 	[Register ("android/graphics/drawable/ShapeDrawable", DoNotGenerateAcw = true)]
-	public class ShapeDrawable : Drawable
+	public partial class ShapeDrawable : Drawable
 	{
 		public ShapeDrawable () { }
 		public ShapeDrawable (Shapes.Shape shape) { Shape = shape; }

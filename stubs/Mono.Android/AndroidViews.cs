@@ -128,7 +128,7 @@ namespace Android.Views
 	}
 
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
-	public class Window : Java.Lang.Object
+	public partial class Window : Java.Lang.Object
 	{
 		public Window () { }
 		public Window (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -147,11 +147,12 @@ namespace Android.Views
 		DrawsSystemBarBackgrounds = unchecked ((int) 0x80000000),
 		TranslucentStatus = 67108864,
 		KeepScreenOn = 128,
+		LayoutNoLimits = 512,
 	}
 
 	/// <summary>A view of the plain device: size, position, visibility and children are kept; nothing is shown.</summary>
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
-	public class View : Java.Lang.Object
+	public partial class View : Java.Lang.Object
 	{
 		public View (Context context) { Context = context; }
 		public View (Context context, Util.IAttributeSet attrs) : this (context) { }
@@ -562,7 +563,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
-	public class LinearLayout : Android.Views.ViewGroup
+	public partial class LinearLayout : Android.Views.ViewGroup
 	{
 		public LinearLayout (Context context) : base (context) { }
 		public LinearLayout (Context context, Util.IAttributeSet attrs) : base (context, attrs) { }
@@ -600,7 +601,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public class TextView : Android.Views.View
+	public partial class TextView : Android.Views.View
 	{
 		public TextView (Context context) : base (context) { }
 		public TextView (Context context, Util.IAttributeSet attrs) : base (context, attrs) { }
@@ -635,7 +636,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/CompoundButton", DoNotGenerateAcw = true)]
-	public abstract class CompoundButton : Button
+	public abstract partial class CompoundButton : Button
 	{
 		protected CompoundButton (Context context) : base (context) { }
 		protected CompoundButton (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -658,7 +659,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
-	public class ImageView : Android.Views.View
+	public partial class ImageView : Android.Views.View
 	{
 		public ImageView (Context context) : base (context) { }
 		protected ImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -743,11 +744,14 @@ namespace Android.Text.Method
 namespace Android.Webkit
 {
 	[Register ("android/webkit/WebView", DoNotGenerateAcw = true)]
-	public class WebView : Android.Widget.FrameLayout
+	public partial class WebView : Android.Widget.FrameLayout
 	{
 		public WebView (Context context) : base (context) { }
 		protected WebView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void LoadUrl (string url) { }
+		public virtual int ContentHeight => 0;
+		public virtual WebViewClient WebViewClient { get; private set; }
+		public virtual void SetWebViewClient (WebViewClient client) => WebViewClient = client;
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) { }
 	}
 }

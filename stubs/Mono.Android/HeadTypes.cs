@@ -518,3 +518,171 @@ namespace Android.Webkit
 		public virtual bool DomStorageEnabled { get; set; }
 	}
 }
+
+namespace Android.Content
+{
+	public partial class Intent
+	{
+		public virtual Intent SetAction (string action) { Action = action; return this; }
+		public virtual Intent SetData (Android.Net.Uri data) { Data = data; return this; }
+
+		/// <summary>Copies every extra of the bundle into this intent's extras.</summary>
+		public virtual Intent PutExtras (Android.OS.Bundle extras)
+		{
+			Extras ??= new Android.OS.Bundle ();
+			Extras.PutAll (extras);
+			return this;
+		}
+	}
+}
+
+namespace Android.OS
+{
+	public sealed partial class Bundle
+	{
+		public void PutAll (Bundle bundle)
+		{
+			foreach (var pair in bundle.values)
+				values [pair.Key] = pair.Value;
+		}
+	}
+
+	public partial class Handler
+	{
+		public Message ObtainMessage () => Message.Obtain ();
+	}
+}
+
+namespace Android.Net
+{
+	public abstract partial class Uri
+	{
+		/// <summary>The decoded path of the URI, or null when it has none.</summary>
+		public virtual string Path => System.Uri.TryCreate (ToString (), UriKind.Absolute, out var uri) ? System.Uri.UnescapeDataString (uri.AbsolutePath) : null;
+	}
+}
+
+namespace Android.App
+{
+	public sealed partial class IntentFilterAttribute
+	{
+		public string [] DataSchemes { get; set; }
+		public string [] DataHosts { get; set; }
+		public string [] DataPathPrefixes { get; set; }
+	}
+
+	public partial class Activity
+	{
+		public virtual Android.Views.View CurrentFocus { get; set; }
+		public virtual Content.PM.ScreenOrientation RequestedOrientation { get; set; } = Content.PM.ScreenOrientation.Unspecified;
+
+		/// <summary>Finishes this activity and the ones below it in the task.</summary>
+		public virtual void FinishAffinity () => Finish ();
+	}
+}
+
+namespace Android.Views
+{
+	public partial class Window
+	{
+		/// <summary>The window's flags, as added, cleared and set.</summary>
+		public WindowManagerFlags Flags { get; private set; }
+
+		public virtual void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
+	}
+
+	public partial class View
+	{
+		/// <summary>The token of the window the view is attached to; null while detached.</summary>
+		public virtual Android.Views.InputMethods.IBinder WindowToken => null;
+		public virtual WindowInsets RootWindowInsets => IsAttachedToWindow ? new WindowInsets ((DisplayCutout) null) : null;
+		public virtual bool VerticalScrollBarEnabled { get; set; } = true;
+		public virtual bool HorizontalScrollBarEnabled { get; set; } = true;
+
+		public virtual void SetBackground (Graphics.Drawables.Drawable background) => Background = background;
+		public virtual IOnTouchListener TouchListener { get; private set; }
+		public virtual void SetOnTouchListener (IOnTouchListener l) => TouchListener = l;
+	}
+}
+
+namespace Android.Widget
+{
+	public partial class LinearLayout
+	{
+		public virtual void SetDividerDrawable (Android.Graphics.Drawables.Drawable divider) => DividerDrawable = divider;
+	}
+
+	public partial class TextView
+	{
+		public virtual Android.Content.Res.ColorStateList TextColors => Android.Content.Res.ColorStateList.ValueOf (new Android.Graphics.Color (CurrentTextColor));
+		public virtual void SetTextColor (Android.Content.Res.ColorStateList colors) => CurrentTextColor = colors.DefaultColor;
+	}
+
+	public partial class CompoundButton
+	{
+		/// <summary>Raised when a click toggles the checked state.</summary>
+		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
+
+		public virtual void Toggle ()
+		{
+			Checked = !Checked;
+			CheckedChange?.Invoke (this, new CheckedChangeEventArgs (Checked));
+		}
+
+		public override bool PerformClick ()
+		{
+			Toggle ();
+			return base.PerformClick ();
+		}
+
+		public class CheckedChangeEventArgs : EventArgs
+		{
+			public CheckedChangeEventArgs (bool isChecked) { IsChecked = isChecked; }
+			public bool IsChecked { get; }
+		}
+	}
+
+	public partial class ImageView
+	{
+		public virtual Android.Content.Res.ColorStateList ImageTintList { get; set; }
+	}
+}
+
+namespace Android.Webkit
+{
+	public partial class WebView
+	{
+		public virtual WebSettings Settings { get; } = new WebSettings ();
+
+		/// <summary>What the last touch hit in the page: nothing known on a view that renders no page.</summary>
+		public virtual HitTestResult GetHitTestResult () => new HitTestResult (Android.Webkit.HitTestResult.UnknownType, null);
+
+		/// <summary>Fills the message's data with the "url" of the focused link; no link has focus on a page that is not rendered.</summary>
+		public virtual void RequestFocusNodeHref (Android.OS.Message hrefMsg) { }
+
+		public new class HitTestResult : Java.Lang.Object
+		{
+			public HitTestResult (Android.Webkit.HitTestResult type, string extra) { Type = type; Extra = extra; }
+			public Android.Webkit.HitTestResult Type { get; }
+			public string Extra { get; }
+		}
+	}
+}
+
+namespace Android.Graphics.Drawables
+{
+	public abstract partial class Drawable
+	{
+		public virtual void ClearColorFilter () => SetColorFilter (null);
+	}
+
+	public partial class ShapeDrawable
+	{
+		int intrinsicWidth = -1, intrinsicHeight = -1;
+
+		public override int IntrinsicWidth => intrinsicWidth;
+		public override int IntrinsicHeight => intrinsicHeight;
+		public virtual void SetIntrinsicWidth (int width) => intrinsicWidth = width;
+		public virtual void SetIntrinsicHeight (int height) => intrinsicHeight = height;
+	}
+}

@@ -3,6 +3,11 @@ namespace Plugin.InAppBilling
 {
     public class InAppBillingImplementation : IInAppBilling
     {
+        /// <summary>
+        /// Told of purchases the store reports outside a purchase call; the store here reports none.
+        /// </summary>
+        public static Action<Android.BillingClient.Api.BillingResult, List<InAppBillingPurchase>> OnAndroidPurchasesUpdated { get; set; }
+
         public bool IsConnected { get; private set; }
 
         public Task<bool> ConnectAsync(bool enablePendingPurchases = true)
