@@ -96,6 +96,7 @@ namespace DravaLix.Mobile.Droid
             iAppNotificationHandler = ServiceLocator.Resolve<IAppNotificationHandler>();
             googleMobileAdsConsentManager = ServiceLocator.Resolve<IGoogleMobileAdsConsentManager>();
             iAdService = ServiceLocator.Resolve<IAdService>();
+            anrWatchDog.SetAnrListener(new Listeners.DefaultListener(ServiceLocator.Resolve<ILogger<Listeners.DefaultListener>>(), iLogAppService, iBasicSettingService)).Start();
 
             // Needs iSciChartOptions and iLogger resolved, and runs before the App is loaded so
             // charts start licensed.

@@ -26,7 +26,7 @@ namespace DravaLix.Mobile.Droid
         {
             base.OnResume();
 
-            var intent = new Intent(Application.Context, typeof(MainActivity));
+            var intent = new Intent(Android.App.Application.Context, typeof(MainActivity));
             // Only a view action carries a link. Its action and data are copied so the main screen
             // receives the URL that matched the filter.
             if (Intent?.Action == Intent.ActionView)

@@ -28,6 +28,12 @@ namespace Google.Android.Material.Navigation
 		public virtual IMenu Menu => menu;
 		public abstract int MaxItemCount { get; }
 
+		public const int LabelVisibilityAuto = -1;
+		public const int LabelVisibilityLabeled = 1;
+
+		/// <summary>Whether the items show their labels: auto (only the selected one, past three items) or labeled.</summary>
+		public virtual int LabelVisibilityMode { get; set; } = LabelVisibilityAuto;
+
 		public virtual int SelectedItemId {
 			get {
 				for (int i = 0; i < menu.Size (); i++)
@@ -100,6 +106,7 @@ namespace Google.Android.Material.BottomNavigation
 		protected BottomNavigationView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public override int MaxItemCount => 5;
+		public virtual bool ItemHorizontalTranslationEnabled { get; set; } = true;
 	}
 }
 

@@ -414,7 +414,7 @@ namespace Android.Graphics
 	}
 
 	[Register ("android/graphics/Outline", DoNotGenerateAcw = true)]
-	public sealed class Outline : Java.Lang.Object
+	public sealed partial class Outline : Java.Lang.Object
 	{
 		public Outline () { }
 		public Outline (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }

@@ -686,3 +686,11 @@ namespace Android.Graphics.Drawables
 		public virtual void SetIntrinsicHeight (int height) => intrinsicHeight = height;
 	}
 }
+
+namespace Android.Graphics
+{
+	public sealed partial class Outline
+	{
+		public void SetRoundRect (Rect rect, float radius) => SetRoundRect (rect.Left, rect.Top, rect.Right, rect.Bottom, radius);
+	}
+}

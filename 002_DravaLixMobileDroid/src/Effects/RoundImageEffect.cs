@@ -114,7 +114,7 @@ public class RoundImageEffect : PlatformEffect
             // 40 element gets a radius of 50, which Android clamps into a pill shape.
             double cornerRadius = Math.Max(elementHeight, elementWidth);
 
-            Rect outlineInfo = new Rect(0, 0, (int)elementWidth, (int)elementHeight);
+            Android.Graphics.Rect outlineInfo = new Android.Graphics.Rect(0, 0, (int)elementWidth, (int)elementHeight);
 
             outline.SetRoundRect(outlineInfo, (float)cornerRadius / 2);
         }

@@ -1,7 +1,7 @@
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.Droid.Services.Externals;
-using DravaLix.Mobile.Droid.Services.Externals.AnrWatchDog;
+using static DravaLix.Mobile.Droid.Services.Externals.AnrWatchDog;
 using Microsoft.Extensions.Logging;
 using System;
 using Xamarin.Essentials;

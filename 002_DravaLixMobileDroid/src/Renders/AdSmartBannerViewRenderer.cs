@@ -11,6 +11,7 @@ using System;
 using System.Linq;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DravaLix.Mobile.MVVM.Views.Views.AdSmartBannerView), typeof(DravaLix.Mobile.Droid.Renders.AdSmartBannerViewRenderer))]
 namespace DravaLix.Mobile.Droid.Renders
 {
     /// <summary>

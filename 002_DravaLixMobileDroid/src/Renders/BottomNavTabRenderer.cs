@@ -22,6 +22,7 @@ using TabbedPage = Xamarin.Forms.PlatformConfiguration.AndroidSpecific.TabbedPag
 
 // ReSharper disable InvertIf
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DravaLix.Mobile.MVVM.Views.Controls.BottomNavTabPage), typeof(DravaLix.Mobile.Droid.Renders.BottomNavTabRenderer))]
 namespace DravaLix.Mobile.Droid.Renders;
 
 public class BottomNavTabRenderer: TabbedPageRenderer, NavigationBarView.IOnItemReselectedListener

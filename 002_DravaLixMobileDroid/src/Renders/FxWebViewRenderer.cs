@@ -14,6 +14,7 @@ using DravaLix.Framework.Abstractions.Services;
 using System.Threading.Tasks;
 using Binding = Xamarin.Forms.Binding;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DravaLix.Mobile.MVVM.Views.Controls.FXWebView), typeof(DravaLix.Mobile.Droid.Renders.FxWebViewRenderer))]
 namespace DravaLix.Mobile.Droid.Renders
 {
     /// <summary>

@@ -7,9 +7,9 @@ using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
 using DravaLix.Mobile.Droid.LiveChart;
 using SciChart.Charting.Visuals;
-using SciChart.Drawing.VisualXcceleratorRasterizer;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DravaLix.Mobile.MVVM.Views.Controls.LiveChart.LiveChartViewControl), typeof(DravaLix.Mobile.Droid.Renders.LiveChartViewRenderer))]
 namespace DravaLix.Mobile.Droid.Renders
 {
     /// <summary>

@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Color = Xamarin.Forms.Color;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DravaLix.Mobile.MVVM.Views.Controls.TintImage), typeof(DravaLix.Mobile.Droid.Renders.TintImageRenderer))]
 namespace DravaLix.Mobile.Droid.Renders
 {
     /// <summary>

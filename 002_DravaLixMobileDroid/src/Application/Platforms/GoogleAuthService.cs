@@ -11,6 +11,7 @@ using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 
 using Xamarin.Essentials;
+using Platform = Xamarin.Essentials.Platform;
 
 namespace DravaLix.Mobile.Droid.Application.Platforms
 {

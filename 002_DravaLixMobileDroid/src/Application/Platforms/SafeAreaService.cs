@@ -4,6 +4,7 @@ using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using Microsoft.Extensions.Logging;
 using System;
 using Xamarin.Essentials;
+using Platform = Xamarin.Essentials.Platform;
 
 namespace DravaLix.Mobile.Droid.Application.Platforms
 {
