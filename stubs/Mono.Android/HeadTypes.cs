@@ -694,3 +694,13 @@ namespace Android.Graphics
 		public void SetRoundRect (Rect rect, float radius) => SetRoundRect (rect.Left, rect.Top, rect.Right, rect.Bottom, radius);
 	}
 }
+
+namespace Android.App
+{
+	public partial class Activity
+	{
+		/// <summary>The host's calls: an intent for a running single-task activity, and the answer to a request for a result.</summary>
+		public void PerformNewIntent (Content.Intent intent) => OnNewIntent (intent);
+		public void PerformActivityResult (int requestCode, Result resultCode, Content.Intent data) => OnActivityResult (requestCode, resultCode, data);
+	}
+}
