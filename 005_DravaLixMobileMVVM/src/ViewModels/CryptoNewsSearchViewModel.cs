@@ -124,13 +124,12 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         /// <summary>
-        /// Overrides to get post content type selected (Article or Video).
+        /// Overrides to get post content type selected.
         /// </summary>
         /// <returns>Content type on success; otherwise null.</returns>
         protected override ContentType GetContentType()
         {
-            // This screen asks for Video content, while the crypto list asks for Article.
-            return ContentType.Video;
+            return ContentType.News;
         }
 
         /// <summary>
@@ -155,7 +154,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // The tag from the returning view opens the tabbed search screen already filtered
                 // by that tag.
-                await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(tag, animated: true);
+                await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(tag, true);
             }
         }
 
@@ -166,7 +165,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         protected override async Task OnSearchTappedAsync()
         {
             // A plain search tap opens the tabbed search with no tag.
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(parameterData: null, animated: true);
+            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>
@@ -178,7 +177,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
              // Detail navigation goes to the crypto carousel, so the opened article follows the
              // crypto culture fallback.
-             await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, animated: true);
+             await iNavigationService.NavigateToAsync<CryptoNewsDetailCarouselViewModel>(postSimpleNavigation, true);
         }
 
         #endregion

@@ -113,7 +113,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #region SearchViewModel overrides
         protected override ContentType GetContentType()
         {
-            return ContentType.ForexPage;
+            return ContentType.Analysis;
         }
 
         protected override string GetTitleValue()
@@ -139,7 +139,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override async Task OnSearchTappedAsync()
         {
-            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(navigateBack: true);
+            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(null, true);
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // In the sign-up flow the caller handles the refusal, so no preference is written
                 // and the app stays open.
-                await iNavigationService.GoBackAsync(result: false);
+                await iNavigationService.GoBackAsync(false);
                 return;
             }
 
@@ -93,7 +93,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // Denied is saved before the app closes, so it is already stored when the app
                 // shuts down.
-                iAppPreferences.GDPRStatus = GDPRStatusType.Denied;
+                iAppPreferences.GDPRStatus = GDPRStatusType.Rejected;
 
                 iLogger.LogInformation($"Terms and Conditions NOT accepted. Closing application...");
 
@@ -105,13 +105,13 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             if (isFromSignUp)
             {
-                await iNavigationService.GoBackAsync(result: true);
+                await iNavigationService.GoBackAsync(true);
                 return;
             }
 
             // Accepted is stored before InitializeAsync, which restarts navigation from the app's
             // root.
-            iAppPreferences.GDPRStatus = GDPRStatusType.Accepted;
+            iAppPreferences.GDPRStatus = GDPRStatusType.Approved;
 
             iLogger.LogInformation($"Terms and Conditions accepted. Opening application...");
 
