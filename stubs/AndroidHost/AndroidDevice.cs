@@ -49,7 +49,7 @@ public sealed class AndroidDevice
     }
 
     /// <summary>
-    /// Pauses, stops and destroys the activities, top first, then ends the main thread.
+    /// Pauses, stops and destroys the activities, top first; the main thread stays for the process.
     /// </summary>
     public void Stop()
     {
@@ -68,7 +68,6 @@ public sealed class AndroidDevice
             done.Set();
         });
         done.Wait(TimeSpan.FromSeconds(10));
-        platform.QuitApplication();
     }
 
     private void OnStarting(Context from, Intent intent)
