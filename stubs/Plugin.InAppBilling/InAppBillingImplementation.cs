@@ -1,12 +1,15 @@
 // Stand-in for Plugin.InAppBilling's store connection (billing stand-in): it answers unpaid - no products, no purchases, and a purchase attempt gives no purchase.
+using Android.BillingClient.Api;
+
 namespace Plugin.InAppBilling
 {
     public class InAppBillingImplementation : IInAppBilling
     {
         /// <summary>
-        /// Told of purchases the store reports outside a purchase call; the store here reports none.
+        /// Raised on Android when the store reports changed purchases (a pending purchase
+        /// completing); nothing is ever bought here, so it is never raised.
         /// </summary>
-        public static Action<Android.BillingClient.Api.BillingResult, List<InAppBillingPurchase>> OnAndroidPurchasesUpdated { get; set; }
+        public static Action<BillingResult, List<InAppBillingPurchase>> OnAndroidPurchasesUpdated { get; set; }
 
         public bool IsConnected { get; private set; }
 
