@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 // ReSharper disable once CheckNamespace
-[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Entry), typeof(DravaLix.Mobile.Droid.Renders.FxEntryRenderer))]
 namespace DravaLix.Mobile.Droid.Renders;
 
 public class FxEntryRenderer : EntryRenderer

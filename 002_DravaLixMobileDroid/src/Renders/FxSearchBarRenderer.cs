@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 // ReSharper disable once CheckNamespace
-[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.SearchBar), typeof(DravaLix.Mobile.Droid.Renders.FxSearchBarRenderer))]
 namespace DravaLix.Mobile.Droid.Renders;
 
 public class FxSearchBarRenderer : SearchBarRenderer

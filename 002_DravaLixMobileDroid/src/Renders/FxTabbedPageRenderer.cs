@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
 // ReSharper disable once CheckNamespace
-[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.TabbedPage), typeof(DravaLix.Mobile.Droid.Renders.FxTabbedPageRenderer))]
 namespace DravaLix.Mobile.Droid.Renders;
 
 public class FxTabbedPageRenderer : TabbedPageRenderer, TabLayout.IOnTabSelectedListener
