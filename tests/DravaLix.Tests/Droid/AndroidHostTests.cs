@@ -1,0 +1,98 @@
+using Android.App;
+using Android.Content;
+using AndroidHost;
+using DravaLix.Framework.Abstractions.CrashReporting;
+using DravaLix.Framework.Abstractions.PerformanceMonitoring;
+using DravaLix.Framework.Abstractions.Services;
+using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
+using DravaLix.Mobile.Droid;
+using DravaLix.Mobile.Droid.LiveChart;
+using DravaLix.Mobile.MVVM.Views.Views;
+using Xamarin.Forms;
+
+namespace DravaLix.Tests.Droid
+{
+    [CollectionDefinition(nameof(AndroidHostTests), DisableParallelization = true)]
+    public sealed class AndroidHostCollection
+    {
+    }
+
+    /// <summary>
+    /// The app as the Android host starts it: MainApplication, the launcher activity, MainActivity
+    /// with Startup and App, on a data folder of its own.
+    /// </summary>
+    [Collection(nameof(AndroidHostTests))]
+    public sealed class AndroidHostTests : IDisposable
+    {
+        private readonly string dataHome = Path.Combine(Path.GetTempPath(), "dravalix-droid-tests-" + Guid.NewGuid().ToString("N"));
+        private readonly string previousDataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        private readonly AndroidDevice device = new();
+
+        public AndroidHostTests()
+        {
+            Directory.CreateDirectory(dataHome);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+        }
+
+        public void Dispose()
+        {
+            device.Stop();
+            // The next test's app starts in this same process.
+            Xamarin.Forms.Application.Current = null;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", previousDataHome);
+        }
+
+        [Fact]
+        public void A_launch_brings_the_app_up_with_its_first_page_and_platform_services()
+        {
+            device.Boot();
+
+            Page firstPage = WaitFor(() => Xamarin.Forms.Application.Current?.MainPage);
+
+            // A device that never answered the consent screen opens on it.
+            Assert.IsType<TermsConditionsView>(Assert.IsAssignableFrom<NavigationPage>(firstPage).RootPage);
+            // The splash screen keeps no history once the main activity runs.
+            Assert.IsType<MainActivity>(Assert.Single(device.Activities));
+            Assert.IsType<DravaLix.Mobile.Droid.Application.Platforms.FirebaseNotification>(ServiceLocator.Resolve<IFirebaseNotification>());
+            Assert.IsType<DravaLix.Mobile.Droid.Application.Platforms.GoogleMobileAdsConsentManager>(ServiceLocator.Resolve<IGoogleMobileAdsConsentManager>());
+            Assert.IsType<DravaLix.Mobile.Droid.Application.Platforms.CrashReporting>(ServiceLocator.Resolve<ICrashReporting>());
+            Assert.IsType<DravaLix.Mobile.Droid.Application.Platforms.PerformanceMonitoring>(ServiceLocator.Resolve<IPerformanceMonitoring>());
+            Assert.IsType<FinancialChart>(ServiceLocator.Resolve<IFinancialChart>());
+        }
+
+        [Fact]
+        public void A_notification_tap_reaches_the_handler_and_opens_its_signal()
+        {
+            // A returning user who accepted the terms.
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+            AndroidX.Core.App.NotificationManagerCompat.From(null).Notify(7, new Notification());
+
+            var tap = new Intent();
+            tap.PutExtra("NotificationType", "Signal");
+            tap.PutExtra("ActionType", "Closed");
+            tap.PutExtra("PositionMaintenanceId", 42);
+            device.Boot(tap);
+
+            // The closed signal opens the signals tab on its closed list.
+            WaitFor(() => ((((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.RootPage as TabbedPage)?.CurrentPage as SignalsListView)?.CurrentPage as SignalsClosedView);
+            // The handler took the notification, so the shade is cleared.
+            Assert.Empty(NotificationManager.FromContext(null).GetActiveNotifications());
+        }
+
+        private static T WaitFor<T>(Func<T> probe) where T : class
+        {
+            var until = DateTime.UtcNow.AddSeconds(20);
+            while (DateTime.UtcNow < until)
+            {
+                if (probe() is T value)
+                {
+                    return value;
+                }
+
+                Thread.Sleep(50);
+            }
+
+            throw new TimeoutException("The app did not get there in time.");
+        }
+    }
+}
