@@ -49,7 +49,7 @@ namespace DravaLix.Mobile.Droid.Services.Externals
         {
             while (!stopped)
             {
-                using var ticked = new ManualResetEventSlim();
+                var ticked = new ManualResetEventSlim();
                 MainThread.BeginInvokeOnMainThread(ticked.Set);
 
                 if (!ticked.Wait(timeoutInterval) && !stopped)
