@@ -4,6 +4,7 @@ using AndroidHost;
 using DravaLix.Framework.Abstractions.CrashReporting;
 using DravaLix.Framework.Abstractions.PerformanceMonitoring;
 using DravaLix.Framework.Abstractions.Services;
+using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Droid;
 using DravaLix.Mobile.Droid.LiveChart;
@@ -77,6 +78,18 @@ namespace DravaLix.Tests.Droid
             WaitFor(() => ((((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.RootPage as TabbedPage)?.CurrentPage as SignalsListView)?.CurrentPage as SignalsClosedView);
             // The handler took the notification, so the shade is cleared.
             Assert.Empty(NotificationManager.FromContext(null).GetActiveNotifications());
+        }
+
+        [Fact]
+        public async Task A_Google_sign_in_comes_back_cancelled_and_gives_no_token()
+        {
+            device.Boot();
+            WaitFor(() => Xamarin.Forms.Application.Current?.MainPage);
+            ISocialAuthService google = ServiceLocator.Resolve<IEnumerable<ISocialAuthService>>().Single(s => s.IsMatch(SocialType.Google));
+
+            // The sign-in screen's result reaches MainActivity under its request code and fails the
+            // waiting token request.
+            await Assert.ThrowsAsync<Android.Gms.Tasks.RuntimeExecutionException>(() => google.GetTokenAsync().WaitAsync(TimeSpan.FromSeconds(20)));
         }
 
         private static T WaitFor<T>(Func<T> probe) where T : class
