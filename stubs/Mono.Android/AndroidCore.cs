@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.OS
 {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed class Bundle : Java.Lang.Object
+	public sealed partial class Bundle : Java.Lang.Object
 	{
 		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
 
@@ -61,7 +61,7 @@ namespace Android.OS
 
 	/// <summary>Posts work to a queue; callbacks run on the thread pool after their delay.</summary>
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
-	public class Handler : Java.Lang.Object
+	public partial class Handler : Java.Lang.Object
 	{
 		public Handler () { }
 		public Handler (Looper looper) { }
@@ -145,7 +145,7 @@ namespace Android.Content
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object
+	public partial class Intent : Java.Lang.Object
 	{
 		public Intent () { }
 		public Intent (string action) { Action = action; }
@@ -271,7 +271,7 @@ namespace Android.Content.PM
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract class Uri : Java.Lang.Object
+	public abstract partial class Uri : Java.Lang.Object
 	{
 		protected Uri () { }
 		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -385,7 +385,7 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Content.ContextWrapper
+	public partial class Activity : Content.ContextWrapper
 	{
 		public Activity () { }
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -458,7 +458,7 @@ namespace Android.App
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class IntentFilterAttribute : Attribute
+	public sealed partial class IntentFilterAttribute : Attribute
 	{
 		public IntentFilterAttribute (string [] actions) { Actions = actions; }
 		public string [] Actions { get; }
