@@ -1,6 +1,8 @@
-// Stand-in for Xamarin.Forms' Android activity: loads the Forms application, shows its main page through the renderers and passes the activity's lifecycle and back button on to the application.
+// Stand-in for Xamarin.Forms' Android activity: loads the Forms application, shows its main page through the renderers, sends the shown pages' Appearing and Disappearing and passes the activity's lifecycle and back button on to the application.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using AndroidX.AppCompat.App;
 using Bundle = global::Android.OS.Bundle;
 
@@ -12,6 +14,7 @@ namespace Xamarin.Forms.Platform.Android
         private IVisualElementRenderer mainPageRenderer;
         private bool started;
         private bool sleeping;
+        private List<Page> shownPages = new List<Page>();
 
         /// <summary>
         /// Layout resource of the tab bar (set before OnCreate).
@@ -51,6 +54,8 @@ namespace Xamarin.Forms.Platform.Android
             this.application = application;
             Xamarin.Forms.Application.Current = application;
             application.PropertyChanged += OnApplicationPropertyChanged;
+            application.ModalPushed += (sender, e) => UpdateShownPages();
+            application.ModalPopped += (sender, e) => UpdateShownPages();
             SetMainPage();
         }
 
@@ -132,6 +137,49 @@ namespace Xamarin.Forms.Platform.Android
             mainPageRenderer?.Dispose();
             mainPageRenderer = RendererFactory.Create(page, this);
             SetContentView(mainPageRenderer.View);
+            UpdateShownPages();
+        }
+
+        /// <summary>
+        /// As a device shows pages: the top modal page or else the main page, with the detail, current
+        /// stack page and current tab below it, is shown; pages that left get Disappearing (inner first),
+        /// pages that came get Appearing (outer first).
+        /// </summary>
+        private void UpdateShownPages()
+        {
+            var shown = new List<Page>();
+            for (var page = application?.MainPage?.Navigation.ModalStack.LastOrDefault() ?? application?.MainPage; page != null && !shown.Contains(page);)
+            {
+                shown.Add(page);
+                page = page switch
+                {
+                    MasterDetailPage masterDetailPage => masterDetailPage.Detail,
+                    IPageContainer<Page> container => container.CurrentPage,
+                    _ => null,
+                };
+            }
+
+            foreach (var page in shownPages.Except(shown).Reverse())
+            {
+                page.PropertyChanged -= OnShownPagePropertyChanged;
+                ((IPageController)page).SendDisappearing();
+            }
+
+            foreach (var page in shown.Except(shownPages))
+            {
+                page.PropertyChanged += OnShownPagePropertyChanged;
+                ((IPageController)page).SendAppearing();
+            }
+
+            shownPages = shown;
+        }
+
+        private void OnShownPagePropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(NavigationPage.CurrentPage) || e.PropertyName == nameof(MasterDetailPage.Detail))
+            {
+                UpdateShownPages();
+            }
         }
     }
 }

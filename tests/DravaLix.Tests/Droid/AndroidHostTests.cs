@@ -6,6 +6,9 @@ using DravaLix.Framework.Abstractions.PerformanceMonitoring;
 using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
+using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.MVVM.Navigation.Contracts;
+using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.Droid;
 using DravaLix.Mobile.Droid.LiveChart;
 using DravaLix.Mobile.MVVM.Views.Views;
@@ -90,6 +93,20 @@ namespace DravaLix.Tests.Droid
             // The sign-in screen's result reaches MainActivity under its request code and fails the
             // waiting token request.
             await Assert.ThrowsAsync<Android.Gms.Tasks.RuntimeExecutionException>(() => google.GetTokenAsync().WaitAsync(TimeSpan.FromSeconds(20)));
+        }
+
+        [Fact]
+        public async Task Bookmarks_opened_from_the_menu_list_the_saved_posts()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+            device.Boot();
+            WaitFor(() => Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage);
+            await ServiceLocator.Resolve<IBookmarkAppService>().AddAsync(new PostListItem { BusinessId = Guid.NewGuid(), Title = "Gold rises", Category = nameof(PostType.News), Tags = [] });
+
+            Device.BeginInvokeOnMainThread(() => ServiceLocator.Resolve<INavigationService>().NavigateToAsync<BookmarksTabbedViewModel>());
+
+            // The bookmarks list loads as its page appears.
+            WaitFor(() => ((((Xamarin.Forms.Application.Current.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as TabbedPage)?.CurrentPage?.BindingContext as AllBookmarksViewModel)?.PostModels?.SingleOrDefault(p => p.Title == "Gold rises"));
         }
 
         private static T WaitFor<T>(Func<T> probe) where T : class
