@@ -138,7 +138,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         {
             if (isSelected)
             {
-                tab.FontFamily = Xamarin.Forms.Application.Current.Resources["BoldFont"] as OnPlatform<string>;
+                tab.FontFamily = Xamarin.Forms.Application.Current.Resources["BoldFont"] as string;
                 // The selected tab uses the grid's own background colours, so it blends into the
                 // content area below.
                 tab.SetAppThemeColor(Label.BackgroundColorProperty, Color.FromHex("#FEFFFF"), Color.FromHex("#2D3748"));

@@ -22,4 +22,18 @@ public class BuildTests
 
         Assert.True(failed.Length == 0, string.Join("\n\n", failed));
     }
+
+    [Fact]
+    public void A_rate_details_forecast_poll_shows_one_tab_per_period_with_the_first_in_bold()
+    {
+        RouteTests.StartOnMainScreen();
+        Label[] tabs = ViewsHost.OnMainThread(() =>
+        {
+            var poll = new DravaLix.Mobile.MVVM.Views.Controls.ForecastPollControl { Tabs = ["1H", "1D", "1W"] };
+            return Task.FromResult(((Grid)poll.Content).Children.OfType<Label>().ToArray());
+        });
+
+        Assert.Equal(["1H", "1D", "1W"], tabs.Select(t => t.Text));
+        Assert.Equal((string)Xamarin.Forms.Application.Current.Resources["BoldFont"], tabs[0].FontFamily);
+    }
 }
