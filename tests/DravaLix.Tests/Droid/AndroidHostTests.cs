@@ -7,7 +7,9 @@ using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.MVVM.Enums;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
+using DravaLix.Mobile.MVVM.Services.Contracts;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.Droid;
 using DravaLix.Mobile.Droid.LiveChart;
@@ -107,6 +109,18 @@ namespace DravaLix.Tests.Droid
 
             // The bookmarks list loads as its page appears.
             WaitFor(() => ((((Xamarin.Forms.Application.Current.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as TabbedPage)?.CurrentPage?.BindingContext as AllBookmarksViewModel)?.PostModels?.SingleOrDefault(p => p.Title == "Gold rises"));
+        }
+
+        [Fact]
+        public void A_calendar_events_description_is_shown_with_the_apps_stylesheet()
+        {
+            device.Boot();
+            WaitFor(() => Xamarin.Forms.Application.Current?.MainPage);
+
+            string html = ServiceLocator.Resolve<IHtmlStylerService>().ApplyStyle("<p>CPI rose</p>", HtmlStylerInputType.Calendar, false);
+
+            Assert.Contains("<style>" + File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "calendar.css")) + "</style>", html);
+            Assert.EndsWith("<div><p>CPI rose</p></div>", html);
         }
 
         private static T WaitFor<T>(Func<T> probe) where T : class
