@@ -19,7 +19,7 @@ namespace Xamarin.Forms
         public static Context Context { get; private set; }
 
         /// <summary>
-        /// Installs the platform services, registers this platform's renderers and then the
+        /// Installs the platform services and registers this platform's renderers once, then the
         /// ExportRenderer/ExportEffect registrations of the loaded assemblies (which replace them).
         /// </summary>
         public static void Init(Context activity, Bundle bundle)
@@ -27,27 +27,26 @@ namespace Xamarin.Forms
             lock (InitLock)
             {
                 Context = activity;
-                if (IsInitialized)
+                if (!IsInitialized)
                 {
-                    return;
+                    PlatformServices.Install();
+
+                    Registrar.Registered.Register(typeof(VisualElement), typeof(DefaultRenderer));
+                    Registrar.Registered.Register(typeof(Label), typeof(LabelRenderer));
+                    Registrar.Registered.Register(typeof(Entry), typeof(EntryRenderer));
+                    Registrar.Registered.Register(typeof(Picker), typeof(PickerRenderer));
+                    Registrar.Registered.Register(typeof(SearchBar), typeof(SearchBarRenderer));
+                    Registrar.Registered.Register(typeof(WebView), typeof(WebViewRenderer));
+                    Registrar.Registered.Register(typeof(Image), typeof(ImageRenderer));
+                    Registrar.Registered.Register(typeof(ImageButton), typeof(ImageButtonRenderer));
+                    Registrar.Registered.Register(typeof(Frame), typeof(FrameRenderer));
+                    Registrar.Registered.Register(typeof(TabbedPage), typeof(TabbedPageRenderer));
+
+                    IsInitialized = true;
                 }
 
-                PlatformServices.Install();
-
-                Registrar.Registered.Register(typeof(VisualElement), typeof(DefaultRenderer));
-                Registrar.Registered.Register(typeof(Label), typeof(LabelRenderer));
-                Registrar.Registered.Register(typeof(Entry), typeof(EntryRenderer));
-                Registrar.Registered.Register(typeof(Picker), typeof(PickerRenderer));
-                Registrar.Registered.Register(typeof(SearchBar), typeof(SearchBarRenderer));
-                Registrar.Registered.Register(typeof(WebView), typeof(WebViewRenderer));
-                Registrar.Registered.Register(typeof(Image), typeof(ImageRenderer));
-                Registrar.Registered.Register(typeof(ImageButton), typeof(ImageButtonRenderer));
-                Registrar.Registered.Register(typeof(Frame), typeof(FrameRenderer));
-                Registrar.Registered.Register(typeof(TabbedPage), typeof(TabbedPageRenderer));
-
+                // An activity registers the renderers of the assemblies loaded by then, its own included.
                 Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-
-                IsInitialized = true;
             }
         }
     }

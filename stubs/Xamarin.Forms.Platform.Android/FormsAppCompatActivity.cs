@@ -15,6 +15,7 @@ namespace Xamarin.Forms.Platform.Android
         private bool started;
         private bool sleeping;
         private List<Page> shownPages = new List<Page>();
+        private readonly Dictionary<Page, IVisualElementRenderer> modalRenderers = new Dictionary<Page, IVisualElementRenderer>();
 
         /// <summary>
         /// Layout resource of the tab bar (set before OnCreate).
@@ -54,8 +55,8 @@ namespace Xamarin.Forms.Platform.Android
             this.application = application;
             Xamarin.Forms.Application.Current = application;
             application.PropertyChanged += OnApplicationPropertyChanged;
-            application.ModalPushed += (sender, e) => UpdateShownPages();
-            application.ModalPopped += (sender, e) => UpdateShownPages();
+            application.ModalPushed += OnModalPushed;
+            application.ModalPopped += OnModalPopped;
             SetMainPage();
         }
 
@@ -97,8 +98,16 @@ namespace Xamarin.Forms.Platform.Android
             if (application != null)
             {
                 application.PropertyChanged -= OnApplicationPropertyChanged;
+                application.ModalPushed -= OnModalPushed;
+                application.ModalPopped -= OnModalPopped;
             }
 
+            foreach (var renderer in modalRenderers.Values)
+            {
+                renderer.Dispose();
+            }
+
+            modalRenderers.Clear();
             mainPageRenderer?.Dispose();
             mainPageRenderer = null;
             base.OnDestroy();
@@ -123,6 +132,24 @@ namespace Xamarin.Forms.Platform.Android
             if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage))
             {
                 SetMainPage();
+            }
+        }
+
+        /// <summary>
+        /// A modal page is shown over the others through a renderer of its own until it is popped.
+        /// </summary>
+        private void OnModalPushed(object sender, ModalPushedEventArgs e)
+        {
+            modalRenderers[e.Modal] = RendererFactory.Create(e.Modal, this);
+            UpdateShownPages();
+        }
+
+        private void OnModalPopped(object sender, ModalPoppedEventArgs e)
+        {
+            UpdateShownPages();
+            if (modalRenderers.Remove(e.Modal, out var renderer))
+            {
+                renderer.Dispose();
             }
         }
 
