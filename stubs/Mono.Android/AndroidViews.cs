@@ -159,7 +159,7 @@ namespace Android.Views
 		public View (Context context, Util.IAttributeSet attrs, int defStyleAttr) : this (context) { }
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public Context Context { get; }
+		public Context Context { get; internal set; }
 		public virtual IViewParent Parent { get; internal set; }
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public virtual ViewStates Visibility { get; set; }

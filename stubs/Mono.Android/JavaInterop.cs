@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Java.Interop
@@ -220,14 +221,46 @@ namespace Java.Interop
 				return new JniObjectReference (JniHandles.NewHandle ());
 			}
 
-			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValues parameters) { }
+			// The Java side of a peer keeps only what it is handed: a view the context it is created
+			// with, a property what its setter was given; an object getter with nothing set gives an
+			// object of its own, the same on each call.
+			static readonly ConditionalWeakTable<IJavaPeerable, Dictionary<string, IntPtr>> properties = new ConditionalWeakTable<IJavaPeerable, Dictionary<string, IntPtr>> ();
 
-			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) { }
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) { }
-			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) { }
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
+			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValues parameters)
+			{
+				if (self is Android.Views.View view && constructorSignature.StartsWith ("(Landroid/content/Context;", StringComparison.Ordinal))
+					view.Context = JniHandles.Peer (parameters.Pointer [0].Reference) as Android.Content.Context;
+			}
+
+			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => Set (encodedMember, self, parameters);
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => Set (encodedMember, self, parameters);
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => Set (encodedMember, self, parameters);
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => Get (encodedMember, self);
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => Get (encodedMember, self);
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => Get (encodedMember, self);
+
+			static unsafe void Set (string encodedMember, IJavaPeerable self, JniArgumentValues parameters)
+			{
+				// "setXAxes.(Lcom/scichart/charting/model/AxisCollection;)V": one object argument.
+				var signature = encodedMember.Substring (encodedMember.IndexOf ('.') + 1);
+				if (self != null && parameters != null && encodedMember.StartsWith ("set", StringComparison.Ordinal) && signature.StartsWith ("(L", StringComparison.Ordinal) && signature.IndexOf (';') == signature.Length - 3)
+					lock (properties)
+						properties.GetOrCreateValue (self) [encodedMember.Substring (3, encodedMember.IndexOf ('.') - 3)] = parameters.Pointer [0].Reference;
+			}
+
+			static JniObjectReference Get (string encodedMember, IJavaPeerable self)
+			{
+				var signature = encodedMember.Substring (encodedMember.IndexOf ('.') + 1);
+				if (self == null || !encodedMember.StartsWith ("get", StringComparison.Ordinal) || !signature.StartsWith ("()L", StringComparison.Ordinal) || signature.StartsWith ("()Ljava/lang/String;", StringComparison.Ordinal))
+					return default;
+				var name = encodedMember.Substring (3, encodedMember.IndexOf ('.') - 3);
+				lock (properties) {
+					var values = properties.GetOrCreateValue (self);
+					if (!values.TryGetValue (name, out var handle) || handle == IntPtr.Zero)
+						values [name] = handle = JniHandles.NewHandle ();
+					return new JniObjectReference (handle);
+				}
+			}
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;

@@ -4,7 +4,9 @@ using AndroidHost;
 using DravaLix.Framework.Abstractions.CrashReporting;
 using DravaLix.Framework.Abstractions.PerformanceMonitoring;
 using DravaLix.Framework.Abstractions.Services;
+using DravaLix.Framework.Abstractions.PubSub;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
+using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Enums;
@@ -103,12 +105,13 @@ namespace DravaLix.Tests.Droid
             new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
             device.Boot();
             WaitFor(() => Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage);
-            await ServiceLocator.Resolve<IBookmarkAppService>().AddAsync(new PostListItem { BusinessId = Guid.NewGuid(), Title = "Gold rises", Category = nameof(PostType.News), Tags = [] });
+            var post = new PostListItem { BusinessId = Guid.NewGuid(), Title = "Gold rises " + Guid.NewGuid(), Category = nameof(PostType.News), Tags = [] };
+            await ServiceLocator.Resolve<IBookmarkAppService>().AddAsync(post);
 
             Device.BeginInvokeOnMainThread(() => ServiceLocator.Resolve<INavigationService>().NavigateToAsync<BookmarksTabbedViewModel>());
 
             // The bookmarks list loads as its page appears.
-            WaitFor(() => ((((Xamarin.Forms.Application.Current.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as TabbedPage)?.CurrentPage?.BindingContext as AllBookmarksViewModel)?.PostModels?.SingleOrDefault(p => p.Title == "Gold rises"));
+            WaitFor(() => ((((Xamarin.Forms.Application.Current.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as TabbedPage)?.CurrentPage?.BindingContext as AllBookmarksViewModel)?.PostModels?.SingleOrDefault(p => p.Title == post.Title));
         }
 
         [Fact]
@@ -121,6 +124,24 @@ namespace DravaLix.Tests.Droid
 
             Assert.Contains("<style>" + File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "calendar.css")) + "</style>", html);
             Assert.EndsWith("<div><p>CPI rose</p></div>", html);
+        }
+
+        [Fact]
+        public void A_rates_live_chart_opens_and_draws_the_candles_it_receives()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+            device.Boot();
+            WaitFor(() => Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage);
+
+            Device.BeginInvokeOnMainThread(() => ServiceLocator.Resolve<INavigationService>().NavigateToAsync<LiveChartViewModel>(new Asset { Name = "EUR/USD", ProviderCode = "EURUSD" }));
+            WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as LiveChartView);
+
+            // The candles the screen loads reach the chart drawn on its page.
+            var candles = Enumerable.Range(0, 3).Select(i => new Candlestick { DateTime = DateTime.UtcNow.Date.AddDays(i - 3), Open = 1.1, High = 1.2, Low = 1.0, Close = 1.15 }).ToList();
+            ServiceLocator.Resolve<IPubSub<CandleMessage>>().Pub(new CandleMessage(new(new ChartSettings { CandlePeriodType = CandlePeriodType.Daily, Precision = 5 }, candles)));
+
+            var chart = ServiceLocator.Resolve<IFinancialChart>();
+            WaitFor(() => typeof(FinancialChart).GetField("dataSeries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(chart));
         }
 
         private static T WaitFor<T>(Func<T> probe) where T : class
