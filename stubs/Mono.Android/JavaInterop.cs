@@ -1,4 +1,4 @@
-// Stand-in for Java.Interop of Mono.Android: peer members and references without a Java VM; a created peer gets a handle, calls return defaults.
+// Stand-in for Java.Interop of Mono.Android: peer members and references without a Java VM; a created peer gets a handle, a view keeps the context it is created with, an object property keeps what was set on it, other calls return defaults.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
