@@ -81,7 +81,7 @@ namespace DravaLix.Tests.MVVM
             Assert.True(today.IsRefreshing);
             today.RefreshDataCommand.Execute(null);
             await Eventually.TrueAsync(() => today.HasFilter);
-            Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery.Contains("countries=US") && !r.PathAndQuery.Contains("countries=EU"));
+            await Eventually.TrueAsync(() => app.Gateway.Requests.Any(r => r.PathAndQuery.Contains("countries=US") && !r.PathAndQuery.Contains("countries=EU")));
         }
 
         [Fact]
