@@ -100,15 +100,16 @@ namespace DravaLix.Tests.Droid
         [Fact]
         public async Task Bookmarks_opened_from_the_menu_list_the_saved_posts()
         {
+            var title = "Gold rises " + Guid.NewGuid();
             new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
             device.Boot();
             WaitFor(() => Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage);
-            await ServiceLocator.Resolve<IBookmarkAppService>().AddAsync(new PostListItem { BusinessId = Guid.NewGuid(), Title = "Gold rises", Category = nameof(PostType.News), Tags = [] });
+            await ServiceLocator.Resolve<IBookmarkAppService>().AddAsync(new PostListItem { BusinessId = Guid.NewGuid(), Title = title, Category = nameof(PostType.News), Tags = [] });
 
             Device.BeginInvokeOnMainThread(() => ServiceLocator.Resolve<INavigationService>().NavigateToAsync<BookmarksTabbedViewModel>());
 
             // The bookmarks list loads as its page appears.
-            WaitFor(() => ((((Xamarin.Forms.Application.Current.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as TabbedPage)?.CurrentPage?.BindingContext as AllBookmarksViewModel)?.PostModels?.SingleOrDefault(p => p.Title == "Gold rises"));
+            WaitFor(() => ((((Xamarin.Forms.Application.Current.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as TabbedPage)?.CurrentPage?.BindingContext as AllBookmarksViewModel)?.PostModels?.SingleOrDefault(p => p.Title == title));
         }
 
         [Fact]
