@@ -1,4 +1,4 @@
-// Stand-in for AndroidX CardView: a frame layout that keeps its corner radius, card elevation and background color.
+// Stand-in for AndroidX CardView: a frame layout that keeps its corner radius and background color.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -12,9 +12,6 @@ namespace AndroidX.CardView.Widget
 		protected CardView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual float Radius { get; set; }
-		public virtual float CardElevation { get => Elevation; set => Elevation = value; }
-		public virtual bool UseCompatPadding { get; set; }
-		public virtual bool PreventCornerOverlap { get; set; } = true;
 		public virtual Android.Content.Res.ColorStateList CardBackgroundColor { get; private set; }
 
 		public virtual void SetCardBackgroundColor (Android.Graphics.Color color) => CardBackgroundColor = Android.Content.Res.ColorStateList.ValueOf (color);
