@@ -48,7 +48,7 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
                 .WithErrorHandling(HandleError)
                 .TryExecuteAsync(async () =>
                 {
-                    // Every status other than NotRequired, including unknown values, sends the
+                    // Every status other than Approved, including unknown values, sends the
                     // user to the terms screen first.
                     if (gdprStatus != Application.Abstractions.Dtos.GDPRStatusType.Approved)
                     {
