@@ -1,4 +1,4 @@
-// Stand-in for Firebase (app, Crashlytics, Performance, Cloud Messaging) on a plain device: reports and traces kept in the process, messages delivered by the host, nothing sent anywhere.
+// Stand-in for Firebase (app, Crashlytics, Performance, Cloud Messaging) on a plain device: traces and topic subscriptions kept in the process, nothing sent anywhere.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -22,51 +22,21 @@ namespace Firebase
 
 namespace Firebase.Crashlytics
 {
-	/// <summary>Crash and error reports: recorded ones wait as unsent reports until sent or deleted.</summary>
+	/// <summary>Crash reporting: its collection switch; no report service is reachable here.</summary>
 	[Register ("com/google/firebase/crashlytics/FirebaseCrashlytics", DoNotGenerateAcw = true)]
 	public sealed class FirebaseCrashlytics : Java.Lang.Object
 	{
-		readonly object gate = new object ();
-		readonly List<Java.Lang.Throwable> unsent = new List<Java.Lang.Throwable> ();
-		readonly Dictionary<string, string> keys = new Dictionary<string, string> ();
-
 		FirebaseCrashlytics () { }
 
 		public static FirebaseCrashlytics Instance { get; } = new FirebaseCrashlytics ();
 
 		public bool IsCrashlyticsCollectionEnabled { get; private set; }
-		public string UserId { get; private set; }
 
 		public void SetCrashlyticsCollectionEnabled (bool enabled) => IsCrashlyticsCollectionEnabled = enabled;
-		public void SetUserId (string identifier) => UserId = identifier;
-		public void SetCustomKey (string key, string value) { lock (gate) keys [key] = value; }
-		public void Log (string message) => Android.Util.Log.Info ("FirebaseCrashlytics", message);
 
-		public void RecordException (Java.Lang.Throwable throwable)
-		{
-			lock (gate)
-				unsent.Add (throwable);
-		}
-
-		public bool DidCrashOnPreviousExecution () => false;
-
-		public Android.Gms.Tasks.Task CheckForUnsentReports ()
-		{
-			lock (gate)
-				return Android.Gms.Tasks.Tasks.ForResult (new Java.Lang.Boolean (unsent.Count > 0));
-		}
-
-		/// <summary>Hands the waiting reports on; no report service is reachable here, so they go nowhere.</summary>
+		/// <summary>Hands the waiting reports on; nothing records reports here, so none wait.</summary>
 		public void SendUnsentReports ()
 		{
-			lock (gate)
-				unsent.Clear ();
-		}
-
-		public void DeleteUnsentReports ()
-		{
-			lock (gate)
-				unsent.Clear ();
 		}
 	}
 }
@@ -88,12 +58,11 @@ namespace Firebase.Perf
 
 namespace Firebase.Perf.Metrics
 {
-	/// <summary>A named timing with attributes and counters, measured from Start to Stop.</summary>
+	/// <summary>A named timing with attributes, measured from Start to Stop.</summary>
 	[Register ("com/google/firebase/perf/metrics/Trace", DoNotGenerateAcw = true)]
 	public sealed class Trace : Java.Lang.Object
 	{
 		readonly Dictionary<string, string> attributes = new Dictionary<string, string> ();
-		readonly Dictionary<string, long> metrics = new Dictionary<string, long> ();
 		readonly Stopwatch stopwatch = new Stopwatch ();
 
 		internal Trace (string name) { Name = name; }
@@ -103,10 +72,6 @@ namespace Firebase.Perf.Metrics
 		public TimeSpan Duration => stopwatch.Elapsed;
 
 		public void PutAttribute (string attribute, string value) => attributes [attribute] = value;
-		public string GetAttribute (string attribute) => attributes.TryGetValue (attribute, out var v) ? v : null;
-		public void RemoveAttribute (string attribute) => attributes.Remove (attribute);
-		public void IncrementMetric (string metricName, long incrementBy) => metrics [metricName] = GetLongMetric (metricName) + incrementBy;
-		public long GetLongMetric (string metricName) => metrics.TryGetValue (metricName, out var v) ? v : 0;
 		public void Start () => stopwatch.Restart ();
 		public void Stop () => stopwatch.Stop ();
 	}
@@ -114,35 +79,18 @@ namespace Firebase.Perf.Metrics
 
 namespace Firebase.Messaging
 {
-	/// <summary>Cloud Messaging on this device: a registration token and topic subscriptions kept in the process.</summary>
+	/// <summary>Cloud Messaging on this device: topic subscriptions kept in the process.</summary>
 	[Register ("com/google/firebase/messaging/FirebaseMessaging", DoNotGenerateAcw = true)]
 	public sealed class FirebaseMessaging : Java.Lang.Object
 	{
 		readonly object gate = new object ();
 		readonly HashSet<string> topics = new HashSet<string> ();
-		string token;
 
 		FirebaseMessaging () { }
 
 		public static FirebaseMessaging Instance { get; } = new FirebaseMessaging ();
 
-		public bool AutoInitEnabled { get; set; } = true;
-
 		public IReadOnlyCollection<string> Topics { get { lock (gate) return new List<string> (topics); } }
-
-		/// <summary>This installation's token, made on first use.</summary>
-		public Android.Gms.Tasks.Task GetToken ()
-		{
-			lock (gate)
-				return Android.Gms.Tasks.Tasks.ForResult (new Java.Lang.String (token ??= Guid.NewGuid ().ToString ("N")));
-		}
-
-		public Android.Gms.Tasks.Task DeleteToken ()
-		{
-			lock (gate)
-				token = null;
-			return Android.Gms.Tasks.Tasks.ForResult (null);
-		}
 
 		public Android.Gms.Tasks.Task SubscribeToTopic (string topic)
 		{
@@ -168,7 +116,6 @@ namespace Firebase.Messaging
 
 		public virtual void OnNewToken (string token) { }
 		public virtual void OnMessageReceived (RemoteMessage message) { }
-		public virtual void OnDeletedMessages () { }
 	}
 
 	[Register ("com/google/firebase/messaging/RemoteMessage", DoNotGenerateAcw = true)]
@@ -190,29 +137,6 @@ namespace Firebase.Messaging
 
 		/// <summary>The notification payload, or null for a data message.</summary>
 		public Notification GetNotification () => notification;
-
-		[Register ("com/google/firebase/messaging/RemoteMessage$Builder", DoNotGenerateAcw = true)]
-		public sealed class Builder : Java.Lang.Object
-		{
-			readonly string to;
-			readonly Dictionary<string, string> data = new Dictionary<string, string> ();
-			string messageId;
-
-			public Builder (string to) { this.to = to; }
-
-			public Builder SetMessageId (string messageId) { this.messageId = messageId; return this; }
-			public Builder AddData (string key, string value) { data [key] = value; return this; }
-
-			public Builder SetData (IDictionary<string, string> data)
-			{
-				this.data.Clear ();
-				foreach (var kv in data)
-					this.data [kv.Key] = kv.Value;
-				return this;
-			}
-
-			public RemoteMessage Build () => new RemoteMessage (to, messageId, new Dictionary<string, string> (data), null);
-		}
 
 		[Register ("com/google/firebase/messaging/RemoteMessage$Notification", DoNotGenerateAcw = true)]
 		public sealed class Notification : Java.Lang.Object
