@@ -22,8 +22,6 @@ namespace Android.Gms.Tasks
 
 		protected Task (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public virtual bool IsComplete => true;
-		public virtual bool IsCanceled => false;
 		public virtual bool IsSuccessful => Exception == null;
 		public virtual Java.Lang.Exception Exception { get; }
 
@@ -51,9 +49,6 @@ namespace Android.Gms.Extensions
 	{
 		public static System.Threading.Tasks.Task<Java.Lang.Object> AsAsync (this Android.Gms.Tasks.Task task)
 			=> task.IsSuccessful ? System.Threading.Tasks.Task.FromResult (task.Result) : System.Threading.Tasks.Task.FromException<Java.Lang.Object> (task.Exception);
-
-		public static async System.Threading.Tasks.Task<T> AsAsync<T> (this Android.Gms.Tasks.Task task) where T : Java.Lang.Object
-			=> (T) await task.AsAsync ();
 
 		public static TaskAwaiter<Java.Lang.Object> GetAwaiter (this Android.Gms.Tasks.Task task) => task.AsAsync ().GetAwaiter ();
 	}
@@ -203,7 +198,6 @@ namespace Android.Gms.Ads
 
 		public virtual string AdUnitId { get; set; }
 		public virtual AdListener AdListener { get; set; }
-		public virtual bool IsLoading { get; private set; }
 
 		public virtual void LoadAd (AdRequest request)
 		{
@@ -211,10 +205,6 @@ namespace Android.Gms.Ads
 				throw new Java.Lang.IllegalStateException ("The ad unit ID must be set on AdView before loadAd is called.");
 			AdListener?.OnAdFailedToLoad (LoadAdError.NoFill ());
 		}
-
-		public virtual void Destroy () { }
-		public virtual void Pause () { }
-		public virtual void Resume () { }
 	}
 }
 
@@ -284,7 +274,6 @@ namespace Android.Gms.Auth.Api.SignIn
 	public static class GoogleSignInStatusCodes
 	{
 		public const int SignInFailed = 12500;
-		public const int SignInCancelled = 12501;
 	}
 
 	[Register ("com/google/android/gms/auth/api/signin/GoogleSignInOptions", DoNotGenerateAcw = true)]
@@ -325,10 +314,7 @@ namespace Android.Gms.Auth.Api.SignIn
 	{
 		public GoogleSignInAccount (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public string Id { get; }
 		public string IdToken { get; }
-		public string Email { get; }
-		public string DisplayName { get; }
 	}
 
 	/// <summary>The sign-in client: its intent opens the account chooser, sign-out succeeds.</summary>
@@ -342,15 +328,12 @@ namespace Android.Gms.Auth.Api.SignIn
 		public GoogleSignInOptions Options { get; }
 		public Intent SignInIntent => new Intent (SignInAction);
 		public Android.Gms.Tasks.Task SignOut () => Android.Gms.Tasks.Tasks.ForResult (null);
-		public Android.Gms.Tasks.Task RevokeAccess () => Android.Gms.Tasks.Tasks.ForResult (null);
 	}
 
 	/// <summary>Google sign-in on a device with no Google account: a sign-in result carries no account.</summary>
 	public static class GoogleSignIn
 	{
 		public static GoogleSignInClient GetClient (Context context, GoogleSignInOptions options) => new GoogleSignInClient (options);
-
-		public static GoogleSignInAccount GetLastSignedInAccount (Context context) => null;
 
 		public static Android.Gms.Tasks.Task GetSignedInAccountFromIntent (Intent data)
 			=> Android.Gms.Tasks.Tasks.ForException (new Android.Gms.Common.Apis.ApiException (GoogleSignInStatusCodes.SignInFailed, "No Google account on this device."));
