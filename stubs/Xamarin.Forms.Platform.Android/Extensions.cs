@@ -28,9 +28,6 @@ namespace Xamarin.Forms.Platform.Android
         /// </summary>
         public static float ToPixels(this Context self, double dp)
             => (float)Math.Round(dp * self.Resources.DisplayMetrics.Density);
-
-        public static double FromPixels(this Context self, double pixels)
-            => pixels / self.Resources.DisplayMetrics.Density;
     }
 
     public static class ViewGroupExtensions

@@ -27,11 +27,6 @@ namespace Xamarin.Forms.Platform.Android
         /// </summary>
         public static int ToolbarResource { get; set; }
 
-        /// <summary>
-        /// The renderer of the page being shown.
-        /// </summary>
-        public IVisualElementRenderer MainPageRenderer => mainPageRenderer;
-
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
