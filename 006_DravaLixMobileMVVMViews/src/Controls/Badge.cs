@@ -9,9 +9,5 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
     {
         public static readonly BindableProperty BadgeTextProperty =
             BindableProperty.CreateAttached("BadgeText", typeof(string), typeof(Badge), default(string));
-
-        public static string GetBadgeText(BindableObject view) => (string)view.GetValue(BadgeTextProperty);
-
-        public static void SetBadgeText(BindableObject view, string value) => view.SetValue(BadgeTextProperty, value);
     }
 }
