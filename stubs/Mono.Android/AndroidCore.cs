@@ -19,7 +19,6 @@ namespace Android.OS
 		public void PutInt (string key, int value) => values [key] = value;
 		public int GetInt (string key) => values.TryGetValue (key, out var v) && v is int i ? i : 0;
 		public void PutBoolean (string key, bool value) => values [key] = value;
-		public bool GetBoolean (string key) => values.TryGetValue (key, out var v) && v is bool b && b;
 		public ICollection<string> KeySet () => values.Keys;
 	}
 
@@ -38,7 +37,6 @@ namespace Android.OS
 
 	public static class Build
 	{
-		public static string Manufacturer => "DravaLix";
 		public static string Model => "Host";
 
 		public static class VERSION
@@ -56,7 +54,6 @@ namespace Android.OS
 		Looper () { }
 
 		public static Looper MainLooper { get; } = new Looper ();
-		public static Looper MyLooper () => MainLooper;
 	}
 
 	/// <summary>Posts work to a queue; callbacks run on the thread pool after their delay.</summary>
@@ -77,14 +74,10 @@ namespace Android.OS
 			return true;
 		}
 
-		public void RemoveCallbacks (Java.Lang.IRunnable r) { }
-		public void RemoveCallbacksAndMessages (Java.Lang.Object token) { }
 	}
 
 	public static class SystemClock
 	{
-		public static long UptimeMillis () => Environment.TickCount64;
-		public static long ElapsedRealtime () => Environment.TickCount64;
 	}
 }
 
@@ -101,11 +94,8 @@ namespace Android.Content
 		public virtual Res.Resources Resources { get; } = new Res.Resources ();
 		public virtual Res.AssetManager Assets { get; } = new Res.AssetManager ();
 		public virtual string PackageName => "com.dravalix.mobile";
-		public virtual Java.IO.File FilesDir => new Java.IO.File (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData));
-		public virtual Java.IO.File CacheDir => new Java.IO.File (System.IO.Path.GetTempPath ());
 		public virtual Java.Lang.Object GetSystemService (string name) => null;
 		public virtual void StartActivity (Intent intent) => Android.App.ActivityHost.Start (this, intent);
-		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => null;
 		public virtual string GetString (int resId) => "";
 
 		public const string InputMethodService = "input_method";
@@ -164,7 +154,6 @@ namespace Android.Content
 		public virtual Intent PutExtra (string name, string value) { (Extras ??= new Android.OS.Bundle ()).PutString (name, value); return this; }
 		public virtual Intent PutExtra (string name, bool value) { (Extras ??= new Android.OS.Bundle ()).PutBoolean (name, value); return this; }
 		public virtual Intent PutExtra (string name, int value) { (Extras ??= new Android.OS.Bundle ()).PutInt (name, value); return this; }
-		public virtual string GetStringExtra (string name) => Extras?.GetString (name);
 
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionSend = "android.intent.action.SEND";
@@ -188,8 +177,6 @@ namespace Android.Content.Res
 		public static Resources System { get; } = new Resources ();
 		public virtual int GetIdentifier (string name, string defType, string defPackage) => 0;
 		public virtual string GetString (int id) => "";
-		public virtual int GetColor (int id) => 0;
-		public virtual float GetDimension (int id) => 0;
 		public virtual int GetDimensionPixelSize (int id) => 0;
 	}
 
@@ -198,7 +185,6 @@ namespace Android.Content.Res
 	{
 		public Configuration () { }
 		public Configuration (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public float FontScale { get; set; } = 1;
 	}
 
 	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
@@ -353,10 +339,8 @@ namespace Android.Util
 		static int Write (string level, string tag, string msg) { Console.Error.WriteLine ($"{level}/{tag}: {msg}"); return 0; }
 		public static int Debug (string tag, string msg) => Write ("D", tag, msg);
 		public static int Info (string tag, string msg) => Write ("I", tag, msg);
-		public static int Warn (string tag, string msg) => Write ("W", tag, msg);
 		public static int Error (string tag, string msg) => Write ("E", tag, msg);
 		public static int Error (string tag, string msg, Java.Lang.Throwable tr) => Write ("E", tag, msg + Environment.NewLine + tr);
-		public static int Verbose (string tag, string msg) => Write ("V", tag, msg);
 	}
 }
 
@@ -381,7 +365,6 @@ namespace Android.App
 		public static Content.Context Context => Current;
 
 		public virtual void OnCreate () { Current = this; }
-		public virtual void OnTerminate () { }
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
@@ -440,9 +423,6 @@ namespace Android.App
 		public Content.PM.ScreenOrientation ScreenOrientation { get; set; }
 		public Content.PM.LaunchMode LaunchMode { get; set; }
 		public string Name { get; set; }
-		public string RoundIcon { get; set; }
-		public bool AlwaysRetainTaskState { get; set; }
-		public Android.Views.SoftInput WindowSoftInputMode { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly)]
@@ -451,9 +431,7 @@ namespace Android.App
 		public string Label { get; set; }
 		public string Icon { get; set; }
 		public string Theme { get; set; }
-		public bool AllowBackup { get; set; }
 		public bool Debuggable { get; set; }
-		public bool UsesCleartextTraffic { get; set; }
 		public string Name { get; set; }
 	}
 
@@ -463,10 +441,6 @@ namespace Android.App
 		public IntentFilterAttribute (string [] actions) { Actions = actions; }
 		public string [] Actions { get; }
 		public string [] Categories { get; set; }
-		public string DataScheme { get; set; }
-		public string DataHost { get; set; }
-		public string DataPathPrefix { get; set; }
-		public bool AutoVerify { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]

@@ -61,7 +61,6 @@ namespace Android.Graphics
 		public void Set (Rect r) => Set (r.Left, r.Top, r.Right, r.Bottom);
 		public void SetEmpty () => Set (0, 0, 0, 0);
 		public void Offset (float dx, float dy) { Left += dx; Right += dx; Top += dy; Bottom += dy; }
-		public void Inset (float dx, float dy) { Left += dx; Right -= dx; Top += dy; Bottom -= dy; }
 		public bool Contains (float x, float y) => Left < Right && Top < Bottom && x >= Left && x < Right && y >= Top && y < Bottom;
 		public bool Intersect (RectF r)
 		{
@@ -71,7 +70,6 @@ namespace Android.Graphics
 			}
 			return false;
 		}
-		public static bool Intersects (RectF a, RectF b) => a.Left < b.Right && b.Left < a.Right && a.Top < b.Bottom && b.Top < a.Bottom;
 		public void Union (RectF r)
 		{
 			if (r.IsEmpty) return;
@@ -127,12 +125,6 @@ namespace Android.Graphics
 
 		public static implicit operator int (Color c) => c.argb;
 
-		public static int GetAlphaComponent (int color) => (color >> 24) & 0xff;
-		public static int GetRedComponent (int color) => (color >> 16) & 0xff;
-		public static int GetGreenComponent (int color) => (color >> 8) & 0xff;
-		public static int GetBlueComponent (int color) => color & 0xff;
-		public static Color Argb (int a, int r, int g, int b) => new Color (r, g, b, a);
-		public static Color Rgb (int r, int g, int b) => new Color (r, g, b);
 
 		/// <summary>Parses #RRGGBB or #AARRGGBB.</summary>
 		public static Color ParseColor (string colorString)
@@ -150,11 +142,7 @@ namespace Android.Graphics
 		public static Color White => new Color (unchecked ((int) 0xffffffff));
 		public static Color Red => new Color (unchecked ((int) 0xffff0000));
 		public static Color Green => new Color (unchecked ((int) 0xff00ff00));
-		public static Color Blue => new Color (unchecked ((int) 0xff0000ff));
-		public static Color Gray => new Color (unchecked ((int) 0xff888888));
 		public static Color LightGray => new Color (unchecked ((int) 0xffcccccc));
-		public static Color DarkGray => new Color (unchecked ((int) 0xff444444));
-		public static Color Yellow => new Color (unchecked ((int) 0xffffff00));
 	}
 
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
@@ -168,15 +156,12 @@ namespace Android.Graphics
 		public Config GetConfig { get; }
 		public bool IsRecycled { get; private set; }
 
-		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height, config);
 		public void Recycle () => IsRecycled = true;
 
 		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
 		public sealed class Config : Java.Lang.Enum
 		{
 			public Config (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-			public static Config Argb8888 { get; } = new Config (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/Bitmap$Config", "ARGB_8888"), JniHandleOwnership.DoNotTransfer);
-			public static Config Rgb565 { get; } = new Config (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/Bitmap$Config", "RGB_565"), JniHandleOwnership.DoNotTransfer);
 		}
 	}
 
@@ -201,14 +186,10 @@ namespace Android.Graphics
 
 		public string FamilyName { get; }
 		public TypefaceStyle Style { get; }
-		public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
-		public bool IsItalic => (Style & TypefaceStyle.Italic) != 0;
 
 		public static Typeface Default { get; } = new Typeface ("sans-serif", TypefaceStyle.Normal);
-		public static Typeface DefaultBold { get; } = new Typeface ("sans-serif", TypefaceStyle.Bold);
 		public static Typeface Create (string familyName, TypefaceStyle style) => new Typeface (familyName, style);
 		public static Typeface Create (Typeface family, TypefaceStyle style) => new Typeface (family?.FamilyName, style);
-		public static Typeface CreateFromAsset (Android.Content.Res.AssetManager mgr, string path) => new Typeface (path, TypefaceStyle.Normal);
 	}
 
 	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
@@ -224,7 +205,6 @@ namespace Android.Graphics
 		public virtual float StrokeWidth { get; set; }
 		public virtual float TextSize { get; set; } = 12;
 		public virtual Typeface Typeface { get; set; }
-		public virtual Style GetStyle () => style;
 		public virtual void SetStyle (Style value) => style = value;
 		public virtual PaintFlags Flags { get; set; }
 		public virtual bool AntiAlias { get => (Flags & PaintFlags.AntiAlias) != 0; set => Flags = value ? Flags | PaintFlags.AntiAlias : Flags & ~PaintFlags.AntiAlias; }
@@ -239,8 +219,6 @@ namespace Android.Graphics
 			Typeface = src.Typeface; style = src.style; Flags = src.Flags; Shader = src.Shader; PathEffect = src.PathEffect; TextAlign = src.TextAlign;
 		}
 
-		public virtual Shader SetShader (Shader shader) { Shader = shader; return shader; }
-		public virtual PathEffect SetPathEffect (PathEffect effect) { PathEffect = effect; return effect; }
 
 		/// <summary>Text width at an average glyph width of 0.55 em (no font engine on this machine).</summary>
 		public virtual float MeasureText (string text) => text == null ? 0 : text.Length * TextSize * 0.55f;
@@ -250,8 +228,6 @@ namespace Android.Graphics
 			bounds.Set (0, (int) -Math.Ceiling (TextSize * 0.75f), (int) Math.Ceiling (MeasureText (text.Substring (start, end - start))), (int) Math.Ceiling (TextSize * 0.25f));
 		}
 
-		public virtual float Ascent () => -TextSize * 0.93f;
-		public virtual float Descent () => TextSize * 0.24f;
 
 		[Register ("android/graphics/Paint$Style", DoNotGenerateAcw = true)]
 		public sealed class Style : Java.Lang.Enum
@@ -259,7 +235,6 @@ namespace Android.Graphics
 			public Style (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 			public static Style Fill { get; } = new Style (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/Paint$Style", "FILL"), JniHandleOwnership.DoNotTransfer);
 			public static Style Stroke { get; } = new Style (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/Paint$Style", "STROKE"), JniHandleOwnership.DoNotTransfer);
-			public static Style FillAndStroke { get; } = new Style (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/Paint$Style", "FILL_AND_STROKE"), JniHandleOwnership.DoNotTransfer);
 		}
 
 		[Register ("android/graphics/Paint$Align", DoNotGenerateAcw = true)]
@@ -322,17 +297,13 @@ namespace Android.Graphics
 		public virtual void LineTo (float x, float y) => Add (x, y);
 		public virtual void Close () { }
 		public virtual void Reset () { empty = true; bounds.SetEmpty (); }
-		public virtual void Rewind () => Reset ();
 		public virtual void AddRect (RectF rect, Direction dir) { Add (rect.Left, rect.Top); Add (rect.Right, rect.Bottom); }
 		public virtual void AddRect (float left, float top, float right, float bottom, Direction dir) { Add (left, top); Add (right, bottom); }
-		public virtual void ComputeBounds (RectF bounds, bool exact) => bounds.Set (this.bounds);
 
 		[Register ("android/graphics/Path$Direction", DoNotGenerateAcw = true)]
 		public sealed class Direction : Java.Lang.Enum
 		{
 			public Direction (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-			public static Direction Cw { get; } = new Direction (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/Path$Direction", "CW"), JniHandleOwnership.DoNotTransfer);
-			public static Direction Ccw { get; } = new Direction (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/Path$Direction", "CCW"), JniHandleOwnership.DoNotTransfer);
 		}
 	}
 
@@ -356,7 +327,6 @@ namespace Android.Graphics
 
 		public virtual int Width => bitmap?.Width ?? 0;
 		public virtual int Height => bitmap?.Height ?? 0;
-		public virtual void SetBitmap (Bitmap bitmap) => this.bitmap = bitmap;
 		public virtual int Save () => ++saves;
 		public virtual void Restore () { if (saves > 0) saves--; }
 		public virtual void RestoreToCount (int count) => saves = count - 1;
@@ -367,15 +337,10 @@ namespace Android.Graphics
 		public virtual bool ClipRect (RectF rect) => true;
 		public virtual bool ClipRect (Rect rect) => true;
 		public virtual bool ClipRect (float left, float top, float right, float bottom) => true;
-		public virtual void DrawColor (Color color) { }
 		public virtual void DrawLine (float startX, float startY, float stopX, float stopY, Paint paint) { }
 		public virtual void DrawLines (float [] pts, Paint paint) { }
 		public virtual void DrawRect (RectF rect, Paint paint) { }
 		public virtual void DrawRect (float left, float top, float right, float bottom, Paint paint) { }
-		public virtual void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) { }
-		public virtual void DrawCircle (float cx, float cy, float radius, Paint paint) { }
-		public virtual void DrawOval (RectF oval, Paint paint) { }
-		public virtual void DrawArc (RectF oval, float startAngle, float sweepAngle, bool useCenter, Paint paint) { }
 		public virtual void DrawPath (Path path, Paint paint) { }
 		public virtual void DrawText (string text, float x, float y, Paint paint) { }
 		public virtual void DrawBitmap (Bitmap bitmap, float left, float top, Paint paint) { }
@@ -392,7 +357,6 @@ namespace Android.Graphics
 		{
 			public Mode (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 			public static Mode SrcIn { get; } = new Mode (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/PorterDuff$Mode", "SRC_IN"), JniHandleOwnership.DoNotTransfer);
-			public static Mode SrcOver { get; } = new Mode (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/PorterDuff$Mode", "SRC_OVER"), JniHandleOwnership.DoNotTransfer);
 			public static Mode Multiply { get; } = new Mode (Java.Interop.JniHandles.StaticFieldHandle ("android/graphics/PorterDuff$Mode", "MULTIPLY"), JniHandleOwnership.DoNotTransfer);
 		}
 	}
@@ -418,9 +382,7 @@ namespace Android.Graphics
 	{
 		public Outline () { }
 		public Outline (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public void SetRect (int left, int top, int right, int bottom) { }
 		public void SetRoundRect (int left, int top, int right, int bottom, float radius) { }
-		public void SetOval (int left, int top, int right, int bottom) { }
 		public float Alpha { get; set; }
 	}
 }
@@ -436,10 +398,8 @@ namespace Android.Graphics.Drawables
 		public virtual Rect Bounds { get; set; } = new Rect ();
 		public virtual int IntrinsicWidth => -1;
 		public virtual int IntrinsicHeight => -1;
-		public virtual void SetBounds (int left, int top, int right, int bottom) => Bounds = new Rect (left, top, right, bottom);
 		public virtual void SetColorFilter (ColorFilter colorFilter) { }
 		public virtual void SetColorFilter (Color color, PorterDuff.Mode mode) { }
-		public virtual void SetTint (int tintColor) { }
 		public abstract void Draw (Canvas canvas);
 		public virtual int Alpha { get; set; } = 255;
 	}

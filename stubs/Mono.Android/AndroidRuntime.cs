@@ -13,7 +13,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 
 		public RegisterAttribute (string name) { Name = name; }
 
@@ -33,8 +32,6 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.Assembly | AttributeTargets.Class)]
 	public sealed class PreserveAttribute : Attribute
 	{
-		public bool AllMembers;
-		public bool Conditional;
 	}
 
 	public enum JniHandleOwnership
@@ -94,9 +91,7 @@ namespace Android.Runtime
 
 		public static void DeleteLocalRef (IntPtr handle) { }
 		public static void DeleteGlobalRef (IntPtr handle) { }
-		public static void DeleteWeakGlobalRef (IntPtr handle) { }
 		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
-		public static IntPtr NewLocalRef (IntPtr handle) => handle;
 
 		public static IntPtr FindClass (string className) => JniHandles.ClassHandle (className);
 		public static IntPtr FindClass (Type type) => JniHandles.ClassHandle (type.FullName);
@@ -107,7 +102,6 @@ namespace Android.Runtime
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JniHandles.NewHandle ();
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JniHandles.NewHandle ();
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => JniHandles.NewHandle ();
-		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => JniHandles.NewHandle ();
 
 		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, params JValue [] constructorParameters) => JniHandles.NewHandle ();
 		public static IntPtr StartCreateInstance (Type type, string constructorSignature, params JValue [] constructorParameters) => JniHandles.NewHandle ();
@@ -127,9 +121,6 @@ namespace Android.Runtime
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => false;
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
@@ -142,8 +133,6 @@ namespace Android.Runtime
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => false;
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => 0;
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => 0;
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => 0;
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
@@ -154,7 +143,6 @@ namespace Android.Runtime
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
 
 		public static IntPtr ToLocalJniHandle (object value) => value is IJavaObject o ? o.Handle : value is IJavaPeerable p ? p.PeerReference.Handle : IntPtr.Zero;
-		public static IntPtr ToJniHandle (object value) => ToLocalJniHandle (value);
 
 		public static IntPtr NewArray<T> (T [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (Array array, Type elementType) => IntPtr.Zero;
@@ -164,7 +152,6 @@ namespace Android.Runtime
 		public static void CopyArray (Array src, Type elementType, IntPtr dest) { }
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
 		public static T [] GetArray<T> (IntPtr array_ptr) => null;
-		public static int GetArrayLength (IntPtr array_ptr) => 0;
 	}
 
 	public static class CharSequence

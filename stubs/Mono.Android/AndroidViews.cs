@@ -63,8 +63,6 @@ namespace Android.Views
 
 		public MotionEventActions Action { get; private set; }
 		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
-		public int ActionIndex => 0;
-		public int PointerCount => 1;
 		public long EventTime { get; private set; }
 		public long DownTime { get; private set; }
 		float x, y;
@@ -72,9 +70,6 @@ namespace Android.Views
 		public float GetY () => y;
 		public float GetX (int pointerIndex) => x;
 		public float GetY (int pointerIndex) => y;
-		public int GetPointerId (int pointerIndex) => 0;
-		public void SetLocation (float x, float y) { this.x = x; this.y = y; }
-		public void OffsetLocation (float deltaX, float deltaY) { x += deltaX; y += deltaY; }
 		public void Recycle () { }
 
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
@@ -92,11 +87,6 @@ namespace Android.Views
 		public ScaleGestureDetector (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual float ScaleFactor => 1f;
-		public virtual float FocusX => 0;
-		public virtual float FocusY => 0;
-		public virtual bool IsInProgress => false;
-		public virtual float CurrentSpan => 0;
-		public virtual float PreviousSpan => 0;
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 
 		[Register ("android/view/ScaleGestureDetector$OnScaleGestureListener", "", "Android.Views.ScaleGestureDetector/IOnScaleGestureListenerInvoker")]
@@ -133,9 +123,6 @@ namespace Android.Views
 		public Window () { }
 		public Window (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual View DecorView { get; } = null;
-		public virtual void SetStatusBarColor (Color color) { }
-		public virtual void SetNavigationBarColor (Color color) { }
-		public virtual void SetSoftInputMode (SoftInput mode) { }
 		public virtual void AddFlags (WindowManagerFlags flags) { }
 		public virtual void ClearFlags (WindowManagerFlags flags) { }
 	}
@@ -163,15 +150,12 @@ namespace Android.Views
 		public virtual IViewParent Parent { get; internal set; }
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public virtual ViewStates Visibility { get; set; }
-		public virtual bool Enabled { get; set; } = true;
 		public virtual int Id { get; set; } = -1;
 		public virtual Java.Lang.Object Tag { get; set; }
 		public virtual float Alpha { get; set; } = 1;
 		public virtual float TranslationX { get; set; }
 		public virtual float TranslationY { get; set; }
 		public virtual float Rotation { get; set; }
-		public virtual float ScaleX { get; set; } = 1;
-		public virtual float ScaleY { get; set; } = 1;
 		public virtual float Elevation { get; set; }
 		public virtual bool ClipToOutline { get; set; }
 		public virtual ViewOutlineProvider OutlineProvider { get; set; }
@@ -192,17 +176,13 @@ namespace Android.Views
 		public virtual bool IsAttachedToWindow => Parent != null;
 
 		public virtual void SetBackgroundColor (Color color) => Background = new Graphics.Drawables.ColorDrawable (color);
-		public virtual void SetBackgroundResource (int resid) { }
 		public virtual void SetPadding (int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
 		public virtual void Invalidate () { }
-		public virtual void PostInvalidate () { }
 		public virtual void RequestLayout () { }
 		public virtual bool Post (Action action) { action (); return true; }
 		public virtual bool Post (Java.Lang.IRunnable action) { action.Run (); return true; }
 		public virtual bool PostDelayed (Action action, long delayMillis) => new OS.Handler ().PostDelayed (action, delayMillis);
 		public virtual bool PostDelayed (Java.Lang.IRunnable action, long delayMillis) => new OS.Handler ().PostDelayed (action, delayMillis);
-		public virtual void BringToFront () { }
-		public virtual bool RequestFocus () => true;
 		public virtual void ClearFocus () { }
 
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec) => OnMeasure (widthMeasureSpec, heightMeasureSpec);
@@ -228,7 +208,6 @@ namespace Android.Views
 		protected virtual void OnAttachedToWindow () { }
 		protected virtual void OnDetachedFromWindow () { }
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
-		public virtual bool DispatchTouchEvent (MotionEvent e) => OnTouchEvent (e);
 		public virtual bool OnGenericMotionEvent (MotionEvent e) => false;
 
 		internal void Attach (IViewParent parent) { Parent = parent; OnAttachedToWindow (); }
@@ -237,8 +216,6 @@ namespace Android.Views
 		public static class MeasureSpec
 		{
 			public static int GetSize (int measureSpec) => measureSpec & 0x3fffffff;
-			public static MeasureSpecMode GetMode (int measureSpec) => (MeasureSpecMode) (measureSpec & unchecked ((int) 0xc0000000));
-			public static int MakeMeasureSpec (int size, MeasureSpecMode mode) => (size & 0x3fffffff) | (int) mode;
 		}
 
 		public event EventHandler Click;
@@ -288,8 +265,6 @@ namespace Android.Views
 
 		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-		public int IndexOfChild (View child) => children.IndexOf (child);
-		public virtual bool ClipChildren { get; set; } = true;
 
 		public virtual void AddView (View child) => AddView (child, -1, child.LayoutParameters);
 		public virtual void AddView (View child, int index) => AddView (child, index, child.LayoutParameters);
@@ -315,7 +290,6 @@ namespace Android.Views
 				view.Detach ();
 		}
 
-		public virtual void RemoveViewAt (int index) => RemoveView (children [index]);
 
 		public virtual void RemoveAllViews ()
 		{
@@ -385,7 +359,6 @@ namespace Android.Views.InputMethods
 	{
 		public InputMethodManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public bool HideSoftInputFromWindow (IBinder windowToken, HideSoftInputFlags flags) => false;
-		public bool ShowSoftInput (View view, ShowFlags flags) => false;
 	}
 
 	public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
@@ -444,12 +417,9 @@ namespace Android.Animation
 
 		protected readonly List<IAnimatorListener> listeners = new List<IAnimatorListener> ();
 		public virtual long Duration { get; set; }
-		public virtual long StartDelay { get; set; }
 		public virtual bool IsRunning { get; protected set; }
 		public virtual ITimeInterpolator Interpolator { get; set; }
 		public virtual void AddListener (IAnimatorListener listener) => listeners.Add (listener);
-		public virtual void RemoveListener (IAnimatorListener listener) => listeners.Remove (listener);
-		public virtual void RemoveAllListeners () => listeners.Clear ();
 		public abstract void Start ();
 		public virtual void Cancel () { }
 		public virtual void End () { }
@@ -484,12 +454,8 @@ namespace Android.Animation
 		public ValueAnimator () { }
 		protected ValueAnimator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static ValueAnimator OfFloat (params float [] values) => new ValueAnimator { values = values };
-		public virtual void SetFloatValues (params float [] values) => this.values = values;
 		public virtual Java.Lang.Object AnimatedValue { get; private set; }
 		public virtual float AnimatedFraction { get; private set; }
-		public virtual void AddUpdateListener (IAnimatorUpdateListener listener) => updateListeners.Add (listener);
-		public virtual void RemoveAllUpdateListeners () => updateListeners.Clear ();
 
 		public override void Start ()
 		{
@@ -572,7 +538,6 @@ namespace Android.Widget
 		public virtual Orientation Orientation { get; set; }
 		public virtual ShowDividers ShowDividers { get; set; }
 		public virtual Android.Graphics.Drawables.Drawable DividerDrawable { get; set; }
-		public virtual void SetGravity (Android.Views.GravityFlags gravity) { }
 
 		protected override void OnLayout (bool changed, int l, int t, int r, int b)
 		{
@@ -617,12 +582,9 @@ namespace Android.Widget
 		public virtual Android.Text.Method.IMovementMethod MovementMethod { get; set; }
 		public virtual int CurrentTextColor { get; private set; }
 		public virtual void SetTextColor (Android.Graphics.Color color) => CurrentTextColor = color;
-		public virtual void SetTextSize (Util.ComplexUnitType unit, float size) => TextSize = size;
 		public virtual void SetTypeface (Android.Graphics.Typeface tf, Android.Graphics.TypefaceStyle style) => Typeface = tf;
 		public virtual void SetText (string text, BufferType type) => Text = text;
 		public virtual void SetText (Java.Lang.ICharSequence text, BufferType type) => TextFormatted = text;
-		public virtual void SetMaxLines (int maxLines) { }
-		public virtual void SetSingleLine (bool singleLine) { }
 		public virtual Android.Graphics.Paint Paint { get; } = new Android.Graphics.Paint ();
 
 		public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
@@ -641,7 +603,6 @@ namespace Android.Widget
 		protected CompoundButton (Context context) : base (context) { }
 		protected CompoundButton (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual bool Checked { get; set; }
-		public virtual Android.Content.Res.ColorStateList ButtonTintList { get; set; }
 	}
 
 	[Register ("android/widget/CheckBox", DoNotGenerateAcw = true)]
@@ -665,17 +626,12 @@ namespace Android.Widget
 		protected ImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual Android.Graphics.Drawables.Drawable Drawable { get; private set; }
 		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
-		public virtual void SetImageBitmap (Android.Graphics.Bitmap bm) => Drawable = new Android.Graphics.Drawables.BitmapDrawable (Resources, bm);
-		public virtual void SetImageResource (int resId) { }
 		public virtual void SetColorFilter (Android.Graphics.ColorFilter cf) { }
-		public virtual void SetScaleType (ScaleType scaleType) { }
 
 		[Register ("android/widget/ImageView$ScaleType", DoNotGenerateAcw = true)]
 		public sealed class ScaleType : Java.Lang.Enum
 		{
 			public ScaleType (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-			public static ScaleType CenterCrop { get; } = new ScaleType (Java.Interop.JniHandles.StaticFieldHandle ("android/widget/ImageView$ScaleType", "CENTER_CROP"), JniHandleOwnership.DoNotTransfer);
-			public static ScaleType FitCenter { get; } = new ScaleType (Java.Interop.JniHandles.StaticFieldHandle ("android/widget/ImageView$ScaleType", "FIT_CENTER"), JniHandleOwnership.DoNotTransfer);
 		}
 	}
 
@@ -684,7 +640,6 @@ namespace Android.Widget
 	{
 		public Toast (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		Toast () { }
-		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast ();
 		public virtual void Show () { }
 	}
 

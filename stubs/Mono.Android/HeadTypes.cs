@@ -314,7 +314,6 @@ namespace Android.Widget
 		public virtual string Hint { get; set; }
 		public virtual int SelectionStart { get; private set; }
 		public virtual int SelectionEnd { get; private set; }
-		public virtual void SetSelection (int index) { SelectionStart = index; SelectionEnd = index; }
 	}
 
 	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
@@ -384,7 +383,6 @@ namespace Android.Webkit
 		public WebViewClient () { }
 		protected WebViewClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public virtual void OnPageStarted (WebView view, string url, Android.Graphics.Bitmap favicon) { }
 		public virtual void OnPageFinished (WebView view, string url) { }
 		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
 
@@ -515,7 +513,6 @@ namespace Android.Webkit
 
 		public virtual bool JavaScriptEnabled { get; set; }
 		public virtual bool JavaScriptCanOpenWindowsAutomatically { get; set; }
-		public virtual bool DomStorageEnabled { get; set; }
 	}
 }
 

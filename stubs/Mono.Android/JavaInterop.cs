@@ -268,20 +268,9 @@ namespace Java.Interop
 			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
-			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
 			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValues parameters) => default;
@@ -316,9 +305,6 @@ namespace Java.Interop
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValues parameters) => default;
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValues parameters) => default;
 			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValues parameters) => default;
-			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValues parameters) => default;
-			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValues parameters) => default;
-			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValues parameters) => default;
 			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValues parameters) => default;
 			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValues parameters) => default;
 		}

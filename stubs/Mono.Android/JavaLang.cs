@@ -29,7 +29,6 @@ namespace Java.Lang
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Object);
-		public int JniIdentityHashCode => handle.GetHashCode ();
 
 		public Class Class => Class.Of (GetType ());
 
@@ -116,8 +115,6 @@ namespace Java.Lang
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Throwable);
-		public Throwable Cause => InnerException as Throwable;
-		public virtual string LocalizedMessage => Message;
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -130,7 +127,6 @@ namespace Java.Lang
 
 		public void Dispose () => Dispose (true);
 		protected virtual void Dispose (bool disposing) { JniHandles.Unregister (handle); handle = IntPtr.Zero; }
-		public virtual void PrintStackTrace () => Console.Error.WriteLine (this);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
@@ -191,11 +187,8 @@ namespace Java.Lang
 		}
 
 		public static Class FromType (Type type) => Of (type);
-		public static Class ForName (string name) => new Class (JniHandles.ClassHandle (name), JniHandleOwnership.DoNotRegister);
 
 		public string Name => (JniHandles.ClassName (Handle) ?? type?.FullName)?.Replace ('/', '.');
-		public string SimpleName => type?.Name ?? Name;
-		public string CanonicalName => Name;
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -264,7 +257,6 @@ namespace Java.Lang
 		public Double (double value) { this.value = value; }
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static Double ValueOf (double value) => new Double (value);
-		public static bool IsNaN (double value) => double.IsNaN (value);
 		public override int IntValue () => (int) value;
 		public override long LongValue () => (long) value;
 		public override float FloatValue () => (float) value;
@@ -345,7 +337,6 @@ namespace Java.Lang
 
 	public static class StringExtensions
 	{
-		public static ICharSequence ToJavaString (this string value) => value == null ? null : new String (value);
 	}
 
 	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
@@ -436,8 +427,5 @@ namespace Java.Lang
 	public sealed class JavaSystem : Object
 	{
 		public JavaSystem (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static long CurrentTimeMillis () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
-		public static long NanoTime () => System.Diagnostics.Stopwatch.GetTimestamp () * (1_000_000_000L / System.Diagnostics.Stopwatch.Frequency);
-		public static void LoadLibrary (string libname) { }
 	}
 }

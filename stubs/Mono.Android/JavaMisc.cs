@@ -11,7 +11,6 @@ namespace Java.Lang.Reflect
 		public const int Protected = 4;
 		public const int Static = 8;
 		public const int Final = 16;
-		public static bool IsStatic (int mod) => (mod & Static) != 0;
 	}
 }
 
@@ -39,7 +38,6 @@ namespace Java.Nio
 	{
 		public ByteOrder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		ByteOrder () { }
-		public static ByteOrder NativeOrder () => Native;
 		static readonly ByteOrder Native = new ByteOrder ();
 	}
 }
@@ -53,7 +51,6 @@ namespace Java.Util.Regex
 		public Pattern (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		Pattern (string regex) { this.regex = new System.Text.RegularExpressions.Regex (regex); }
 		public static Pattern Compile (string regex) => new Pattern (regex);
-		public string PatternString () => regex.ToString ();
 	}
 }
 

@@ -46,7 +46,6 @@ namespace Java.Util
 		}
 
 		public virtual string ID => Info.Id;
-		public virtual int RawOffset => (int) Info.BaseUtcOffset.TotalMilliseconds;
 		public virtual int GetOffset (long date) => (int) Info.GetUtcOffset (DateTimeOffset.FromUnixTimeMilliseconds (date)).TotalMilliseconds;
 	}
 
@@ -70,13 +69,11 @@ namespace Java.Util
 		Locale (CultureInfo culture) { Culture = culture; }
 
 		public static Locale Default => new Locale (CultureInfo.CurrentCulture);
-		public static Locale Us => new Locale (new CultureInfo ("en-US"));
 		public static Locale English => new Locale (new CultureInfo ("en"));
 		public static Locale Root => new Locale (CultureInfo.InvariantCulture);
 
 		public string Language => Culture.TwoLetterISOLanguageName;
 		public string Country => Culture.Name.Contains ('-') ? Culture.Name.Substring (Culture.Name.IndexOf ('-') + 1) : "";
-		public string ToLanguageTag () => Culture.Name;
 		public override string ToString () => Culture.Name.Replace ('-', '_');
 	}
 
@@ -133,7 +130,6 @@ namespace Java.Text
 			this.locale = locale;
 		}
 
-		public virtual string ToPattern () => pattern;
 
 		public override string Format (Java.Util.Date date)
 		{
