@@ -75,10 +75,6 @@ namespace Android.OS
 		}
 
 	}
-
-	public static class SystemClock
-	{
-	}
 }
 
 namespace Android.Content
