@@ -74,7 +74,7 @@ namespace DravaLix.Tests.Application
                     x.AddSingleton<ILocalization, DravaLix.Framework.Localization.Localization>();
 
                     // What the Android head registers for the device; here plain test doubles.
-                    x.AddSingleton<IPerformanceMonitoring, NoPerformanceMonitoring>();
+                    x.AddSingleton<IPerformanceMonitoring, Gateway.GatewayFixture.TestPerformanceMonitoring>();
                     x.AddSingleton<IFirebaseNotification>(Notifications);
                     x.AddSingleton<IAnalyticsService, NoAnalytics>();
                     x.AddSingleton<IInterstitialAdManager, NoAds>();
@@ -158,13 +158,6 @@ namespace DravaLix.Tests.Application
         private sealed class NoAds : IInterstitialAdManager
         {
             public void Show(string adUnit) { }
-        }
-
-        private sealed class NoPerformanceMonitoring : IPerformanceMonitoring
-        {
-            public object StartTracking(HttpRequestMessage request, string actionName) => actionName;
-            public object StartTracking(string absoluteUri, string actionName) => actionName;
-            public void StopTracking(object traceObject, HttpResponseMessage response) { }
         }
     }
 

@@ -98,7 +98,7 @@ public sealed class GatewayFixture : IDisposable
     public void Dispose() => listener.Close();
 
     /// <summary>Test-local IPerformanceMonitoring (the app's only one is Android's Firebase trace).</summary>
-    private sealed class TestPerformanceMonitoring : IPerformanceMonitoring
+    internal sealed class TestPerformanceMonitoring : IPerformanceMonitoring
     {
         public object StartTracking(HttpRequestMessage request, string actionName) => actionName;
         public object StartTracking(string absoluteUri, string actionName) => actionName;

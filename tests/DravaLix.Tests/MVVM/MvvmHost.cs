@@ -128,7 +128,7 @@ namespace DravaLix.Tests.MVVM
                     x.AddSingleton<IImageResourcesMapper, ImageNames>();
                     x.AddSingleton<IKeyboardService, NoKeyboard>();
                     x.AddSingleton<IAnalyticsService, NoAnalytics>();
-                    x.AddSingleton<IPerformanceMonitoring, NoPerformanceMonitoring>();
+                    x.AddSingleton<IPerformanceMonitoring, Gateway.GatewayFixture.TestPerformanceMonitoring>();
                     x.AddSingleton<IFirebaseNotification, NoFirebase>();
                     x.AddSingleton<IGooglePaymentService, UnpaidStore>();
                 })
@@ -303,13 +303,6 @@ namespace DravaLix.Tests.MVVM
             public void SetPayWalledContent(int freeRemainingArticles) { }
             public void ResetUser() { }
             public void SetNotificationsEnabled(bool isEnabled) { }
-        }
-
-        private sealed class NoPerformanceMonitoring : IPerformanceMonitoring
-        {
-            public object StartTracking(HttpRequestMessage request, string actionName) => actionName;
-            public object StartTracking(string absoluteUri, string actionName) => actionName;
-            public void StopTracking(object traceObject, HttpResponseMessage response) { }
         }
     }
 

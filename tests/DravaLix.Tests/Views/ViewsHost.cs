@@ -39,9 +39,10 @@ public static class ViewsHost
             {
                 Type[] platform = typeof(IAnalyticsService).Assembly.GetTypes()
                     .Where(t => t.IsInterface && t.Namespace == typeof(IAnalyticsService).Namespace)
-                    .Append(typeof(IPerformanceMonitoring))
                     .Append(typeof(ICrashReporting))
                     .ToArray();
+                // The gateway's calls run through the tracking wrapper, so it must pass them on.
+                services.TryAddSingleton<IPerformanceMonitoring, Gateway.GatewayFixture.TestPerformanceMonitoring>();
                 foreach (Type service in platform)
                 {
                     services.TryAddSingleton(service, _ => NoOp.Create(service));
