@@ -178,7 +178,7 @@ public class StocksAnalysisListViewModel : PostListViewModel<StocksTagsFilterVie
     }
     protected async override Task OnItemBookmarkedAsync(SimplePostModel bookmarkedItem)
     {
-        // Toggles the flag first and then saves the new state, tagged as a stock post, through the
+        // Toggles the flag first and then saves the new state, tagged as an analysis post, through the
         // bookmark service.
         bookmarkedItem.IsBookmarked = !bookmarkedItem.IsBookmarked;
         bookmarkedItem.Type = PostType.Analysis;

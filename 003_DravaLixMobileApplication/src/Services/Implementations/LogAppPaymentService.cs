@@ -57,7 +57,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
 
         private string Convert(DevicePlatform platform)
         {
-            // Any platform other than Android, such as UWP or an unknown one, is reported as Ios.
+            // Any platform other than Android, such as UWP or an unknown one, is reported as Apple.
             Abstractions.Dtos.Platform gatewayPlatform = Abstractions.Dtos.Platform.Apple;
 
             if (platform == DevicePlatform.Android)

@@ -58,7 +58,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
 
         private string Convert(DevicePlatform platform)
         {
-            // Platforms other than Android fall back to Ios.
+            // Platforms other than Android fall back to Apple.
             Abstractions.Dtos.Platform gatewayPlatform = Abstractions.Dtos.Platform.Apple;
 
             if (platform == DevicePlatform.Android)

@@ -290,7 +290,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         public async Task<CancellationStatusType> CancelSubscriptionAsync(string userId)
         {
             var userToken = await iUserTokenCachedService.GetAsync();
-            // With no cached token, the result is reported as Error without calling the server.
+            // With no cached token, the result is reported as Failed without calling the server.
             if (userToken == null) return CancellationStatusType.Failed;
 
             var response = await iUserRest.CancelSubscriptionAsync(userId, userToken.AccessToken);
