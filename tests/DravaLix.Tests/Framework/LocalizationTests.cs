@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using DravaLix.Framework.Abstractions.Localization;
 using DravaLix.Framework.Abstractions.Localization.Dto;
 using DravaLix.Framework.Abstractions.Localization.Options;
+using DravaLix.Mobile.MVVM.Views;
+using DravaLix.Mobile.MVVM.Views.Views;
+using DravaLix.Tests.Views;
 using Microsoft.Extensions.Options;
+using Xamarin.Forms;
 
 namespace DravaLix.Tests.Framework
 {
@@ -67,6 +72,38 @@ namespace DravaLix.Tests.Framework
 
             Assert.Throws<ArgumentException>(() => localization.Set("xx-XX"));
             Assert.Same(English, localization.Current);
+        }
+    }
+
+    /// <summary>
+    /// The views' Translate path, in the views' collection that starts the app's own container.
+    /// </summary>
+    [Collection(ViewsCollection.Name)]
+    public class TranslatedViewTests
+    {
+        public TranslatedViewTests() => ViewsHost.Start();
+
+        [Fact]
+        public void A_views_translated_label_follows_the_app_language()
+        {
+            // The app's resources, which the page's styles come from.
+            ViewsHost.OnMainThread(() => Task.FromResult(ViewsHost.Get<App>()));
+            var localization = ViewsHost.Get<ILocalization>();
+            string LanguageLink(string culture) => ViewsHost.OnMainThread(() =>
+            {
+                localization.Set(culture);
+                return Task.FromResult(new SettingsView().FindByName<Grid>("SettingsGrid").Children.OfType<Label>().First(l => Grid.GetRow(l) == 1).Text);
+            });
+
+            try
+            {
+                Assert.Equal("Idioma de la aplicación", LanguageLink("es-ES"));
+                Assert.Equal("App language", LanguageLink("en-US"));
+            }
+            finally
+            {
+                ViewsHost.OnMainThread(() => { localization.Set("en-US"); return Task.FromResult(true); });
+            }
         }
     }
 }
