@@ -1,4 +1,4 @@
-// Stand-in for the Android device that runs the app: it creates MainApplication, launches activities on the main thread's queue and answers the sign-in request as cancelled.
+// Stand-in for the Android device that runs the app: it creates MainApplication, launches activities on the main thread's queue, shows the app's dialogs to its caller, who answers them, and answers the sign-in request as cancelled.
 using System.Reflection;
 using Android.App;
 using Android.Content;
@@ -14,6 +14,7 @@ public sealed class AndroidDevice
     private const string GoogleSignInAction = "com.google.android.gms.auth.GOOGLE_SIGN_IN";
 
     private readonly List<Activity> activities = new();
+    private readonly List<AlertDialog> dialogs = new();
     private PlatformServices platform;
 
     public Android.App.Application Application { get; private set; }
@@ -27,6 +28,39 @@ public sealed class AndroidDevice
     }
 
     /// <summary>
+    /// The dialog on top of the screen, or null.
+    /// </summary>
+    public AlertDialog Dialog
+    {
+        get { lock (dialogs) return dialogs.LastOrDefault(d => d.IsShowing); }
+    }
+
+    /// <summary>
+    /// Told of each dialog the app shows.
+    /// </summary>
+    public event Action<AlertDialog> DialogShown;
+
+    /// <summary>
+    /// The user taps <paramref name="choice"/> of the dialog on top of the screen (or, when null,
+    /// cancels it with back).
+    /// </summary>
+    public void Answer(string choice)
+    {
+        AlertDialog dialog = Dialog ?? throw new InvalidOperationException("No dialog is showing.");
+        platform.BeginInvokeOnMainThread(() =>
+        {
+            if (choice == null)
+            {
+                dialog.Cancel();
+            }
+            else
+            {
+                dialog.Choose(choice);
+            }
+        });
+    }
+
+    /// <summary>
     /// Starts the main thread, creates the application and launches its MainLauncher activity with
     /// the action, data and extras of <paramref name="launchIntent"/> (a plain launch when null).
     /// </summary>
@@ -34,6 +68,7 @@ public sealed class AndroidDevice
     {
         platform = PlatformServices.Install();
         ActivityHost.Starting += OnStarting;
+        ActivityHost.DialogShown += OnDialogShown;
 
         Application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
         Application.OnCreate();
@@ -54,6 +89,7 @@ public sealed class AndroidDevice
     public void Stop()
     {
         ActivityHost.Starting -= OnStarting;
+        ActivityHost.DialogShown -= OnDialogShown;
         var done = new ManualResetEventSlim();
         platform.BeginInvokeOnMainThread(() =>
         {
@@ -68,6 +104,20 @@ public sealed class AndroidDevice
             done.Set();
         });
         done.Wait(TimeSpan.FromSeconds(10));
+    }
+
+    private void OnDialogShown(Android.App.Dialog dialog)
+    {
+        if (dialog is AlertDialog alert)
+        {
+            lock (dialogs)
+            {
+                dialogs.RemoveAll(d => !d.IsShowing);
+                dialogs.Add(alert);
+            }
+
+            DialogShown?.Invoke(alert);
+        }
     }
 
     private void OnStarting(Context from, Intent intent)

@@ -342,11 +342,13 @@ namespace Android.Util
 
 namespace Android.App
 {
-	/// <summary>Starts activities of the plain device: the host creates the activity of an intent and runs its OnCreate.</summary>
+	/// <summary>Starts activities of the plain device: the host creates the activity of an intent and runs its OnCreate; it is told of each dialog shown.</summary>
 	public static class ActivityHost
 	{
 		public static event Action<Content.Context, Content.Intent> Starting;
+		public static event Action<Dialog> DialogShown;
 		internal static void Start (Content.Context from, Content.Intent intent) => Starting?.Invoke (from, intent);
+		internal static void ShowDialog (Dialog dialog) => DialogShown?.Invoke (dialog);
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]

@@ -21,7 +21,12 @@ namespace Android.App
 		public event EventHandler DismissEvent;
 
 		public virtual void SetContentView (Android.Views.View view) => ContentView = view;
-		public virtual void Show () => IsShowing = true;
+
+		public virtual void Show ()
+		{
+			IsShowing = true;
+			ActivityHost.ShowDialog (this);
+		}
 
 		public virtual void Dismiss ()
 		{
@@ -32,6 +37,64 @@ namespace Android.App
 		}
 
 		public virtual void Cancel () => Dismiss ();
+	}
+
+	/// <summary>A dialog of a title, a message, items and buttons: the device shows its choices and clicks the one the user picks.</summary>
+	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
+	public class AlertDialog : Dialog
+	{
+		readonly List<(string Text, Action Click)> choices = new List<(string, Action)> ();
+
+		protected AlertDialog (Context context) : base (context) { }
+
+		public string Title { get; private set; }
+		public string Message { get; private set; }
+
+		/// <summary>The items, then the buttons, as the user sees them.</summary>
+		public IReadOnlyList<string> Choices => choices.Select (c => c.Text).ToList ();
+
+		public event EventHandler CancelEvent;
+
+		/// <summary>The user's tap on a choice: the dialog closes and the choice's listener runs.</summary>
+		public void Choose (string text)
+		{
+			var choice = choices.First (c => c.Text == text);
+			Dismiss ();
+			choice.Click ();
+		}
+
+		public override void Cancel ()
+		{
+			CancelEvent?.Invoke (this, EventArgs.Empty);
+			base.Cancel ();
+		}
+
+		public class Builder : Java.Lang.Object
+		{
+			readonly AlertDialog dialog;
+
+			public Builder (Context context) { dialog = new AlertDialog (context); }
+
+			public Builder SetTitle (string title) { dialog.Title = title; return this; }
+			public Builder SetMessage (string message) { dialog.Message = message; return this; }
+
+			public Builder SetItems (string [] items, EventHandler<DialogClickEventArgs> handler)
+			{
+				for (var i = 0; i < items.Length; i++)
+					Add (items [i], handler, i);
+				return this;
+			}
+
+			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => Add (text, handler, -1);
+			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => Add (text, handler, -2);
+			public AlertDialog Create () => dialog;
+
+			Builder Add (string text, EventHandler<DialogClickEventArgs> handler, int which)
+			{
+				dialog.choices.Add ((text, () => handler (dialog, new DialogClickEventArgs (which))));
+				return this;
+			}
+		}
 	}
 
 	/// <summary>A background service: the host creates it and calls its entry points.</summary>
@@ -518,6 +581,13 @@ namespace Android.Webkit
 
 namespace Android.Content
 {
+	/// <summary>The item index, or the button (-1 positive, -2 negative), a dialog's user clicked.</summary>
+	public class DialogClickEventArgs : EventArgs
+	{
+		public DialogClickEventArgs (int which) { Which = which; }
+		public int Which { get; }
+	}
+
 	public partial class Intent
 	{
 		public virtual Intent SetAction (string action) { Action = action; return this; }

@@ -1,9 +1,11 @@
-// Stand-in for Xamarin.Forms' Android activity: loads the Forms application, shows its main page through the renderers, sends the shown pages' Appearing and Disappearing and passes the activity's lifecycle and back button on to the application.
+// Stand-in for Xamarin.Forms' Android activity: loads the Forms application, shows its main page through the renderers, sends the shown pages' Appearing and Disappearing, shows their alerts and action sheets as Android dialogs and passes the activity's lifecycle and back button on to the application.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using AndroidX.AppCompat.App;
+using Xamarin.Forms.Internals;
+using AlertDialog = global::Android.App.AlertDialog;
 using Bundle = global::Android.OS.Bundle;
 
 namespace Xamarin.Forms.Platform.Android
@@ -30,6 +32,8 @@ namespace Xamarin.Forms.Platform.Android
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, OnAlertRequested);
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, OnActionSheetRequested);
         }
 
         /// <summary>
@@ -90,6 +94,8 @@ namespace Xamarin.Forms.Platform.Android
 
         protected override void OnDestroy()
         {
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
             if (application != null)
             {
                 application.PropertyChanged -= OnApplicationPropertyChanged;
@@ -120,6 +126,56 @@ namespace Xamarin.Forms.Platform.Android
             }
 
             base.OnBackPressed();
+        }
+
+        /// <summary>
+        /// A page of this activity asks for an alert: a dialog whose accept button answers true, its
+        /// cancel button (or cancelling it) false.
+        /// </summary>
+        private void OnAlertRequested(Page sender, AlertArguments arguments)
+        {
+            if (RendererFactory.Get(sender)?.View.Context != this)
+            {
+                return;
+            }
+
+            var builder = new AlertDialog.Builder(this).SetTitle(arguments.Title).SetMessage(arguments.Message);
+            if (arguments.Accept != null)
+            {
+                builder.SetPositiveButton(arguments.Accept, (o, e) => arguments.SetResult(true));
+            }
+
+            AlertDialog dialog = builder.SetNegativeButton(arguments.Cancel, (o, e) => arguments.SetResult(false)).Create();
+            dialog.CancelEvent += (o, e) => arguments.SetResult(false);
+            dialog.Show();
+        }
+
+        /// <summary>
+        /// A page of this activity asks for an action sheet: a dialog of its buttons, then its cancel and
+        /// destruction buttons, answering the text chosen (null when it is cancelled).
+        /// </summary>
+        private void OnActionSheetRequested(Page sender, ActionSheetArguments arguments)
+        {
+            if (RendererFactory.Get(sender)?.View.Context != this)
+            {
+                return;
+            }
+
+            string[] items = arguments.Buttons.ToArray();
+            var builder = new AlertDialog.Builder(this).SetTitle(arguments.Title).SetItems(items, (o, e) => arguments.SetResult(items[e.Which]));
+            if (arguments.Cancel != null)
+            {
+                builder.SetPositiveButton(arguments.Cancel, (o, e) => arguments.SetResult(arguments.Cancel));
+            }
+
+            if (arguments.Destruction != null)
+            {
+                builder.SetNegativeButton(arguments.Destruction, (o, e) => arguments.SetResult(arguments.Destruction));
+            }
+
+            AlertDialog dialog = builder.Create();
+            dialog.CancelEvent += (o, e) => arguments.SetResult(null);
+            dialog.Show();
         }
 
         private void OnApplicationPropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -40,11 +40,13 @@ namespace Xamarin.Forms.Platform.Android
     }
 
     /// <summary>
-    /// Creates the renderer an element is registered with (or the default one) and keeps it on the element.
+    /// Creates the renderer an element is registered with (or the default one) and keeps it on the
+    /// element, which is platform-enabled while it has one (so a page's parked dialogs are sent).
     /// </summary>
     internal static class RendererFactory
     {
-        private static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(RendererFactory), null);
+        private static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(RendererFactory), null,
+            propertyChanged: (element, oldRenderer, newRenderer) => ((VisualElement)element).IsPlatformEnabled = newRenderer != null);
 
         public static IVisualElementRenderer Create(VisualElement element, Context context)
         {

@@ -16,6 +16,7 @@ using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.Droid;
 using DravaLix.Mobile.Droid.LiveChart;
 using DravaLix.Mobile.MVVM.Views.Views;
+using DravaLix.Mobile.MVVM.Resources.Localization;
 using Xamarin.Forms;
 
 namespace DravaLix.Tests.Droid
@@ -85,6 +86,24 @@ namespace DravaLix.Tests.Droid
             WaitFor(() => ((((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.RootPage as TabbedPage)?.CurrentPage as SignalsListView)?.CurrentPage as SignalsClosedView);
             // The handler took the notification, so the shade is cleared.
             Assert.Empty(NotificationManager.FromContext(null).GetActiveNotifications());
+        }
+
+        [Fact]
+        public void Disagreeing_with_the_terms_asks_on_a_device_dialog_and_agreeing_there_opens_the_app()
+        {
+            device.Boot();
+            var terms = WaitFor(() => (Xamarin.Forms.Application.Current?.MainPage as NavigationPage)?.RootPage as TermsConditionsView);
+
+            Device.BeginInvokeOnMainThread(() => ((TermsConditionsViewModel)terms.BindingContext).DisagreeTappedCommand.Execute(null));
+
+            // The page's alert is shown by the device, which the user answers.
+            AlertDialog dialog = WaitFor(() => device.Dialog);
+            Assert.Equal(AppResources.TermsConditionsPopupMessage, dialog.Message);
+            Assert.Equal([AppResources.Agree, AppResources.QuitApp], dialog.Choices);
+            device.Answer(AppResources.Agree);
+
+            WaitFor(() => Xamarin.Forms.Application.Current.MainPage as MasterDetailPage);
+            Assert.Equal(GDPRStatusType.Approved, ServiceLocator.Resolve<IAppPreferences>().GDPRStatus);
         }
 
         [Fact]
