@@ -140,24 +140,27 @@ public sealed class AndroidDevice
 
     private void Launch(Intent intent)
     {
-        Activity running = Activities.LastOrDefault(a => a.GetType() == intent.ComponentType);
-        if (running != null && intent.ComponentType.GetCustomAttribute<ActivityAttribute>()?.LaunchMode == LaunchMode.SingleTask)
-        {
-            running.PerformNewIntent(intent);
-            return;
-        }
-
         Activity previous = Activities.LastOrDefault();
         previous?.PerformPause();
 
-        var activity = (Activity)Activator.CreateInstance(intent.ComponentType);
-        activity.Intent = intent;
-        lock (activities) activities.Add(activity);
-        activity.PerformCreate(null);
-        activity.PerformStart();
+        Activity activity = Activities.LastOrDefault(a => a.GetType() == intent.ComponentType);
+        if (activity != null && intent.ComponentType.GetCustomAttribute<ActivityAttribute>()?.LaunchMode == LaunchMode.SingleTask)
+        {
+            // The running activity gets the intent while paused, then comes back to the front.
+            activity.PerformNewIntent(intent);
+        }
+        else
+        {
+            activity = (Activity)Activator.CreateInstance(intent.ComponentType);
+            activity.Intent = intent;
+            lock (activities) activities.Add(activity);
+            activity.PerformCreate(null);
+            activity.PerformStart();
+        }
+
         activity.PerformResume();
 
-        if (previous != null)
+        if (previous != null && previous != activity)
         {
             previous.PerformStop();
             // A NoHistory activity leaves the stack once another one is shown.

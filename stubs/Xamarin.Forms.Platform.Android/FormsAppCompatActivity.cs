@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Forms' Android activity: loads the Forms application, shows its main page through the renderers, sends the shown pages' Appearing and Disappearing, shows their alerts and action sheets as Android dialogs and passes the activity's lifecycle and back button on to the application.
+// Stand-in for Xamarin.Forms' Android activity: loads the Forms application, shows its main page through the renderers, sends the shown pages' Appearing and Disappearing, shows their alerts and action sheets as Android dialogs and passes the activity's lifecycle, back button and app links on to the application.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,6 +7,7 @@ using AndroidX.AppCompat.App;
 using Xamarin.Forms.Internals;
 using AlertDialog = global::Android.App.AlertDialog;
 using Bundle = global::Android.OS.Bundle;
+using Intent = global::Android.Content.Intent;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -37,6 +38,15 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>
+        /// An app link (a view intent's URL) reaches the application.
+        /// </summary>
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            CheckForAppLink(intent);
+        }
+
+        /// <summary>
         /// Makes the application current and shows its main page, now and whenever it changes.
         /// </summary>
         protected void LoadApplication(Xamarin.Forms.Application application)
@@ -56,6 +66,7 @@ namespace Xamarin.Forms.Platform.Android
             application.PropertyChanged += OnApplicationPropertyChanged;
             application.ModalPushed += OnModalPushed;
             application.ModalPopped += OnModalPopped;
+            CheckForAppLink(Intent);
             SetMainPage();
         }
 
@@ -126,6 +137,14 @@ namespace Xamarin.Forms.Platform.Android
             }
 
             base.OnBackPressed();
+        }
+
+        private void CheckForAppLink(Intent intent)
+        {
+            if (intent?.Action == Intent.ActionView && !string.IsNullOrWhiteSpace(intent.Data?.ToString()))
+            {
+                application?.SendOnAppLinkRequestReceived(new Uri(intent.Data.ToString()));
+            }
         }
 
         /// <summary>
