@@ -10,6 +10,7 @@ using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Enums;
+using DravaLix.Mobile.MVVM.Models.DTOs;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Services.Contracts;
 using DravaLix.Mobile.MVVM.ViewModels;
@@ -104,6 +105,19 @@ namespace DravaLix.Tests.Droid
 
             WaitFor(() => Xamarin.Forms.Application.Current.MainPage as MasterDetailPage);
             Assert.Equal(GDPRStatusType.Approved, ServiceLocator.Resolve<IAppPreferences>().GDPRStatus);
+        }
+
+        [Fact]
+        public void A_password_reset_link_opens_the_reset_page_with_its_code()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+
+            device.Boot(new Intent(Intent.ActionView, Android.Net.Uri.Parse("https://www.dravalix.example/account/manage-password?userId=u-7&code=c0de%2B1")));
+
+            // The page keeps the link it was opened with, whose user and code the reset sends.
+            var reset = WaitFor(() => ((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as ResetPasswordView);
+            var link = WaitFor(() => typeof(ResetPasswordViewModel).GetField("deepLink", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(reset.BindingContext) as PasswordDeepLink);
+            Assert.Equal(("u-7", "c0de+1"), (link.UserId, link.Code));
         }
 
         [Fact]

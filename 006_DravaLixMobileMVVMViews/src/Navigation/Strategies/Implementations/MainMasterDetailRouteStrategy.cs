@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Framework.Abstractions;
+using DravaLix.Mobile.MVVM.Models.DTOs;
 
 namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
 {
@@ -149,6 +150,13 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
                 case SectionNotification section:
                 {
                     await OpenAppSectionAsync(detail, section);
+                    break;
+                }
+
+                // A password link that started the app opens its reset screen over the main page.
+                case PasswordDeepLink passwordDeepLink:
+                {
+                    await ServiceLocator.Resolve<MVVM.Navigation.Contracts.INavigationService>().NavigateToAsync<ResetPasswordViewModel>(passwordDeepLink, false);
                     break;
                 }
             }
