@@ -327,9 +327,9 @@ namespace DravaLix.Mobile.Droid
             if (intent?.Extras == null)
                 return;
 
-            // GetInt returns 0 when the key is absent, so 0 maps to null; an id of 0 cannot be
-            // told apart from a missing one.
-            int positionMaintenance = intent.Extras.GetInt("PositionMaintenanceId");
+            // The messaging service puts every extra as text; a missing or unreadable id parses
+            // as 0, which maps to null.
+            int.TryParse(intent.Extras.GetString("PositionMaintenanceId"), out int positionMaintenance);
             AppNotificationData notificationData = new AppNotificationData()
             {
                 Type = intent.Extras.GetString("NotificationType"),

@@ -80,7 +80,8 @@ namespace DravaLix.Tests.Droid
             var tap = new Intent();
             tap.PutExtra("NotificationType", "Signal");
             tap.PutExtra("ActionType", "Closed");
-            tap.PutExtra("PositionMaintenanceId", 42);
+            // The messaging service puts every extra as text.
+            tap.PutExtra("PositionMaintenanceId", "42");
             device.Boot(tap);
 
             // The closed signal opens the signals tab on its closed list.
