@@ -10,12 +10,14 @@ using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Enums;
+using DravaLix.Mobile.MVVM.Models.DTOs;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Services.Contracts;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.Droid;
 using DravaLix.Mobile.Droid.LiveChart;
 using DravaLix.Mobile.MVVM.Views.Views;
+using DravaLix.Mobile.MVVM.Resources.Localization;
 using Xamarin.Forms;
 
 namespace DravaLix.Tests.Droid
@@ -78,13 +80,45 @@ namespace DravaLix.Tests.Droid
             var tap = new Intent();
             tap.PutExtra("NotificationType", "Signal");
             tap.PutExtra("ActionType", "Closed");
-            tap.PutExtra("PositionMaintenanceId", 42);
+            // The messaging service puts every extra as text.
+            tap.PutExtra("PositionMaintenanceId", "42");
             device.Boot(tap);
 
             // The closed signal opens the signals tab on its closed list.
             WaitFor(() => ((((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.RootPage as TabbedPage)?.CurrentPage as SignalsListView)?.CurrentPage as SignalsClosedView);
             // The handler took the notification, so the shade is cleared.
             Assert.Empty(NotificationManager.FromContext(null).GetActiveNotifications());
+        }
+
+        [Fact]
+        public void Disagreeing_with_the_terms_asks_on_a_device_dialog_and_agreeing_there_opens_the_app()
+        {
+            device.Boot();
+            var terms = WaitFor(() => (Xamarin.Forms.Application.Current?.MainPage as NavigationPage)?.RootPage as TermsConditionsView);
+
+            Device.BeginInvokeOnMainThread(() => ((TermsConditionsViewModel)terms.BindingContext).DisagreeTappedCommand.Execute(null));
+
+            // The page's alert is shown by the device, which the user answers.
+            AlertDialog dialog = WaitFor(() => device.Dialog);
+            Assert.Equal(AppResources.TermsConditionsPopupMessage, dialog.Message);
+            Assert.Equal([AppResources.Agree, AppResources.QuitApp], dialog.Choices);
+            device.Answer(AppResources.Agree);
+
+            WaitFor(() => Xamarin.Forms.Application.Current.MainPage as MasterDetailPage);
+            Assert.Equal(GDPRStatusType.Approved, ServiceLocator.Resolve<IAppPreferences>().GDPRStatus);
+        }
+
+        [Fact]
+        public void A_password_reset_link_opens_the_reset_page_with_its_code()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+
+            device.Boot(new Intent(Intent.ActionView, Android.Net.Uri.Parse("https://www.dravalix.example/account/manage-password?userId=u-7&code=c0de%2B1")));
+
+            // The page keeps the link it was opened with, whose user and code the reset sends.
+            var reset = WaitFor(() => ((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as ResetPasswordView);
+            var link = WaitFor(() => typeof(ResetPasswordViewModel).GetField("deepLink", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(reset.BindingContext) as PasswordDeepLink);
+            Assert.Equal(("u-7", "c0de+1"), (link.UserId, link.Code));
         }
 
         [Fact]
