@@ -122,6 +122,16 @@ namespace DravaLix.Tests.Droid
         }
 
         [Fact]
+        public void An_app_section_link_opens_its_section()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+
+            device.Boot(new Intent(Intent.ActionView, Android.Net.Uri.Parse("https://www.dravalix.example/mobile-app?section=landing")));
+
+            WaitFor(() => Xamarin.Forms.Application.Current?.MainPage?.Navigation.ModalStack.OfType<PremiumLandingView>().FirstOrDefault());
+        }
+
+        [Fact]
         public async Task A_Google_sign_in_comes_back_cancelled_and_gives_no_token()
         {
             device.Boot();

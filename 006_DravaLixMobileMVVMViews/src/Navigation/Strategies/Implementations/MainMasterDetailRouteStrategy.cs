@@ -159,6 +159,14 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
                     await ServiceLocator.Resolve<MVVM.Navigation.Contracts.INavigationService>().NavigateToAsync<ResetPasswordViewModel>(passwordDeepLink, false);
                     break;
                 }
+
+                // An app link's section and screen (App.OnAppLinkRequestReceived): the section opens
+                // as a section notification's does.
+                case string[] deepLink:
+                {
+                    await OpenAppSectionAsync(detail, new SectionNotification(deepLink[0]));
+                    break;
+                }
             }
         }
 
