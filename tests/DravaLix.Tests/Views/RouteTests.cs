@@ -1,10 +1,13 @@
+using DravaLix.Framework.Abstractions.Localization;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
+using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.MVVM.Views;
 using DravaLix.Mobile.MVVM.Views.Extensions;
 using DravaLix.Mobile.MVVM.Views.Views;
+using Microsoft.Extensions.Options;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
@@ -40,6 +43,32 @@ public class RouteTests
 
         var settings = Assert.IsType<SettingsView>(current);
         Assert.IsType<SettingsViewModel>(settings.BindingContext);
+    }
+
+    [Fact]
+    public void A_crypto_tag_search_opens_on_the_crypto_tab()
+    {
+        StartOnMainScreen();
+        // In Spanish: the process keeps one database, and the other hosts cache English tags of their own.
+        var localization = ViewsHost.Get<ILocalization>();
+        localization.Set("es-ES");
+        Guid crypto = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.CryptoTags.First().Id;
+        ViewsHost.Backend.Map("GET", "/api/v1.0/es-ES/masterdata/tags", $$"""{"Tags":[{"Id":"{{crypto}}","Name":"Bitcoin"}]}""");
+
+        try
+        {
+            Page current = ViewsHost.OnMainThread(async () =>
+            {
+                await ViewsHost.Get<INavigationService>().NavigateToAsync<NewsPostSearchTabbedViewModel>("bitcoin");
+                return Xamarin.Forms.Application.Current.GetCurrentPage();
+            });
+
+            Assert.IsType<CryptoNewsSearchViewModel>(Assert.IsType<PostSearchTabbedView>(current).CurrentPage.BindingContext);
+        }
+        finally
+        {
+            localization.Set("en-US");
+        }
     }
 
     [Fact]

@@ -4,6 +4,8 @@ using DravaLix.Framework.Abstractions.PerformanceMonitoring;
 using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.MVVM.Views;
+using DravaLix.Sdk.Gateway.Options;
+using DravaLix.Tests.Application;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
 using Xamarin.Forms;
@@ -13,12 +15,15 @@ namespace DravaLix.Tests.Views;
 /// <summary>
 /// The views joined as MainActivity joins them: Forms initialised through the platform stand-in,
 /// Startup.Init with the platform registrations (here answered by do-nothing doubles), and App
-/// resolved from the container. Everything runs on the Forms main thread.
+/// resolved from the container, the gateway pointed at a local listener. Everything runs on the
+/// Forms main thread.
 /// </summary>
 public static class ViewsHost
 {
     private static readonly object Lock = new();
     private static bool started;
+
+    public static GatewayListener Backend { get; } = new();
 
     public static T Get<T>() => ServiceLocator.Resolve<T>();
 
@@ -43,6 +48,7 @@ public static class ViewsHost
                     .ToArray();
                 // The gateway's calls run through the tracking wrapper, so it must pass them on.
                 services.TryAddSingleton<IPerformanceMonitoring, Gateway.GatewayFixture.TestPerformanceMonitoring>();
+                services.Configure<GatewayOptions>(o => o.Server = Backend.Url);
                 foreach (Type service in platform)
                 {
                     services.TryAddSingleton(service, _ => NoOp.Create(service));

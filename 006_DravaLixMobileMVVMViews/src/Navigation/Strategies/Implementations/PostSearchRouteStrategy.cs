@@ -17,7 +17,7 @@ using Xamarin.Forms;
 namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
 {
     /// <summary>
-    /// Route for the post search tabs; a crypto tag parameter selects the second tab before the
+    /// Route for the post search tabs; a crypto tag parameter selects the crypto tab before the
     /// page is shown.
     /// </summary>
     public class PostSearchRouteStrategy : MenuRouteStrategyBase, IPageRouteStrategy
@@ -69,9 +69,9 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
                     if (tabbedPage != null)
                     {
                         var tab = (TabbedPage)tabbedPage;
-                        // Children[1] throws when the tabbed page has fewer than two children; the
-                        // fallback to Children[0] only runs if the indexer returns null.
-                        tab.CurrentPage = tabbedPage?.Children[1] ?? tabbedPage?.Children[0];
+                        // Children[2], the crypto tab, throws when the tabbed page has fewer than three
+                        // children; the fallback to Children[0] only runs if the indexer returns null.
+                        tab.CurrentPage = tabbedPage?.Children[2] ?? tabbedPage?.Children[0];
                     }
                     await base.NavigateAsync(tabbedPage, parameter);
                     return;
