@@ -36,6 +36,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         private User account;
         private UserState userState;
         private MenuItem selectedMenuItem;
+        private bool isPresented;
 
         public User Account
         {
@@ -55,6 +56,12 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             get => selectedMenuItem;
             set => ChangePropertyValue(ref selectedMenuItem, value);
+        }
+
+        public bool IsPresented
+        {
+            get => isPresented;
+            set => ChangePropertyValue(ref isPresented, value);
         }
 
         public ICommand MenuItemClickedCommand { get; }
@@ -128,6 +135,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 return;
 
             SelectedMenuItem = null;
+            IsPresented = false;
 
             switch (item.Code)
             {

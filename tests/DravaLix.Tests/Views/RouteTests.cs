@@ -2,6 +2,7 @@ using DravaLix.Framework.Abstractions.Localization;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.MVVM.Enums;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.MVVM.Views;
@@ -31,18 +32,24 @@ public class RouteTests
     }
 
     [Fact]
-    public void A_menu_route_pushes_its_page_with_its_view_model_on_the_main_screen()
+    public void A_menu_pick_pushes_its_page_with_its_view_model_on_the_main_screen_and_closes_the_menu()
     {
         StartOnMainScreen();
 
-        Page current = ViewsHost.OnMainThread(async () =>
+        (Page current, bool menuOpen) = ViewsHost.OnMainThread(async () =>
         {
-            await ViewsHost.Get<INavigationService>().NavigateToAsync<SettingsViewModel>();
-            return Xamarin.Forms.Application.Current.GetCurrentPage();
+            var shell = (MainMasterDetailView)Xamarin.Forms.Application.Current.MainPage;
+            shell.IsPresented = true;
+            var entries = ((Grid)((ContentPage)shell.Master).Content).Children.OfType<CollectionView>().Single();
+            entries.SelectedItem = ((MainMasterDetailViewModel)shell.BindingContext).MenuItems.Single(x => x.Code == MenuItemCode.Settings);
+            for (int i = 0; i < 100 && Xamarin.Forms.Application.Current.GetCurrentPage() is not SettingsView; i++)
+                await Task.Delay(20);
+            return (Xamarin.Forms.Application.Current.GetCurrentPage(), shell.IsPresented);
         });
 
         var settings = Assert.IsType<SettingsView>(current);
         Assert.IsType<SettingsViewModel>(settings.BindingContext);
+        Assert.False(menuOpen);
     }
 
     [Fact]
