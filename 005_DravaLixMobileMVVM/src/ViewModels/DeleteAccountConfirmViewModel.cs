@@ -4,14 +4,18 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using DravaLix.Framework.Abstractions.Alert;
 using DravaLix.Framework.Abstractions.DeviceInfo;
+using DravaLix.Framework.Abstractions.Email;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
+using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.AnalyticsScreen;
+using DravaLix.Mobile.MVVM.Commands;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Services.Tasks;
 using DravaLix.Mobile.MVVM.ViewModels.Base;
 using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Options;
 using LogLevel = DravaLix.Mobile.Application.Abstractions.Dtos.LogLevel;
 
 namespace DravaLix.Mobile.MVVM.ViewModels
@@ -54,6 +58,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         /// command for delete
         /// </summary>
         public ICommand DeleteCommand { get; private set; }
+        /// <summary>
+        /// command for the help links: a mail to support
+        /// </summary>
+        public ICommand SendEmailCommand { get; private set; }
 
         #endregion
 
@@ -77,7 +85,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
              IAlert iAlert,
             IEnumerable<ISocialAuthService> iSocialAuthServices,
             IDeviceInfo iDeviceInfo,
-            ILogAppService iLogAppService, ICampaignSubscriptionService iCampaignSubscriptionService): base(iLogger, taskHelperFactory,iNavigationService,iUserManager, iAlert, iSocialAuthServices, iCampaignSubscriptionService)
+            ILogAppService iLogAppService, ICampaignSubscriptionService iCampaignSubscriptionService,
+            IEmailService iEmailService, IOptionsMonitor<ContactSupportOptions> iContactSupportOptions): base(iLogger, taskHelperFactory,iNavigationService,iUserManager, iAlert, iSocialAuthServices, iCampaignSubscriptionService)
         {
             this.iNavigationService = iNavigationService;
             this.iUserManager = iUserManager;
@@ -85,6 +94,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             this.iSocialAuthServices = iSocialAuthServices;
             this.iDeviceInfo = iDeviceInfo ?? throw new ArgumentNullException("IDevice");
             this.iLogAppService = iLogAppService ?? throw new ArgumentNullException(nameof(ILogAppService));
+            SendEmailCommand = new DelegateCommand(async () => await iEmailService.ComposeAsync(string.Empty, string.Empty, iContactSupportOptions.CurrentValue.ContactSupportRecipients));
         }
 
         #endregion

@@ -1,0 +1,40 @@
+using DravaLix.Mobile.Application.Abstractions.Options;
+using DravaLix.Mobile.MVVM.Resources.Localization;
+using DravaLix.Mobile.MVVM.ViewModels;
+using DravaLix.Mobile.MVVM.Views.Navigation.Contracts;
+using DravaLix.Mobile.MVVM.Views.Views;
+using Microsoft.Extensions.Options;
+using Xamarin.Forms;
+
+namespace DravaLix.Tests.Views;
+
+/// <summary>
+/// The commands a page's buttons and links bind, on the page the app builds for its view model.
+/// </summary>
+[Collection(ViewsCollection.Name)]
+public class PageCommandTests
+{
+    public PageCommandTests() => ViewsHost.Start();
+
+    [Fact]
+    public void Delete_accounts_help_link_writes_to_support()
+    {
+        RouteTests.StartOnMainScreen();
+        var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
+        int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+
+        ViewsHost.OnMainThread(() =>
+        {
+            Page page = ViewsHost.Get<IFactoryPage>().CreatePage<DeleteAccountConfirmViewModel>();
+            var help = Descendants(page).OfType<Label>().Single(l => l.Text == AppResources.HelpLoggingIn);
+            help.GestureRecognizers.OfType<TapGestureRecognizer>().Single().Command.Execute(null);
+            return Task.FromResult(true);
+        });
+
+        var support = string.Join(";", ViewsHost.Get<IOptionsMonitor<ContactSupportOptions>>().CurrentValue.ContactSupportRecipients ?? []);
+        Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith($" email to={support} subject="));
+    }
+
+    private static IEnumerable<Element> Descendants(Element element) =>
+        ((IElementController)element).LogicalChildren.SelectMany(child => Descendants(child).Prepend(child));
+}
