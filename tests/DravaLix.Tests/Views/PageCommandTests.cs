@@ -1,6 +1,7 @@
 using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels;
+using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Views.Views;
 using Microsoft.Extensions.Options;
@@ -33,6 +34,20 @@ public class PageCommandTests
 
         var support = string.Join(";", ViewsHost.Get<IOptionsMonitor<ContactSupportOptions>>().CurrentValue.ContactSupportRecipients ?? []);
         Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith($" email to={support} subject="));
+    }
+
+    [Fact]
+    public void A_premium_recordings_subscribe_button_binds_the_carousels_subscribe_command()
+    {
+        RouteTests.StartOnMainScreen();
+
+        var (header, carousel) = ViewsHost.OnMainThread(() =>
+        {
+            var page = (RecordingsCarouselDetailsView)ViewsHost.Get<IFactoryPage>().CreatePage<RecordingsDetailCarouselViewModel>();
+            return Task.FromResult(((RecordingDetailHeaderTemplate)page.Template.CreateContent(), (RecordingsDetailCarouselViewModel)page.BindingContext));
+        });
+
+        Assert.Same(carousel.SubscribeCommand, header.SubscribeToPremiumCommand);
     }
 
     private static IEnumerable<Element> Descendants(Element element) =>
