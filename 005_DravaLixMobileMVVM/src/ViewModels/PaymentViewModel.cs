@@ -237,6 +237,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             PurchaseWithGoogleCommand = new DelegateCommand(async () => await OnPurchaseWithGoogleAsync());
             PurchaseWithAppleCommand = new DelegateCommand(async () => await OnPurchaseWithAppleAsync());
             RestorePurchaseCommand = new DelegateCommand(async () => await OnRestorePurchaseAsync());
+            OpenTermsOfServicePremiumCommand = new DelegateCommand(async () => await this.iBrowser.OpenAsync(this.iLegalOptions.CurrentValue.TermsOfServicePremiumUrl));
         }
 
         /// <summary>

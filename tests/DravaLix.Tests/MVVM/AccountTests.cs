@@ -1,7 +1,9 @@
+using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Models;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Tests.Application;
+using Microsoft.Extensions.Options;
 
 namespace DravaLix.Tests.MVVM
 {
@@ -57,6 +59,13 @@ namespace DravaLix.Tests.MVVM
 
             await Eventually.TrueAsync(() => payment.DidPaymentFail);
             Assert.DoesNotContain(app.Navigation.Opened, x => x.ViewModel == typeof(WelcomeViewModel));
+
+            // The terms of the premium subscription open in the browser.
+            var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
+            int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            app.Get<IOptionsMonitor<LegalOptions>>().CurrentValue.TermsOfServicePremiumUrl = "http://127.0.0.1/premium-terms";
+            payment.OpenTermsOfServicePremiumCommand.Execute(null);
+            Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith(" browser-SystemPreferred http://127.0.0.1/premium-terms"));
         }
     }
 
