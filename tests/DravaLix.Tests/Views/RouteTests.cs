@@ -1,10 +1,14 @@
+using DravaLix.Framework.Abstractions.Localization;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
+using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.MVVM.Enums;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.MVVM.Views;
 using DravaLix.Mobile.MVVM.Views.Extensions;
 using DravaLix.Mobile.MVVM.Views.Views;
+using Microsoft.Extensions.Options;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
@@ -28,18 +32,50 @@ public class RouteTests
     }
 
     [Fact]
-    public void A_menu_route_pushes_its_page_with_its_view_model_on_the_main_screen()
+    public void A_menu_pick_pushes_its_page_with_its_view_model_on_the_main_screen_and_closes_the_menu()
     {
         StartOnMainScreen();
 
-        Page current = ViewsHost.OnMainThread(async () =>
+        (Page current, bool menuOpen) = ViewsHost.OnMainThread(async () =>
         {
-            await ViewsHost.Get<INavigationService>().NavigateToAsync<SettingsViewModel>();
-            return Xamarin.Forms.Application.Current.GetCurrentPage();
+            var shell = (MainMasterDetailView)Xamarin.Forms.Application.Current.MainPage;
+            shell.IsPresented = true;
+            var entries = ((Grid)((ContentPage)shell.Master).Content).Children.OfType<CollectionView>().Single();
+            entries.SelectedItem = ((MainMasterDetailViewModel)shell.BindingContext).MenuItems.Single(x => x.Code == MenuItemCode.Settings);
+            for (int i = 0; i < 100 && Xamarin.Forms.Application.Current.GetCurrentPage() is not SettingsView; i++)
+                await Task.Delay(20);
+            return (Xamarin.Forms.Application.Current.GetCurrentPage(), shell.IsPresented);
         });
 
         var settings = Assert.IsType<SettingsView>(current);
         Assert.IsType<SettingsViewModel>(settings.BindingContext);
+        Assert.False(menuOpen);
+    }
+
+    [Fact]
+    public void A_crypto_tag_search_opens_on_the_crypto_tab()
+    {
+        StartOnMainScreen();
+        // In Spanish: the process keeps one database, and the other hosts cache English tags of their own.
+        var localization = ViewsHost.Get<ILocalization>();
+        localization.Set("es-ES");
+        Guid crypto = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.CryptoTags.First().Id;
+        ViewsHost.Backend.Map("GET", "/api/v1.0/es-ES/masterdata/tags", $$"""{"Tags":[{"Id":"{{crypto}}","Name":"Bitcoin"}]}""");
+
+        try
+        {
+            Page current = ViewsHost.OnMainThread(async () =>
+            {
+                await ViewsHost.Get<INavigationService>().NavigateToAsync<NewsPostSearchTabbedViewModel>("bitcoin");
+                return Xamarin.Forms.Application.Current.GetCurrentPage();
+            });
+
+            Assert.IsType<CryptoNewsSearchViewModel>(Assert.IsType<PostSearchTabbedView>(current).CurrentPage.BindingContext);
+        }
+        finally
+        {
+            localization.Set("en-US");
+        }
     }
 
     [Fact]
