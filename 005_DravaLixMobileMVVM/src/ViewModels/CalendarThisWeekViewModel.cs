@@ -51,9 +51,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             // DayOfWeek counts from Sunday as 0, so this steps back to Sunday. For example,
             // Wednesday (3) moves back three days.
             DateTime startDate = currentDate.AddDays((int)currentDate.DayOfWeek * (-1));
-            // Saturday at midnight. Whether events later on Saturday are included depends on how
-            // the filter treats this end value.
-            DateTime endDate = startDate.AddDays(6);
+            // Saturday at 23:59, as Today and Tomorrow end their day.
+            DateTime endDate = startDate.AddDays(7).AddMinutes(-1);
 
             // Local dates are stored in the Utc-named fields without conversion.
             filter.StartDateUtc = startDate;

@@ -47,6 +47,19 @@ namespace DravaLix.Tests.MVVM
         }
 
         [Fact]
+        public async Task ThisWeek_AsksForTheEventsFromSundayToTheEndOfSaturday()
+        {
+            var week = await app.OpenAsync<CalendarThisWeekViewModel>();
+
+            week.RefreshDataCommand.Execute(null);
+            await Eventually.TrueAsync(() => week.CalendarDayModels?.Count == 1);
+
+            var path = app.Gateway.Requests.Last(r => r.PathAndQuery.Contains("/calendar/eventdates/")).PathAndQuery.Split('?')[0].Split('/');
+            var sunday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek);
+            Assert.Equal((sunday, sunday.AddDays(7).AddMinutes(-1)), (DateTime.Parse(Uri.UnescapeDataString(path[^2])), DateTime.Parse(Uri.UnescapeDataString(path[^1]))));
+        }
+
+        [Fact]
         public async Task NotificationCommand_FollowsAndUnfollowsTheTappedEvent()
         {
             var command = new NotificationCalendarCommand();
