@@ -374,6 +374,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                     }
 
                     this.Messages = messageGroups.ToObservableCollection();
+                    // The first page is paged in, so load more asks for the page after it.
+                    offset = messages?.Count() ?? 0;
                 }
             }
 

@@ -30,6 +30,10 @@ namespace DravaLix.Tests.MVVM
                 """);
             await insights.InitializeDataAsync();
             Assert.Equal(2, insights.Messages.Count);
+            // Load more asks for the page after the two already shown.
+            app.Get<MainTabViewModel>().CurrentViewModel = insights;
+            insights.LoadMoreCommand.Execute(null);
+            await Eventually.TrueAsync(() => app.Gateway.Requests.Any(r => r.PathAndQuery.StartsWith("/api/v1.0/signal/insights") && r.PathAndQuery.Contains("offset=2")));
 
             var filter = await app.OpenAsync<InsightsFilterViewModel>();
             filter.CategoryTappedCommand.Execute(filter.Categories.Single(x => x.Option == EditorialCategoryType.Analysis));
