@@ -248,7 +248,17 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         public override async Task OnReturnFromView(object parameter = default)
-            => await OnAppearing();
+        {
+            // The filter hands back the chosen asset ids (null when it is closed); they replace the
+            // assets loaded.
+            if (parameter is List<string> assetIds)
+            {
+                IsLoaded = false;
+                await LoadAssetsAsync(assetIds);
+            }
+
+            await OnAppearing();
+        }
 
         #endregion Public Methods
 
@@ -344,8 +354,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private async Task LoadAssetsAsync(IList<string> assetIds)
         {
-            // Loading happens only once per view model. Later filter changes must reload through
-            // ReloadAssetsAsync instead.
+            // Loading happens only once per view model; a filter change clears IsLoaded first.
             if (IsLoaded)
             {
                 return;

@@ -49,8 +49,10 @@ namespace DravaLix.Tests.MVVM
         }
 
         [Fact]
-        public async Task Filter_TicksThePresetsAssetsAndReturnsTheChosenIds()
+        public async Task Filter_TicksThePresetsAssetsAndTheTableLoadsTheChosenIds()
         {
+            var rates = await app.OpenAsync<RatesListViewModel>();
+            await rates.OnAppearing();
             var filter = await app.OpenAsync<RatesListFilterViewModel>(new List<string> { "EURUSD", "USDJPY" });
 
             Assert.Equal("Majors", filter.SelectedPresetId);
@@ -59,6 +61,10 @@ namespace DravaLix.Tests.MVVM
             await Eventually.TrueAsync(() => app.Navigation.WentBack.Count == 1);
 
             Assert.Equal(["XAUUSD"], (IEnumerable<string>)app.Navigation.WentBack[0]);
+
+            await rates.OnReturnFromView(app.Navigation.WentBack[0]);
+            Assert.Equal([null, "XAUUSD"], rates.FilteredTickModels.Select(x => x.AssetId));
+            Assert.Equal(["XAUUSD"], app.Get<IUserPreferences>().FilteredAssets.Values);
         }
     }
 }
