@@ -104,7 +104,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 .Select(iNotificationTopicMapper.Convert)
                 .ToObservableCollection();
 
+            // A topic switched before shows its stored state; one never switched, its default.
             NotificationTopicsNonPremium = (iApplicationOptions.CurrentValue.SupportedNoPremiumNotificationTopics ?? Enumerable.Empty<NotificationTopic>())
+                .Select(x => iNotificationTopicService.GetNotificationTopic(x.Id) ?? x)
                 .Select(iNotificationTopicMapper.Convert)
                 .ToObservableCollection();
 

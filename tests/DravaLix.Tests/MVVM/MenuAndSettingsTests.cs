@@ -50,18 +50,21 @@ namespace DravaLix.Tests.MVVM
         }
 
         [Fact]
-        public async Task Notifications_StoreEachTopicsSwitch()
+        public async Task Notifications_StoreEachTopicsSwitchAndShowItWhenReopened()
         {
             // As on a fresh install: no switch stored yet.
             app.Get<IUserPreferences>().NotificationUpdateActivationPreference = null;
             var notifications = await app.OpenAsync<NotificationsViewModel>();
-            var topic = Assert.Single(notifications.NotificationTopics);
+            var topic = Assert.Single(notifications.NotificationTopicsNonPremium);
             Assert.Equal("News", topic.Title);
 
             topic.IsSelected = false;
             notifications.NotificationsToggledCommand.Execute(topic);
 
             await Eventually.TrueAsync(() => !app.Get<INotificationTopicService>().GetActiveNotificationTopics().Single().IsActive);
+            // Reopened, both lists show the switch as stored.
+            var reopened = await app.OpenAsync<NotificationsViewModel>();
+            Assert.Equal([false, false], reopened.NotificationTopics.Concat(reopened.NotificationTopicsNonPremium).Select(x => x.IsSelected));
             topic.IsSelected = true;
             notifications.NotificationsToggledCommand.Execute(topic);
             await Eventually.TrueAsync(() => app.Get<INotificationTopicService>().GetActiveNotificationTopics().Single().IsActive);

@@ -77,6 +77,7 @@ namespace DravaLix.Tests.MVVM
                     RatesTablePresets = new Dictionary<string, string[]> { ["Majors"] = ["EURUSD", "USDJPY"], ["Gold"] = ["XAUUSD"] },
                     SponsoredBroker = new { Name = "House broker", IsVisible = true, IsSponsored = true },
                     SupportedNotificationTopics = new[] { new { Id = "news", TitleKey = "News", DescriptionKey = "News", IsActive = true } },
+                    SupportedNoPremiumNotificationTopics = new[] { new { Id = "news", TitleKey = "News", DescriptionKey = "News", IsActive = true } },
                 },
                 LocalizationOptions = new { SupportedLanguages = new[] { new { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.Parse("3c1b0e5e-95a5-4a4e-9b5d-1f0d2f9e6a11") } } },
                 SubscriptionOptions = new { CampaignSubscriptions = new[] { new { Id = MonthlyPlan, Name = "Monthly", GoogleStoreId = "premium.month", AppleStoreId = "premium.month", Price = 9.99m, SubscriptionDays = 30, IsDorverenChoice = true, SavedPercentage = "20%" } } },
