@@ -11,15 +11,13 @@ namespace DravaLix.Tests.Application
     [Collection(AppCollection.Name)]
     public class GatewayJobsTests : IDisposable
     {
-        private static readonly Guid PremiumFeed = Guid.NewGuid();
-
         private readonly AppHost app = new();
 
         public GatewayJobsTests()
         {
-            // Each test starts signed out with no articles counted, like a fresh install.
+            // Each test starts signed out, like a fresh install.
             app.Get<IUserTokenCachedService>().Clear();
-            app.MapLandingSettings(PremiumFeed);
+            app.MapLandingSettings();
         }
 
         public void Dispose() => app.Dispose();
@@ -41,25 +39,25 @@ namespace DravaLix.Tests.Application
         }
 
         [Fact]
-        public async Task Posts_AreSearchedWithPremiumMarksAndHighlightsCarryThePromotion()
+        public async Task Posts_AreSearchedAndHighlightsCarryThePromotion()
         {
             app.Gateway.Map("GET", "/api/v1.0/post/search", JsonSerializer.Serialize(new
             {
                 hits = new object[]
                 {
-                    new { BusinessId = Guid.NewGuid(), Title = "Gold rises", PublicationTime = 1709287200, FeedId = PremiumFeed },
-                    new { BusinessId = Guid.NewGuid(), Title = "Oil falls", PublicationTime = 1709287200, FeedId = Guid.NewGuid() },
+                    new { BusinessId = Guid.NewGuid(), Title = "Gold rises", PublicationTime = 1709287200 },
+                    new { BusinessId = Guid.NewGuid(), Title = "Oil falls", PublicationTime = 1709287200 },
                 },
             }));
             app.Gateway.Map("GET", "/api/v1.0/en/post/highlight", JsonSerializer.Serialize(
                 Enumerable.Range(1, 3).Select(i => new { Id = Guid.NewGuid(), Title = $"Top {i}", ContentType = (int)PostType.News, Author = new { Name = "Ann" } })));
-            await app.Get<IPayWallService>().LoadPayWallConfigAsync();
+            await app.Get<IBasicSettingsService>().LoadBasicSettingsAsync();
             var posts = app.Get<IPostAppService>();
 
             var found = (await posts.GetAsync(new PostFilter { Query = "gold", Take = 5, CultureName = "en-US" })).ToList();
             var highlights = (await posts.GetHighlightAsync("en", PostType.News)).ToList();
 
-            Assert.Equal([("Gold rises", true), ("Oil falls", false)], found.Select(x => (x.Title, x.IsPremium)));
+            Assert.Equal(["Gold rises", "Oil falls"], found.Select(x => x.Title));
             Assert.Equal(new DateTime(2024, 3, 1, 10, 0, 0), found[0].PublicationTime);
             Assert.Equal(4, highlights.Count);
             var promotion = Assert.Single(highlights, x => x.Action == ActionType.Landing);
@@ -128,26 +126,6 @@ namespace DravaLix.Tests.Application
             Assert.Equal(("ann@example.org", false), (user.Email, user.IsPremium));
             Assert.True(keptAfterRestart);
             Assert.False(await users.CheckIsLoggedInAsync());
-        }
-
-        [Fact]
-        public async Task PayWall_CountsFreePremiumArticlesUpToTheLimit()
-        {
-            await app.Get<IPayWallService>().LoadPayWallConfigAsync();
-            var payWall = app.Get<IPremiumPostPayWallService>();
-            payWall.ResetArticlesRead();
-            var articles = Enumerable.Range(0, app.FreeArticles + 1).Select(_ => Guid.NewGuid()).ToList();
-
-            foreach (var article in articles)
-            {
-                payWall.AddArticleToReadList(article);
-            }
-            payWall.AddArticleToReadList(articles[0]);
-
-            Assert.True(app.Get<IPayWallService>().IsPremiumFeed(PremiumFeed));
-            Assert.Equal(0, payWall.GetFreeRemainingArticles());
-            Assert.True(payWall.IsArticleRead(articles[0]));
-            Assert.False(payWall.IsArticleRead(articles[^1]));
         }
 
         [Fact]

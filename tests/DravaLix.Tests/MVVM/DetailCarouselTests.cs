@@ -30,7 +30,8 @@ namespace DravaLix.Tests.MVVM
         {
             app.Get<IUserPreferences>().PostPayWallPreference = new PostPayWallPreference();
             await app.StartAsync(freeArticles: 1);
-            await app.Get<IPayWallService>().LoadPayWallConfigAsync();
+            // The first list shown loads the paywall, as the app does before any post.
+            await app.OpenAsync<ForexNewsListViewModel>();
             var free = Post("Free", false);
             var first = Post("First premium", true);
             var second = Post("Second premium", true);
@@ -46,6 +47,11 @@ namespace DravaLix.Tests.MVVM
             carousel.CurrentPosition = 2;
             await Eventually.TrueAsync(() => carousel.ShowLimitReached);
             Assert.False(carousel.ShowPayWall);
+
+            // The premium post already read opens again in full.
+            carousel.CurrentPosition = 1;
+            await Eventually.TrueAsync(() => carousel.ShowPayWall);
+            Assert.False(carousel.ShowLimitReached);
         }
     }
 }

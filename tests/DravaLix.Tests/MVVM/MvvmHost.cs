@@ -148,7 +148,7 @@ namespace DravaLix.Tests.MVVM
         /// What the app does at start before any screen: reads the landing settings the backend
         /// serves.
         /// </summary>
-        public async Task StartAsync(int freeArticles = 3)
+        public async Task StartAsync(int freeArticles = 3, params Guid[] premiumFeeds)
         {
             MapJson("GET", "/api/configuration/landing/", new
             {
@@ -157,7 +157,7 @@ namespace DravaLix.Tests.MVVM
                     VisualizationCode = "Default",
                     EditorialHighlight = new { IsEnabled = false },
                     Countdown = new { ImageUrl = "http://127.0.0.1/countdown.png" },
-                    Paywall = new { PremiumFeeds = Array.Empty<Guid>(), NumberLimitArticles = freeArticles },
+                    Paywall = new { PremiumFeeds = premiumFeeds, NumberLimitArticles = freeArticles },
                     Landing = new { Disclaimer = "d", DisclaimerExtra = "e" },
                 },
                 CompliantCountries = new[] { "ES" },

@@ -14,14 +14,16 @@ namespace DravaLix.Tests.MVVM
         public void Dispose() => app.Dispose();
 
         [Fact]
-        public async Task ForexNewsList_LoadsThePostsOfItsCategoriesAndOpensTheTappedOneInTheCarousel()
+        public async Task ForexNewsList_LoadsThePostsOfItsCategoriesMarksThePremiumOnesAndOpensTheTappedOneInTheCarousel()
         {
+            var premiumFeed = Guid.NewGuid();
+            await app.StartAsync(premiumFeeds: premiumFeed);
             app.MapJson("GET", "/api/v1.0/post/search", new
             {
                 hits = new object[]
                 {
-                    new { BusinessId = Guid.NewGuid(), Title = "Gold rises", PublicationTime = 1709287200, Category = "News" },
-                    new { BusinessId = Guid.NewGuid(), Title = "Oil falls", PublicationTime = 1709287200, Category = "News" },
+                    new { BusinessId = Guid.NewGuid(), Title = "Gold rises", PublicationTime = 1709287200, Category = "News", FeedId = premiumFeed },
+                    new { BusinessId = Guid.NewGuid(), Title = "Oil falls", PublicationTime = 1709287200, Category = "News", FeedId = Guid.NewGuid() },
                 },
             });
             var list = await app.OpenAsync<ForexNewsListViewModel>();
@@ -30,7 +32,7 @@ namespace DravaLix.Tests.MVVM
             list.SelectedPost = posts[1];
             list.ItemTappedCommand.Execute(null);
 
-            Assert.Equal(["Gold rises", "Oil falls"], posts.Select(x => x.Title));
+            Assert.Equal([("Gold rises", true), ("Oil falls", false)], posts.Select(x => (x.Title, x.IsPremium)));
             Assert.Contains(app.Gateway.Requests, r => r.PathAndQuery.Contains("forex-news"));
             var (screen, parameter) = Assert.Single(app.Navigation.Opened);
             Assert.Equal(typeof(ForexNewsDetailCarouselViewModel), screen);

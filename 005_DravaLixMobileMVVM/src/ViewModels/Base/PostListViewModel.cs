@@ -1,6 +1,7 @@
 using DravaLix.Framework.Abstractions.Alert;
 using DravaLix.Framework.Abstractions.Localization;
 using DravaLix.Framework.Abstractions.PubSub;
+using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Framework.Abstractions.Share;
 using DravaLix.Framework.Abstractions.Timer;
 using DravaLix.Framework.Abstractions.Preferences.Dtos;
@@ -475,9 +476,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         protected virtual async Task<bool> LoadHighlightsPostAsync()
         {
             var culture = GetCultureForHighlight();
-            // Basic settings are loaded here because the premium command later reads
-            // Settings.Campaign.TrackName from them.
-            await iBasicSettingsService.LoadBasicSettingsAsync();
+            // Basic settings are loaded here, with the paywall taken from them, because the premium
+            // command later reads Settings.Campaign.TrackName and the posts' premium marks and the
+            // free-article count read the paywall.
+            await ServiceLocator.Resolve<IPayWallService>().LoadPayWallConfigAsync();
             // GetPostType() must return a value for screens that load highlights, since .Value
             // throws when it is null.
             var result = await taskHelper.TryExecuteAsync(() => iPostAppService.GetHighlightAsync(culture, GetPostType().Value));
