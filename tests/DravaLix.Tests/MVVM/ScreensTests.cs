@@ -18,6 +18,7 @@ namespace DravaLix.Tests.MVVM
         [Fact]
         public async Task Bookmarks_APostBookmarkedInTheNewsListAppearsUnderNewsOnly()
         {
+            await app.StartAsync();
             var id = Guid.NewGuid();
             app.MapJson("GET", "/api/v1.0/post/search", new { hits = new[] { new { BusinessId = id, Title = "Saved " + id, PublicationTime = 1709287200, Category = "News" } } });
             var list = await app.OpenAsync<ForexNewsListViewModel>();

@@ -15,6 +15,7 @@ namespace DravaLix.Tests.MVVM
         [Fact]
         public async Task NewsSearch_SuggestsTheMarketsTagsInOrderAndSearchesTheText()
         {
+            await app.StartAsync();
             app.MapJson("GET", "/api/v1.0/en-US/masterdata/tags", new { Tags = new[] { new { Id = MvvmHost.ForexTag, Name = "Forex" }, new { Id = Guid.NewGuid(), Name = "Stocks" }, new { Id = MvvmHost.OilTag, Name = "Oil" } } });
             app.MapJson("GET", "/api/v1.0/post/search", new { hits = new[] { new { BusinessId = Guid.NewGuid(), Title = "Gold at a high", PublicationTime = 1709287200, Category = "News" } } });
 

@@ -32,14 +32,14 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         {
             await iBasicSettingsService.LoadBasicSettingsAsync();
 
-            // Settings, Campaign and Paywall are assumed to be non-null after loading; settings that
-            // could not be loaded give a paywall without premium feeds, so no feed is premium.
+            // Settings, Campaign and Paywall are assumed to be non-null after loading; a null
+            // Paywall leaves the defaults above in effect.
             payWallConfig = iBasicSettingsService.Settings.Campaign.Paywall;
         }
 
         public bool IsPremiumFeed(Guid feed)
         {
-            return payWallConfig?.PremiumFeeds?.Contains(feed) ?? false;
+            return payWallConfig?.PremiumFeeds.Contains(feed) ?? false;
         }
     }
 }
