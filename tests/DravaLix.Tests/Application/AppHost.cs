@@ -36,7 +36,7 @@ namespace DravaLix.Tests.Application
 
         public IServiceProvider Services { get; }
 
-        public AppHost(int assetDbExpMinutes = 60, int freeArticles = 3, string pushServerUrl = "http://127.0.0.1:9")
+        public AppHost(int assetDbExpMinutes = 60, string pushServerUrl = "http://127.0.0.1:9")
         {
             Directory.CreateDirectory(DataFolder);
             Xamarin.Forms.Platform.Android.PlatformServices.Install();
@@ -51,7 +51,6 @@ namespace DravaLix.Tests.Application
                 SubscriptionOptions = new { CampaignSubscriptions = new[] { new { Name = "Monthly", GoogleStoreId = "premium.month", Price = 9.99m } } },
                 LocalizationOptions = new { SupportedLanguages = new[] { new { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.Parse("3c1b0e5e-95a5-4a4e-9b5d-1f0d2f9e6a11") } } },
             });
-            FreeArticles = freeArticles;
 
             Services = new HostBuilder()
                 .ConfigureHostConfiguration(c => c.AddJsonStream(new MemoryStream(Encoding.UTF8.GetBytes(settings))))
@@ -87,22 +86,19 @@ namespace DravaLix.Tests.Application
 
         public static readonly Guid TTProviderId = Guid.Parse("7d7f2bb2-3bd5-4d87-9d4b-2f7f4f1c2a10");
 
-        public int FreeArticles { get; }
-
         public T Get<T>() => Services.GetRequiredService<T>();
 
         /// <summary>
-        /// Answers the landing settings the way the backend does, with the given free-article
-        /// limit and premium feeds.
+        /// Answers the landing settings the way the backend does.
         /// </summary>
-        public void MapLandingSettings(params Guid[] premiumFeeds) => Gateway.Map("GET", "/api/configuration/landing/", JsonSerializer.Serialize(new
+        public void MapLandingSettings() => Gateway.Map("GET", "/api/configuration/landing/", JsonSerializer.Serialize(new
         {
             Campaign = new
             {
                 VisualizationCode = "Default",
                 EditorialHighlight = new { IsEnabled = true, Title = "Go premium", ImageUrl = "http://img/premium.png" },
                 Countdown = new { ImageUrl = "http://img/countdown.png" },
-                Paywall = new { PremiumFeeds = premiumFeeds, NumberLimitArticles = FreeArticles },
+                Paywall = new { PremiumFeeds = Array.Empty<Guid>(), NumberLimitArticles = 3 },
                 Landing = new { Disclaimer = "d", DisclaimerExtra = "e" },
             },
             CompliantCountries = new[] { "ES" },
