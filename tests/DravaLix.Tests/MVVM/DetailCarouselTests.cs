@@ -48,7 +48,7 @@ namespace DravaLix.Tests.MVVM
             await Eventually.TrueAsync(() => carousel.ShowLimitReached);
             Assert.False(carousel.ShowPayWall);
 
-            // The premium post already read opens again in full.
+            // The premium post already read opens again under the paywall banner, not the limit.
             carousel.CurrentPosition = 1;
             await Eventually.TrueAsync(() => carousel.ShowPayWall);
             Assert.False(carousel.ShowLimitReached);
