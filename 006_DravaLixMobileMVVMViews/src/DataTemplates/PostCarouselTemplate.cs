@@ -9,19 +9,17 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
     public partial class PostCarouselTemplate : Grid
     {
         /// <summary>
-        /// Plain properties that sit beside the bindable properties declared below. Their initial
-        /// values match those properties' defaults: false for the flags, 0 remaining and a limit of
-        /// 10.
+        /// The bindable properties' accessors, so the views below read what the page binds.
         /// </summary>
-        public ICommand BookmarkCommand { get; set; }
-        public ICommand ShareItemCommand { get; set; }
-        public ICommand TagTappedCommand { get; set; }
-        public ICommand SubscribeCommand { get; set; }
-        public bool ShowPayWall { get; set; } = false;
-        public int FreeRemainingArticles { get; set; } = 0;
-        public int FreeArticlesLimit { get; set; } = 10;
-        public bool ShowLimitReached { get; set; } = false;
-        public View Header { get; set; }
+        public ICommand BookmarkCommand { get => (ICommand)GetValue(BookmarkCommandProperty); set => SetValue(BookmarkCommandProperty, value); }
+        public ICommand ShareItemCommand { get => (ICommand)GetValue(ShareItemCommandProperty); set => SetValue(ShareItemCommandProperty, value); }
+        public ICommand TagTappedCommand { get => (ICommand)GetValue(TagTappedCommandProperty); set => SetValue(TagTappedCommandProperty, value); }
+        public ICommand SubscribeCommand { get => (ICommand)GetValue(SubscribeCommandProperty); set => SetValue(SubscribeCommandProperty, value); }
+        public bool ShowPayWall { get => (bool)GetValue(ShowPayWallProperty); set => SetValue(ShowPayWallProperty, value); }
+        public int FreeRemainingArticles { get => (int)GetValue(FreeRemainingArticlesProperty); set => SetValue(FreeRemainingArticlesProperty, value); }
+        public int FreeArticlesLimit { get => (int)GetValue(FreeArticlesLimitProperty); set => SetValue(FreeArticlesLimitProperty, value); }
+        public bool ShowLimitReached { get => (bool)GetValue(ShowLimitReachedProperty); set => SetValue(ShowLimitReachedProperty, value); }
+        public View Header { get => (View)GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
 
         /// <summary>
         /// Each propertyName string must equal its member name so that XAML and bindings resolve to
@@ -83,8 +81,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
                 defaultBindingMode: BindingMode.TwoWay);
 
         /// <summary>
-        /// A default of 10 allowed free articles, the same value as the FreeArticlesLimit
-        /// initializer.
+        /// A default of 10 allowed free articles.
         /// </summary>
         public static readonly BindableProperty FreeArticlesLimitProperty =
             BindableProperty.Create(
@@ -124,7 +121,8 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
         /// <summary>
         /// The post: the header the page sets, the post's tags (a tap runs TagTappedCommand with
         /// the tag), its HTML content, and while the paywall shows the subscribe button and the
-        /// free articles left.
+        /// free articles left; once the limit is reached, the notice and its subscribe button in
+        /// place of the content.
         /// </summary>
         private void InitializeComponent()
         {
@@ -151,7 +149,14 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
 
             var content = new WebView { VerticalOptions = LayoutOptions.FillAndExpand };
             content.SetBinding(WebView.SourceProperty, new Binding("HtmlContent", converter: new Converters.HtmlSafeTextToHtmlSourceConverter()));
+            content.SetBinding(IsVisibleProperty, new Binding(nameof(ShowLimitReached), source: this, converter: new Converters.ToNotBoolConverter()));
             Children.Add(content, 0, 2);
+
+            var limitSubscribe = new Button { Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"], Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.Subscribe };
+            limitSubscribe.SetBinding(Button.CommandProperty, new Binding(nameof(SubscribeCommand), source: this));
+            var limitReached = new StackLayout { Padding = new Thickness(20), Children = { new Label { HorizontalTextAlignment = TextAlignment.Center, Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.NoPremium_Message }, limitSubscribe } };
+            limitReached.SetBinding(IsVisibleProperty, new Binding(nameof(ShowLimitReached), source: this));
+            Children.Add(limitReached, 0, 2);
 
             var remaining = new Label { FontSize = 13, HorizontalTextAlignment = TextAlignment.Center };
             remaining.SetBinding(Label.TextProperty, new Binding(nameof(FreeRemainingArticles), source: this, stringFormat: "{0}"));

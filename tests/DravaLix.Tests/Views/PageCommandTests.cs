@@ -1,9 +1,17 @@
+using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Options;
+using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.MVVM.Models;
+using DravaLix.Mobile.MVVM.Models.DTOs;
+using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels;
+using DravaLix.Mobile.MVVM.ViewModels.Base;
 using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.Navigation.Contracts;
+using DravaLix.Mobile.MVVM.Views.Extensions;
 using DravaLix.Mobile.MVVM.Views.Views;
+using DravaLix.Tests.MVVM;
 using Microsoft.Extensions.Options;
 using Xamarin.Forms;
 
@@ -48,6 +56,46 @@ public class PageCommandTests
         });
 
         Assert.Same(carousel.SubscribeCommand, header.SubscribeToPremiumCommand);
+    }
+
+    [Fact]
+    public async Task A_free_reader_sees_a_premium_posts_banner_with_the_articles_left_and_past_the_limit_the_notice_in_place_of_the_post()
+    {
+        RouteTests.StartOnMainScreen();
+        ViewsHost.Backend.Map("GET", "/api/configuration/landing/", """{"Campaign":{"Countdown":{},"EditorialHighlight":{},"Landing":{},"Paywall":{"PremiumFeeds":[],"NumberLimitArticles":2}}}""");
+        SimplePostModel[] posts = Enumerable.Range(0, 3).Select(_ => new SimplePostModel { Id = Guid.NewGuid(), IsPremium = true, Action = ActionType.Detail }).ToArray();
+        // Posts without HTML: this host's device has no style sheets to wrap it in.
+        foreach (var premium in posts)
+            ViewsHost.Backend.Map("GET", $"/api/v1.0/en/post/{premium.Id}", $$"""{"Id":"{{premium.Id}}","Tags":[]}""");
+        // The reader starts the month with every free article left, as the settings' reset gives.
+        ViewsHost.Get<IPremiumPostPayWallService>().ResetArticlesRead();
+
+        var (page, carousel) = ViewsHost.OnMainThread(async () =>
+        {
+            // The first list shown loads the paywall, as the app does before any post.
+            await ((ViewModelBase)ViewsHost.Get<IFactoryPage>().CreatePage<ForexAnalysisListViewModel>().BindingContext).InitializeDataAsync();
+            await ViewsHost.Get<INavigationService>().NavigateToAsync<ForexAnalysisDetailCarouselViewModel>(new PostsModelNavigationDto { CurrentPosition = 0, Result = [.. posts] });
+            var page = (AnalysisDetailCarouselView)Xamarin.Forms.Application.Current.GetCurrentPage();
+            return (page, (ForexAnalysisDetailCarouselViewModel)page.BindingContext);
+        });
+        var post = ViewsHost.OnMainThread(() => Task.FromResult((PostCarouselTemplate)page.Template.CreateContent()));
+        var banner = post.Children.OfType<StackLayout>().Single(v => Grid.GetRow(v) == 3);
+        var limit = post.Children.OfType<StackLayout>().Single(v => Grid.GetRow(v) == 2);
+
+        await Eventually.TrueAsync(() => carousel.FreeRemainingArticles == 1);
+        Assert.True(banner.IsVisible);
+        Assert.Equal("1", banner.Children.OfType<Label>().Single().Text);
+        Assert.Same(carousel.SubscribeCommand, banner.Children.OfType<Button>().Single().Command);
+        Assert.True(post.Children.OfType<WebView>().Single().IsVisible);
+        Assert.False(limit.IsVisible);
+
+        carousel.CurrentPosition = 1;
+        await Eventually.TrueAsync(() => carousel.FreeRemainingArticles == 0);
+        carousel.CurrentPosition = 2;
+        await Eventually.TrueAsync(() => limit.IsVisible);
+        Assert.False(banner.IsVisible);
+        Assert.False(post.Children.OfType<WebView>().Single().IsVisible);
+        Assert.Same(carousel.SubscribeCommand, limit.Children.OfType<Button>().Single().Command);
     }
 
     private static IEnumerable<Element> Descendants(Element element) =>
