@@ -79,8 +79,8 @@ namespace DravaLix.Mobile.MVVM.Views.Controls {
 
         /// <summary>
         /// An open signal: asset and strategy, entry price, stop loss, take profit, pips and the
-        /// opening time. A tap on the card runs TapCommand, on the strategy StrategyDetailCommand
-        /// and on the information mark ToolTipCommand, each with the signal.
+        /// opening time. A tap on the card runs TapCommand and on the strategy StrategyDetailCommand,
+        /// each with the signal; a tap on the information mark runs ToolTipCommand with its limit type.
         /// </summary>
         private void InitializeComponent()
         {
@@ -90,6 +90,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls {
             MessagingLayout.OnTap(strategy, this, StrategyDetailCommandProperty);
 
             var toolTip = new Label { Text = "ⓘ", FontSize = 16, HorizontalOptions = LayoutOptions.End };
+            toolTip.SetBinding(BindingContextProperty, "LimitType");
             MessagingLayout.OnTap(toolTip, this, ToolTipCommandProperty);
 
             SignalsOpenIC.Children.Add(MessagingLayout.Text("Asset", 16, true), 0, 0);
