@@ -1,10 +1,13 @@
+using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Options;
+using DravaLix.Mobile.MVVM.Models;
 using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Views.Views;
 using Microsoft.Extensions.Options;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
 namespace DravaLix.Tests.Views;
@@ -34,6 +37,35 @@ public class PageCommandTests
 
         var support = string.Join(";", ViewsHost.Get<IOptionsMonitor<ContactSupportOptions>>().CurrentValue.ContactSupportRecipients ?? []);
         Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith($" email to={support} subject="));
+    }
+
+    [Fact]
+    public void An_open_dynamic_signals_mark_opens_the_dynamic_tooltip_whose_learn_more_opens_its_faq()
+    {
+        RouteTests.StartOnMainScreen();
+        var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
+        int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+        string faq = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.SignalsDynamicFaqUrl;
+        Assert.StartsWith("https://", faq);
+
+        string description = ViewsHost.OnMainThread(async () =>
+        {
+            var page = ViewsHost.Get<IFactoryPage>().CreatePage<SignalsOpenViewModel>();
+            var item = (View)((DataTemplate)page.Resources["SignalOpenTemplate"]).CreateContent();
+            item.BindingContext = new SignalModel { Asset = "EURUSD", LimitType = TradeLimitType.Dynamic };
+            var mark = Descendants(item).OfType<Label>().Single(l => l.Text == "ⓘ");
+            mark.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(mark);
+            for (int i = 0; i < 100 && PopupNavigation.Instance.PopupStack.LastOrDefault() is not SignalsConditionalView; i++)
+                await Task.Delay(20);
+            var tooltip = (SignalsConditionalView)PopupNavigation.Instance.PopupStack.Last();
+            var learnMore = (Grid)Descendants(tooltip).OfType<Label>().Single(l => l.Text == AppResources.SignalsLearnMore).Parent;
+            learnMore.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(learnMore);
+            await PopupNavigation.Instance.PopAllAsync(false);
+            return ((SignalsToolipViewModel)tooltip.BindingContext).Description;
+        });
+
+        Assert.Equal(AppResources.SignalsDynamic, description);
+        Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith(faq));
     }
 
     [Fact]
