@@ -154,18 +154,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         #region Public Methods
 
         /// <summary>
-        /// Restores the asset selection saved in the preferences; without one, OnAppearing loads
-        /// the default preset.
+        /// Nothing to load here: OnAppearing, which the page runs first, loads the assets.
         /// </summary>
-        public override async Task<bool> InitializeDataAsync(object parameter = default)
-        {
-            var savedAssetIds = iUserPreferences.FilteredAssets?.Values?.ToList();
-
-            if (savedAssetIds?.Count > 0)
-                await LoadAssetsAsync(savedAssetIds);
-
-            return true;
-        }
+        public override Task<bool> InitializeDataAsync(object parameter = default)
+            => Task.FromResult(true);
 
         public override async Task OnAppearing()
         {
@@ -175,12 +167,18 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             await TaskHelperFactory.CreateToCheckInternetBeforeStart(iLogger)
                 .TryExecuteAsync(() => Task.CompletedTask);
 
-            // If it is not loaded then, load the default preset.
+            // If it is not loaded then, load the asset selection saved in the preferences, or the
+            // default preset without one.
             if (!IsLoaded)
             {
-                // The preset name is looked up in RatesTablePresets. A name missing from that
-                // dictionary throws KeyNotFoundException.
-                await LoadAssetsByPresetAsync(iApplicationOptions.CurrentValue.DefaultPreset);
+                var savedAssetIds = iUserPreferences.FilteredAssets?.Values?.ToList();
+
+                if (savedAssetIds?.Count > 0)
+                    await LoadAssetsAsync(savedAssetIds);
+                else
+                    // The preset name is looked up in RatesTablePresets. A name missing from that
+                    // dictionary throws KeyNotFoundException.
+                    await LoadAssetsByPresetAsync(iApplicationOptions.CurrentValue.DefaultPreset);
             }
             else
             {

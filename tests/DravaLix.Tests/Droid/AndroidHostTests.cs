@@ -5,10 +5,12 @@ using DravaLix.Framework.Abstractions.CrashReporting;
 using DravaLix.Framework.Abstractions.PerformanceMonitoring;
 using DravaLix.Framework.Abstractions.Services;
 using DravaLix.Framework.Abstractions.PubSub;
+using DravaLix.Framework.Abstractions.Preferences.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.Application.Database.Repositories.Contracts;
 using DravaLix.Mobile.MVVM.Enums;
 using DravaLix.Mobile.MVVM.Models.DTOs;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
@@ -156,6 +158,28 @@ namespace DravaLix.Tests.Droid
 
             // The bookmarks list loads as its page appears.
             WaitFor(() => ((((Xamarin.Forms.Application.Current.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.CurrentPage as TabbedPage)?.CurrentPage?.BindingContext as AllBookmarksViewModel)?.PostModels?.SingleOrDefault(p => p.Title == title));
+        }
+
+        [Fact]
+        public async Task After_a_restart_the_rates_tab_and_its_filter_show_the_saved_asset_selection()
+        {
+            // Gold and ETH/USD were picked in the filter before the restart.
+            var preferences = new DravaLix.Framework.Preferences.Preferences();
+            preferences.Set("GDPRApprovalStatus", "Approved");
+            preferences.Set("UserFiltered_Assets", new FilteredAssetsPreference { Values = ["XAUUSD", "ETHUSD"] });
+            device.Boot();
+            var tabs = WaitFor(() => ((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.RootPage as TabbedPage);
+            await ServiceLocator.Resolve<IAssetRepository>().SaveAsync(new[] { "EURUSD", "GBPUSD", "USDJPY", "AUDUSD", "XAUUSD", "ETHUSD" }.Select((id, i) => new Asset { Id = id, Name = id, Order = i }));
+
+            Device.BeginInvokeOnMainThread(() => tabs.CurrentPage = tabs.Children.Single(p => p.AutomationId == "RatesPage"));
+
+            var rates = (RatesListViewModel)tabs.Children.Single(p => p.AutomationId == "RatesPage").BindingContext;
+            WaitFor(() => rates.IsLoaded ? rates.FilteredTickModels : null);
+            Assert.Equal(["XAUUSD", "ETHUSD"], rates.FilteredTickModels.Where(x => !x.ShowAsTextAd).Select(x => x.AssetId));
+            Device.BeginInvokeOnMainThread(() => rates.OpenFiltersCommand.Execute(null));
+            var filter = WaitFor(() => (Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.LastOrDefault()?.BindingContext as RatesListFilterViewModel)?.Assets);
+            Assert.Equal(["ETHUSD", "XAUUSD"], filter.Where(x => x.IsSelected).Select(x => x.Id).Order());
+            Assert.Equal(["XAUUSD", "ETHUSD"], ServiceLocator.Resolve<IUserPreferences>().FilteredAssets.Values);
         }
 
         [Fact]
