@@ -156,7 +156,7 @@ namespace DravaLix.Mobile.MVVM.Views
             }
         }
 
-        protected override void OnAppLinkRequestReceived(Uri uri)
+        protected override async void OnAppLinkRequestReceived(Uri uri)
         {
             // Query values are URL-decoded; a missing key reads as null.
             NameValueCollection queryString = HttpUtility.ParseQueryString(uri.Query);
@@ -182,9 +182,7 @@ namespace DravaLix.Mobile.MVVM.Views
                     return;
                 }
 
-                // Blocks until navigation completes; navigation is assumed not to need this thread
-                // to finish, or Wait would deadlock.
-                iNavigationService.NavigateToAsync<ResetPasswordViewModel>(passwordDeepLink, false).Wait();
+                await iNavigationService.NavigateToAsync<ResetPasswordViewModel>(passwordDeepLink, false);
                 return;
             }
 
@@ -207,7 +205,7 @@ namespace DravaLix.Mobile.MVVM.Views
                     return;
                 }
 
-                iNavigationService.NavigateToAsync<MainMasterDetailViewModel>(deepLink, false).Wait();
+                await iNavigationService.NavigateToAsync<MainMasterDetailViewModel>(deepLink, false);
             }
         }
 

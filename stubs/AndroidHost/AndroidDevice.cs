@@ -1,4 +1,4 @@
-// Stand-in for the Android device that runs the app: it creates MainApplication, launches activities on the main thread's queue, shows the app's dialogs to its caller, who answers them, and answers the sign-in request as cancelled.
+// Stand-in for the Android device that runs the app: it creates MainApplication, launches activities on the main thread's queue, shows the app's dialogs to its caller, who answers them, passes the back key to the top activity and answers the sign-in request as cancelled.
 using System.Reflection;
 using Android.App;
 using Android.Content;
@@ -59,6 +59,11 @@ public sealed class AndroidDevice
             }
         });
     }
+
+    /// <summary>
+    /// The user presses the back key: the top activity gets it.
+    /// </summary>
+    public void Back() => platform.BeginInvokeOnMainThread(() => Activities.Last().OnBackPressed());
 
     /// <summary>
     /// Starts the main thread, creates the application and launches its MainLauncher activity with

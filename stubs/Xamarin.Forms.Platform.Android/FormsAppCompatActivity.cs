@@ -126,12 +126,12 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>
-        /// The main page handles back first (navigation pops); otherwise the activity's own back
-        /// action runs.
+        /// The top modal page, or else the main page, handles back first (a modal page pops itself,
+        /// navigation pops); otherwise the activity's own back action runs.
         /// </summary>
         public override void OnBackPressed()
         {
-            if (application?.MainPage?.SendBackButtonPressed() == true)
+            if ((application?.MainPage?.Navigation.ModalStack.LastOrDefault() ?? application?.MainPage)?.SendBackButtonPressed() == true)
             {
                 return;
             }

@@ -148,6 +148,9 @@ namespace Xamarin.Forms.Platform.Android
 
         private void RunMainLoop()
         {
+            // As on Android's main thread, work posted to the thread's context (await continuations,
+            // tasks continued on it) is queued to this loop.
+            SynchronizationContext.SetSynchronizationContext(new MainThreadSynchronizationContext(this));
             foreach (Action action in mainQueue.GetConsumingEnumerable())
             {
                 try
@@ -159,6 +162,18 @@ namespace Xamarin.Forms.Platform.Android
                     Console.Error.WriteLine($"[platform] unhandled exception on the main thread: {exception}");
                 }
             }
+        }
+
+        private sealed class MainThreadSynchronizationContext : SynchronizationContext
+        {
+            private readonly PlatformServices platform;
+
+            public MainThreadSynchronizationContext(PlatformServices platform)
+            {
+                this.platform = platform;
+            }
+
+            public override void Post(SendOrPostCallback callback, object state) => platform.BeginInvokeOnMainThread(() => callback(state));
         }
 
         private sealed class PlatformDeviceInfo : DeviceInfo

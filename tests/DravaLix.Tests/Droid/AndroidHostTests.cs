@@ -62,7 +62,7 @@ namespace DravaLix.Tests.Droid
             // A device that never answered the consent screen opens on it.
             Assert.IsType<TermsConditionsView>(Assert.IsAssignableFrom<NavigationPage>(firstPage).RootPage);
             // The splash screen keeps no history once the main activity runs.
-            Assert.IsType<MainActivity>(Assert.Single(device.Activities));
+            Assert.IsType<MainActivity>(WaitFor(() => device.Activities is [var single] ? single : null));
             Assert.IsType<DravaLix.Mobile.Droid.Application.Platforms.FirebaseNotification>(ServiceLocator.Resolve<IFirebaseNotification>());
             Assert.IsType<DravaLix.Mobile.Droid.Application.Platforms.GoogleMobileAdsConsentManager>(ServiceLocator.Resolve<IGoogleMobileAdsConsentManager>());
             Assert.IsType<DravaLix.Mobile.Droid.Application.Platforms.CrashReporting>(ServiceLocator.Resolve<ICrashReporting>());
@@ -129,6 +129,26 @@ namespace DravaLix.Tests.Droid
             device.Boot(new Intent(Intent.ActionView, Android.Net.Uri.Parse("https://www.dravalix.example/mobile-app?section=landing")));
 
             WaitFor(() => Xamarin.Forms.Application.Current?.MainPage?.Navigation.ModalStack.OfType<PremiumLandingView>().FirstOrDefault());
+        }
+
+        [Fact]
+        public async Task Back_on_the_premium_landing_pop_up_closes_it()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+            device.Boot(new Intent(Intent.ActionView, Android.Net.Uri.Parse("https://www.dravalix.example/mobile-app?section=landing")));
+            WaitFor(() => Xamarin.Forms.Application.Current?.MainPage?.Navigation.ModalStack.OfType<PremiumLandingView>().FirstOrDefault());
+            var log = new StringWriter();
+            using var listener = new System.Diagnostics.TextWriterTraceListener(log);
+            System.Diagnostics.Trace.Listeners.Add(listener);
+
+            device.Back();
+
+            // MainActivity hands the key to the pop-up, which closes with no error logged; the back
+            // press has run to its end once the main queue gets past it.
+            WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.Count == 0 ? "closed" : null);
+            await Device.InvokeOnMainThreadAsync(() => { });
+            System.Diagnostics.Trace.Listeners.Remove(listener);
+            Assert.DoesNotContain("AppCenter Error " + typeof(MainActivity).FullName, log.ToString());
         }
 
         [Fact]
