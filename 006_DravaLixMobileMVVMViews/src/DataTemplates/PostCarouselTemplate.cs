@@ -152,17 +152,21 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
             content.SetBinding(IsVisibleProperty, new Binding(nameof(ShowLimitReached), source: this, converter: new Converters.ToNotBoolConverter()));
             Children.Add(content, 0, 2);
 
-            var limitSubscribe = new Button { Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"], Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.Subscribe };
-            limitSubscribe.SetBinding(Button.CommandProperty, new Binding(nameof(SubscribeCommand), source: this));
-            var limitReached = new StackLayout { Padding = new Thickness(20), Children = { new Label { HorizontalTextAlignment = TextAlignment.Center, Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.NoPremium_Message }, limitSubscribe } };
+            // The limit notice and the paywall banner each have a subscribe button running SubscribeCommand.
+            Button SubscribeButton()
+            {
+                var subscribe = new Button { Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"], Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.Subscribe };
+                subscribe.SetBinding(Button.CommandProperty, new Binding(nameof(SubscribeCommand), source: this));
+                return subscribe;
+            }
+
+            var limitReached = new StackLayout { Padding = new Thickness(20), Children = { new Label { HorizontalTextAlignment = TextAlignment.Center, Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.NoPremium_Message }, SubscribeButton() } };
             limitReached.SetBinding(IsVisibleProperty, new Binding(nameof(ShowLimitReached), source: this));
             Children.Add(limitReached, 0, 2);
 
             var remaining = new Label { FontSize = 13, HorizontalTextAlignment = TextAlignment.Center };
             remaining.SetBinding(Label.TextProperty, new Binding(nameof(FreeRemainingArticles), source: this, stringFormat: "{0}"));
-            var subscribe = new Button { Style = (Style)Xamarin.Forms.Application.Current.Resources["HighlightedButtonStyle"], Text = DravaLix.Mobile.MVVM.Resources.Localization.AppResources.Subscribe };
-            subscribe.SetBinding(Button.CommandProperty, new Binding(nameof(SubscribeCommand), source: this));
-            var payWall = new StackLayout { Padding = new Thickness(20), Children = { remaining, subscribe } };
+            var payWall = new StackLayout { Padding = new Thickness(20), Children = { remaining, SubscribeButton() } };
             payWall.SetBinding(IsVisibleProperty, new Binding(nameof(ShowPayWall), source: this));
             Children.Add(payWall, 0, 3);
         }
