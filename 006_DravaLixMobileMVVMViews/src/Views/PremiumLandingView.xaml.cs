@@ -69,7 +69,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
         /// <summary>
         /// The paywall: the close button, the campaign's header image, its subscriptions (each its
         /// campaign picture, a tap choosing it), the subscribe button, the disclaimer and the links
-        /// to the terms and the privacy policy.
+        /// to the terms, the privacy policy and more information.
         /// </summary>
         private void InitializeComponent()
         {
@@ -95,6 +95,8 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             terms.SetBinding(Button.CommandProperty, "OpenTermsOfServicePremiumCommand");
             var privacy = new Button { Text = AppResources.PrivacyPolicy, BackgroundColor = Color.Transparent, FontSize = 12 };
             privacy.SetBinding(Button.CommandProperty, "OpenPrivacyPolicyCommand");
+            var moreInfo = new Button { Text = AppResources.OnBoarding_LearnMore, BackgroundColor = Color.Transparent, FontSize = 12 };
+            moreInfo.SetBinding(Button.CommandProperty, "OpenMoreInfoCommand");
 
             var page = new StackLayout
             {
@@ -106,7 +108,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                     subscriptions,
                     subscribe,
                     disclaimer,
-                    new StackLayout { Orientation = StackOrientation.Horizontal, HorizontalOptions = LayoutOptions.Center, Children = { terms, privacy } }
+                    new StackLayout { Orientation = StackOrientation.Horizontal, HorizontalOptions = LayoutOptions.Center, Children = { terms, privacy, moreInfo } }
                 }
             };
             page.SetOnAppTheme(VisualElement.BackgroundColorProperty, Color.White, Color.FromHex("#1A202C"));

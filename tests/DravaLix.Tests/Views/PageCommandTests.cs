@@ -75,6 +75,31 @@ public class PageCommandTests
     }
 
     [Fact]
+    public void The_premium_landings_learn_more_link_opens_the_premium_faq_and_the_landing_stays_open()
+    {
+        RouteTests.StartOnMainScreen();
+        var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
+        int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+        string faq = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.PremiumFaqUrl;
+        Assert.StartsWith("https://", faq);
+
+        bool stillOpen = ViewsHost.OnMainThread(async () =>
+        {
+            await ViewsHost.Get<INavigationService>().NavigateToAsync<PremiumLandingViewModel>();
+            var landing = (PremiumLandingView)PopupNavigation.Instance.PopupStack.Last();
+            Descendants(landing).OfType<Button>().Single(b => b.Text == AppResources.OnBoarding_LearnMore).SendClicked();
+            for (int i = 0; i < 100 && !File.ReadAllLines(log).Skip(before).Any(line => line.EndsWith(faq)); i++)
+                await Task.Delay(20);
+            bool open = PopupNavigation.Instance.PopupStack.LastOrDefault() == landing;
+            await PopupNavigation.Instance.PopAllAsync(false);
+            return open;
+        });
+
+        Assert.True(stillOpen);
+        Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith(faq));
+    }
+
+    [Fact]
     public void A_premium_recordings_subscribe_button_binds_the_carousels_subscribe_command()
     {
         RouteTests.StartOnMainScreen();
