@@ -61,11 +61,10 @@ namespace DravaLix.Tests.MVVM
             Assert.DoesNotContain(app.Navigation.Opened, x => x.ViewModel == typeof(WelcomeViewModel));
 
             // The terms of the premium subscription open in the browser.
-            var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
-            int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            var requests = new PlatformRequests();
             app.Get<IOptionsMonitor<LegalOptions>>().CurrentValue.TermsOfServicePremiumUrl = "http://127.0.0.1/premium-terms";
             payment.OpenTermsOfServicePremiumCommand.Execute(null);
-            Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith(" browser-SystemPreferred http://127.0.0.1/premium-terms"));
+            Assert.Contains(requests.Added(), line => line.EndsWith(" browser-SystemPreferred http://127.0.0.1/premium-terms"));
         }
     }
 
@@ -81,5 +80,19 @@ namespace DravaLix.Tests.MVVM
 
             Assert.True(condition());
         }
+    }
+
+    /// <summary>
+    /// What the app asks the device to open, share or send, as the stand-in appends it to
+    /// platform-requests.log: the lines added since this was created.
+    /// </summary>
+    public sealed class PlatformRequests
+    {
+        private readonly string log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
+        private readonly int before;
+
+        public PlatformRequests() => before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+
+        public IEnumerable<string> Added() => File.ReadAllLines(log).Skip(before);
     }
 }

@@ -73,13 +73,12 @@ namespace DravaLix.Tests.MVVM
         [Fact]
         public async Task Notifications_OpenThePhonesSettingsOfTheApp()
         {
-            var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
-            int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            var requests = new PlatformRequests();
             var notifications = await app.OpenAsync<NotificationsViewModel>();
 
             notifications.OpenDeviceSettingsCommand.Execute(null);
 
-            Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.Contains(" settings "));
+            Assert.Contains(requests.Added(), line => line.Contains(" settings "));
         }
     }
 }

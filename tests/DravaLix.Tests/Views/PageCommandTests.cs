@@ -30,8 +30,7 @@ public class PageCommandTests
     public void Delete_accounts_help_link_writes_to_support()
     {
         RouteTests.StartOnMainScreen();
-        var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
-        int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+        var requests = new PlatformRequests();
 
         ViewsHost.OnMainThread(() =>
         {
@@ -42,15 +41,14 @@ public class PageCommandTests
         });
 
         var support = string.Join(";", ViewsHost.Get<IOptionsMonitor<ContactSupportOptions>>().CurrentValue.ContactSupportRecipients ?? []);
-        Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith($" email to={support} subject="));
+        Assert.Contains(requests.Added(), line => line.EndsWith($" email to={support} subject="));
     }
 
     [Fact]
     public void An_open_dynamic_signals_mark_opens_the_dynamic_tooltip_whose_learn_more_opens_its_faq()
     {
         RouteTests.StartOnMainScreen();
-        var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
-        int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+        var requests = new PlatformRequests();
         string faq = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.SignalsDynamicFaqUrl;
         Assert.StartsWith("https://", faq);
 
@@ -71,15 +69,14 @@ public class PageCommandTests
         });
 
         Assert.Equal(AppResources.SignalsDynamic, description);
-        Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith(faq));
+        Assert.Contains(requests.Added(), line => line.EndsWith(faq));
     }
 
     [Fact]
     public void The_premium_landings_learn_more_link_opens_the_premium_faq_and_the_landing_stays_open()
     {
         RouteTests.StartOnMainScreen();
-        var log = Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "platform-requests.log");
-        int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+        var requests = new PlatformRequests();
         string faq = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.PremiumFaqUrl;
         Assert.StartsWith("https://", faq);
 
@@ -88,7 +85,7 @@ public class PageCommandTests
             await ViewsHost.Get<INavigationService>().NavigateToAsync<PremiumLandingViewModel>();
             var landing = (PremiumLandingView)PopupNavigation.Instance.PopupStack.Last();
             Descendants(landing).OfType<Button>().Single(b => b.Text == AppResources.OnBoarding_LearnMore).SendClicked();
-            for (int i = 0; i < 100 && !File.ReadAllLines(log).Skip(before).Any(line => line.EndsWith(faq)); i++)
+            for (int i = 0; i < 100 && !requests.Added().Any(line => line.EndsWith(faq)); i++)
                 await Task.Delay(20);
             bool open = PopupNavigation.Instance.PopupStack.LastOrDefault() == landing;
             await PopupNavigation.Instance.PopAllAsync(false);
@@ -96,7 +93,7 @@ public class PageCommandTests
         });
 
         Assert.True(stillOpen);
-        Assert.Contains(File.ReadAllLines(log).Skip(before), line => line.EndsWith(faq));
+        Assert.Contains(requests.Added(), line => line.EndsWith(faq));
     }
 
     [Fact]
