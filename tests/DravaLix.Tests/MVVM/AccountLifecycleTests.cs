@@ -1,7 +1,12 @@
+using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Models.DTOs;
 using DravaLix.Mobile.MVVM.ViewModels;
+using DravaLix.Mobile.MVVM.Views;
 using DravaLix.Tests.Application;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.Options;
+using Plugin.InAppBilling;
 
 namespace DravaLix.Tests.MVVM
 {
@@ -89,6 +94,48 @@ namespace DravaLix.Tests.MVVM
             cancel.CancelSubscriptionReasonCommand.Execute(null);
             await Eventually.TrueAsync(() => app.Navigation.WentBack.Count == 1);
             Assert.False(cancel.DidCancellationFail);
+        }
+
+        [Fact]
+        public async Task CancelSubscription_OfAStoreSubscriberOpensTheStoresSubscriptionsPage()
+        {
+            string storeId = app.Get<ICampaignSubscriptionService>().GetActiveCampaign().CampaignSubscriptions[0].GoogleStoreId;
+            CrossInAppBilling.Current = new SubscribedStore(storeId);
+            try
+            {
+                // The store address as the app ships it.
+                string storeUrl = new ConfigurationBuilder().AddJsonStream(typeof(Startup).Assembly.GetManifestResourceStream("DravaLix.Mobile.MVVM.Views.appsettings.json")).Build()["ApplicationOptions:StoreUrl"];
+                app.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.StoreUrl = storeUrl;
+                await app.SignInAsync(isPremium: true);
+                var requests = new PlatformRequests();
+                var cancel = await app.OpenAsync<CancelSubscriptionViewModel>();
+
+                cancel.CancelSubscriptionReasonCommand.Execute(null);
+                await Eventually.TrueAsync(() => cancel.DidCancellationFail || requests.Added().Any());
+
+                Assert.False(cancel.DidCancellationFail);
+                Assert.Contains(requests.Added(), line => line.EndsWith(" launch " + storeUrl));
+                Assert.DoesNotContain(app.Gateway.Requests, r => r.PathAndQuery.StartsWith("/api/v1.0/user/payment"));
+            }
+            finally
+            {
+                CrossInAppBilling.Current = new InAppBillingImplementation();
+            }
+        }
+
+        /// <summary>
+        /// A store in which the user holds an active subscription to one product.
+        /// </summary>
+        private sealed class SubscribedStore(string subscribedId) : IInAppBilling
+        {
+            public bool IsConnected => true;
+            public Task<bool> ConnectAsync(bool enablePendingPurchases = true) => Task.FromResult(true);
+            public Task DisconnectAsync() => Task.CompletedTask;
+            public Task<IEnumerable<InAppBillingProduct>> GetProductInfoAsync(ItemType itemType, params string[] productIds) => Task.FromResult(Enumerable.Empty<InAppBillingProduct>());
+            public Task<IEnumerable<InAppBillingPurchase>> GetPurchasesAsync(ItemType itemType) =>
+                Task.FromResult<IEnumerable<InAppBillingPurchase>>([new InAppBillingPurchase { ProductId = subscribedId, State = PurchaseState.Purchased, IsAcknowledged = true }]);
+            public Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string obfuscatedAccountId = null, string obfuscatedProfileId = null) => Task.FromResult<InAppBillingPurchase>(null);
+            public Task<IEnumerable<(string Id, bool Success)>> FinalizePurchaseAsync(params string[] transactionIdentifier) => Task.FromResult(Enumerable.Empty<(string, bool)>());
         }
     }
 }
