@@ -1,5 +1,7 @@
+using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.Views.Base;
 using DravaLix.Mobile.MVVM.Views.Controls;
+using DravaLix.Mobile.MVVM.Views.Converters;
 using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using Xamarin.Forms;
 
@@ -8,12 +10,24 @@ namespace DravaLix.Mobile.MVVM.Views.Views
     /// <summary>
     /// A tab of the economic calendar (now, today, tomorrow, this week): the event dates grouped by
     /// day under the day's header, each with its time, country, name and actual, consensus and
-    /// previous figures. A tap opens the event, pulling down reloads.
+    /// previous figures. A tap opens the event, pulling down reloads, the Filter item opens the
+    /// calendar filter.
     /// </summary>
     public class CalendarView : BaseContentPage
     {
         public CalendarView()
         {
+            var filter = new ToolbarItem
+            {
+                AutomationId = "Filter Button",
+                Order = ToolbarItemOrder.Primary,
+                Priority = 1,
+                Text = AppResources.Filter
+            };
+            filter.SetBinding(MenuItem.CommandProperty, "OpenFiltersCommand");
+            filter.SetBinding(MenuItem.IconImageSourceProperty, new Binding("HasFilter", converter: new FilterIconConverter()));
+            ToolbarItems.Add(filter);
+
             var events = new FXCollectionView
             {
                 AutomationId = "CalendarEventList",

@@ -150,6 +150,56 @@ public class PageCommandTests
         Assert.Same(carousel.SubscribeCommand, limit.Children.OfType<Button>().Single().Command);
     }
 
+    [Fact]
+    public void The_calendar_tabs_filter_item_opens_the_calendar_filter()
+    {
+        RouteTests.StartOnMainScreen();
+
+        Page opened = ViewsHost.OnMainThread(async () =>
+        {
+            Page page = ViewsHost.Get<IFactoryPage>().CreatePage<CalendarTodayViewModel>();
+            ((IMenuItemController)page.ToolbarItems.Single(t => t.Text == AppResources.Filter)).Activate();
+            var modals = Xamarin.Forms.Application.Current.MainPage.Navigation;
+            for (int i = 0; i < 100 && modals.ModalStack.Count == 0; i++)
+                await Task.Delay(20);
+            Page top = modals.ModalStack.LastOrDefault();
+            if (top != null)
+                await modals.PopModalAsync(false);
+            return top;
+        });
+
+        Assert.IsType<CalendarFilterViewModel>(Assert.IsType<CalendarFilterView>(opened).BindingContext);
+    }
+
+    [Fact]
+    public async Task Saving_the_calendar_filter_with_every_country_ticked_leaves_the_calendar_unfiltered()
+    {
+        RouteTests.StartOnMainScreen();
+        await ViewsHost.Get<ICalendarSettingAppService>().ClearAsync();
+        var today = ViewsHost.OnMainThread(() => Task.FromResult((CalendarTodayViewModel)ViewsHost.Get<IFactoryPage>().CreatePage<CalendarTodayViewModel>().BindingContext));
+
+        ViewsHost.OnMainThread(async () =>
+        {
+            today.OpenFiltersCommand.Execute(null);
+            var modals = Xamarin.Forms.Application.Current.MainPage.Navigation;
+            for (int i = 0; i < 100 && (modals.ModalStack.LastOrDefault()?.BindingContext as CalendarFilterViewModel)?.IsLoaded != true; i++)
+                await Task.Delay(20);
+            var filter = (CalendarFilterViewModel)modals.ModalStack.Last().BindingContext;
+            foreach (var country in filter.Countries.Where(x => !x.IsSelected))
+                filter.FlagTappedCommand.Execute(country);
+            filter.ConfirmTappedCommand.Execute(filter.Countries);
+            for (int i = 0; i < 100 && modals.ModalStack.Count > 0; i++)
+                await Task.Delay(20);
+            return true;
+        });
+        var countries = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.CalendarCountries.Select(x => x.Code);
+        Assert.Equal(countries.Order(), (await ViewsHost.Get<IUserManager>().GetCalendarSettingAsync()).Countries.Order());
+        Device.BeginInvokeOnMainThread(() => today.RefreshDataCommand.Execute(null));
+        await Eventually.TrueAsync(() => today.IsLoaded);
+
+        Assert.False(today.HasFilter);
+    }
+
     private static IEnumerable<Element> Descendants(Element element) =>
         ((IElementController)element).LogicalChildren.SelectMany(child => Descendants(child).Prepend(child));
 }
