@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using DravaLix.Mobile.MVVM.Resources.Images;
 using DravaLix.Mobile.MVVM.Views.Controls;
 using Xamarin.Forms;
 
@@ -6,8 +7,9 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
 {
     /// <summary>
     /// One row of the rates table: the favourite star, the asset, its last price with the asset's
-    /// decimals and its change in the change's colour. The star toggles the favourite and the row opens
-    /// the chart, each command getting the row's item.
+    /// decimals, its change in the change's colour and a chart icon. The star toggles the favourite and
+    /// the icon opens the chart, each command getting the row's item; a tap elsewhere is left to the
+    /// list's selection.
     /// </summary>
     public class RatesItemListTemplate : ContentView
     {
@@ -54,6 +56,13 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
             change.SetBinding(Label.TextProperty, new Binding(nameof(ChangePercentTitle), source: this));
             change.SetBinding(Label.TextColorProperty, new Binding(nameof(ChangePercentTitleTextColor), source: this));
 
+            var chart = new Icon { WidthRequest = 20, HeightRequest = 20, VerticalOptions = LayoutOptions.Center };
+            chart.SetBinding(Icon.ResourceIdProperty, new Binding(".", converter: new Converters.IconToSvgWithPrefixConverter(), converterParameter: Icon.SvgSource, source: ImageResources.CandlestickChart));
+            chart.SetOnAppTheme(Icon.ColorProperty, "#1A202C", "#FFFFFF");
+            var chartTap = new TapGestureRecognizer();
+            chartTap.Tapped += (_, __) => Execute(SeeChartCommand);
+            chart.GestureRecognizers.Add(chartTap);
+
             var row = new Grid
             {
                 Padding = new Thickness(16, 12),
@@ -62,17 +71,15 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
                     new ColumnDefinition { Width = GridLength.Auto },
                     new ColumnDefinition { Width = GridLength.Star },
                     new ColumnDefinition { Width = GridLength.Star },
-                    new ColumnDefinition { Width = GridLength.Star }
+                    new ColumnDefinition { Width = GridLength.Star },
+                    new ColumnDefinition { Width = GridLength.Auto }
                 }
             };
             row.Children.Add(star, 0, 0);
             row.Children.Add(asset, 1, 0);
             row.Children.Add(last, 2, 0);
             row.Children.Add(change, 3, 0);
-
-            var rowTap = new TapGestureRecognizer();
-            rowTap.Tapped += (_, __) => Execute(SeeChartCommand);
-            row.GestureRecognizers.Add(rowTap);
+            row.Children.Add(chart, 4, 0);
 
             PropertyChanged += (_, e) =>
             {

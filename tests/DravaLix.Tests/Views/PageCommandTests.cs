@@ -1,12 +1,14 @@
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Mobile.Application.Database.Repositories.Contracts;
 using DravaLix.Mobile.MVVM.Models;
 using DravaLix.Mobile.MVVM.Models.DTOs;
 using DravaLix.Mobile.MVVM.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.MVVM.ViewModels.Base;
+using DravaLix.Mobile.MVVM.Views.Controls;
 using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Views.Extensions;
@@ -148,6 +150,32 @@ public class PageCommandTests
         Assert.False(banner.IsVisible);
         Assert.False(post.Children.OfType<WebView>().Single().IsVisible);
         Assert.Same(carousel.SubscribeCommand, limit.Children.OfType<Button>().Single().Command);
+    }
+
+    [Fact]
+    public async Task A_rates_rows_chart_icon_opens_the_assets_chart_and_the_row_itself_has_no_tap()
+    {
+        RouteTests.StartOnMainScreen();
+        await ViewsHost.Get<IAssetRepository>().SaveAsync([new Asset { Id = "GBPUSD", Name = "GBP/USD", ProviderCode = "tts-2", DecimalPlaces = 5 }]);
+
+        var (row, chart) = ViewsHost.OnMainThread(async () =>
+        {
+            var page = ViewsHost.Get<IFactoryPage>().CreatePage<RatesListViewModel>();
+            var item = (RatesItemListTemplate)((DataTemplate)page.Resources["Template"]).CreateContent();
+            item.BindingContext = new TickModel { AssetId = "GBPUSD" };
+            var icon = Descendants(item).OfType<Icon>().Single();
+            icon.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(icon);
+            var modals = Xamarin.Forms.Application.Current.MainPage.Navigation;
+            for (int i = 0; i < 100 && modals.ModalStack.LastOrDefault() is not LiveChartView; i++)
+                await Task.Delay(20);
+            var chart = modals.ModalStack.LastOrDefault() as LiveChartView;
+            if (chart != null)
+                await modals.PopModalAsync(false);
+            return (item.Content, chart);
+        });
+
+        Assert.Empty(row.GestureRecognizers);
+        Assert.Equal("GBP/USD", ((LiveChartViewModel)chart.BindingContext).CurrentAsset.Name);
     }
 
     private static IEnumerable<Element> Descendants(Element element) =>
