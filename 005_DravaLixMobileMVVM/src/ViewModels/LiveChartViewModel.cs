@@ -232,21 +232,21 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                     if (tick != null && CurrentAsset != null && CurrentAsset.ProviderCode == tick.ProviderCode)
                     {
                         iPubSubTick.Pub(tick, MessageTickRenderer);
+
+                        // High, low, open and change come from the same ticks; each field updates
+                        // only when the tick carries a value.
+                        if (tick.High.HasValue)
+                            High = tick.High.Value;
+
+                        if (tick.ChangePercent.HasValue)
+                            ChangePercent = tick.ChangePercent.Value;
+
+                        if (tick.Low.HasValue)
+                            Low = tick.Low.Value;
+
+                        if (tick.Open.HasValue)
+                            Open = tick.Open.Value;
                     }
-
-                    // High, low, open and change apply to any tick received; each field updates
-                    // only when the tick carries a value.
-                    if (tick.High.HasValue)
-                        High = tick.High.Value;
-
-                    if (tick.ChangePercent.HasValue)
-                        ChangePercent = tick.ChangePercent.Value;
-
-                    if (tick.Low.HasValue)
-                        Low = tick.Low.Value;
-
-                    if (tick.Open.HasValue)
-                        Open = tick.Open.Value;
                 }
                 catch (Exception ex)
                 {

@@ -38,6 +38,19 @@ namespace DravaLix.Tests.MVVM
         }
 
         [Fact]
+        public async Task LiveChart_HeaderTakesOnlyTheChartedAssetsTicks()
+        {
+            var chart = await app.OpenAsync<LiveChartViewModel>(new Asset { Id = "GBPUSD", Name = "GBP/USD", ProviderCode = "tts-2", DecimalPlaces = 5 });
+            await chart.OnAppearing();
+            var ticks = app.Get<IPubSub<TickMessage>>();
+
+            ticks.Pub(new TickMessage { ProviderCode = "tts-2", Open = 1.27, High = 1.28, Low = 1.26, ChangePercent = 0.1 });
+            ticks.Pub(new TickMessage { ProviderCode = "tts-3", Open = 0.65, High = 0.66, Low = 0.64, ChangePercent = -0.2 });
+
+            Assert.Equal((1.27, 1.28, 1.26, 0.1), (chart.Open, chart.High, chart.Low, chart.ChangePercent));
+        }
+
+        [Fact]
         public async Task CandlePeriodPicker_TicksOnePeriodAndReturnsItsIndex()
         {
             var picker = await app.OpenAsync<CandlePeriodPickerViewModel>(new CandlePeriodNavigationDto(["1M", "1H", "1D"], 1));
