@@ -224,6 +224,9 @@ public partial class InsightsFilterView : BaseContentPage
             JustifyContent = FlexJustify.Center,
             Wrap = FlexWrap.Wrap
         };
+        INameScope nameScope = NameScope.GetNameScope(this) ?? new NameScope();
+        NameScope.SetNameScope(this, nameScope);
+        nameScope.RegisterName("CategoriesGrid", CategoriesGrid);
         Grid.SetRow(CategoriesGrid, 5);
         Grid.SetColumn(CategoriesGrid, 0);
         CategoriesGrid.SetBinding(BindableLayout.ItemsSourceProperty, "Categories");

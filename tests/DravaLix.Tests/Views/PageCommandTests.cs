@@ -11,6 +11,7 @@ using DravaLix.Mobile.MVVM.Views.DataTemplates;
 using DravaLix.Mobile.MVVM.Views.Navigation.Contracts;
 using DravaLix.Mobile.MVVM.Views.Extensions;
 using DravaLix.Mobile.MVVM.Views.Views;
+using DravaLix.Tests.Application;
 using DravaLix.Tests.MVVM;
 using Microsoft.Extensions.Options;
 using Rg.Plugins.Popup.Services;
@@ -148,6 +149,42 @@ public class PageCommandTests
         Assert.False(banner.IsVisible);
         Assert.False(post.Children.OfType<WebView>().Single().IsVisible);
         Assert.Same(carousel.SubscribeCommand, limit.Children.OfType<Button>().Single().Command);
+    }
+
+    [Fact]
+    public void A_tap_on_a_category_row_of_the_insights_filter_selects_that_category()
+    {
+        RouteTests.StartOnMainScreen();
+
+        var analysis = ViewsHost.OnMainThread(() =>
+        {
+            Page page = ViewsHost.Get<IFactoryPage>().CreatePage<InsightsFilterViewModel>();
+            var row = Descendants(page).OfType<Grid>().Single(g => g.BindingContext is CategoryFilteredModel { Option: EditorialCategoryType.Analysis });
+            row.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(row);
+            return Task.FromResult((CategoryFilteredModel)row.BindingContext);
+        });
+
+        Assert.True(analysis.IsSelected);
+    }
+
+    [Fact]
+    public async Task A_free_readers_insights_list_the_sample_messages_under_today()
+    {
+        RouteTests.StartOnMainScreen();
+        var insights = ViewsHost.Get<InsightsViewModel>();
+        ViewsHost.Backend.Map("POST", "/api/v1.0/user/token", $$"""{"access_token":"{{AppHost.AccessToken(Guid.NewGuid(), "ann@example.org", false)}}","expires_in":3600,"token_type":"Bearer","refresh_token":"r"}""");
+
+        try
+        {
+            // The sign-in publishes the reader, and Insights reloads for them.
+            Assert.True(await ViewsHost.Get<IUserManager>().LoginAsync("ann@example.org", "s3cret"));
+            await Eventually.TrueAsync(() => insights.Messages is [var today]
+                && today.Any(m => m.Content is SignalMessageEditorialContent) && today.Any(m => m.Content is SignalMessageTradeContent));
+        }
+        finally
+        {
+            ViewsHost.Get<IUserTokenCachedService>().Clear();
+        }
     }
 
     private static IEnumerable<Element> Descendants(Element element) =>
