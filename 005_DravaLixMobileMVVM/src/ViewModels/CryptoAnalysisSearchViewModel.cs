@@ -125,11 +125,6 @@ public class CryptoAnalysisSearchViewModel : AnalysisSearchViewModel
         }
     }
 
-    protected override async Task OnSearchTappedAsync()
-    {
-        await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(null, true);
-    }
-
     /// <summary>
     /// Results open in the crypto analysis carousel, which applies its own culture fallback.
     /// </summary>

@@ -159,16 +159,6 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         /// <summary>
-        /// Overrides to handle navigation on search tapped.
-        /// </summary>
-        /// <returns></returns>
-        protected override async Task OnSearchTappedAsync()
-        {
-            // A plain search tap opens the tabbed search with no tag.
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
-        }
-
-        /// <summary>
         /// Overrides to navigate to detail
         /// </summary>
         /// <param name="postSimpleNavigation"></param>

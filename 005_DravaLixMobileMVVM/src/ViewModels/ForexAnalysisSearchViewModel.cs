@@ -137,11 +137,6 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             }
         }
 
-        protected override async Task OnSearchTappedAsync()
-        {
-            await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(null, true);
-        }
-
         /// <summary>
         /// Search results open in the analysis carousel, matching the analysis list.
         /// </summary>

@@ -131,11 +131,6 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             }
         }
 
-        protected override async Task OnSearchTappedAsync()
-        {
-            await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
-        }
-
         /// <summary>
         /// Results open in the forex news carousel, matching the forex news list.
         /// </summary>

@@ -119,11 +119,6 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         /// <summary>
-        /// Passes null so the tabbed search opens with no preset tag.
-        /// </summary>
-        protected override async Task OnSearchTappedAsync() => await iNavigationService.NavigateToAsync<AnalysisPostSearchTabbedViewModel>(null, true);
-
-        /// <summary>
         /// Detail opens in the stocks analysis carousel, not the generic one, so the
         /// stocks-specific detail behaviour applies.
         /// </summary>

@@ -114,11 +114,6 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         }
 
         /// <summary>
-        /// Opens the tabbed news search with no preset tag.
-        /// </summary>
-        protected override async Task OnSearchTappedAsync() => await iNavigationService.NavigateToAsync<NewsPostSearchTabbedViewModel>(null, true);
-
-        /// <summary>
         /// Results open in the stocks news carousel, which applies the default-culture fallback for
         /// unsupported languages.
         /// </summary>

@@ -134,7 +134,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
     public override async Task OnAppearing()
     {
       if (TextToSearch != lastSearchedText)
-        await InitializeDataAsync();
+        await LoadPostsAsync();
       else
         await base.OnAppearing();
     }
