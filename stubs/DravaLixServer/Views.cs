@@ -35,7 +35,8 @@ public class Views
             ["BusinessId"] = post.Id,
             ["Title"] = post.Title,
             ["Summary"] = post.Summary,
-            ["Category"] = post.Category,
+            // The app reads a list item's category as its PostType name; the stored one is the search facet.
+            ["Category"] = Kind(post.ContentType),
             ["Tags"] = post.Tags.Select(store.TagOf).Where(t => t != null).Select(t => t.Name).ToList(),
             ["PublicationTime"] = new DateTimeOffset(post.PublicationDate, TimeSpan.Zero).ToUnixTimeSeconds(),
             ["ImageUrl"] = post.Image,

@@ -1,4 +1,5 @@
 using DravaLix.Mobile.MVVM.Models.DTOs;
+using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels;
 
 namespace DravaLix.Tests.MVVM
@@ -37,6 +38,20 @@ namespace DravaLix.Tests.MVVM
             var (screen, parameter) = Assert.Single(app.Navigation.Opened);
             Assert.Equal(typeof(ForexNewsDetailCarouselViewModel), screen);
             Assert.Equal("Oil falls", ((PostsModelNavigationDto)parameter).Result[((PostsModelNavigationDto)parameter).CurrentPosition].Title);
+        }
+
+        [Fact]
+        public async Task ForexNewsList_ARowsShareIsTitledWithItsSection()
+        {
+            await app.StartAsync();
+            app.MapJson("GET", "/api/v1.0/post/search", new { hits = new[] { new { BusinessId = Guid.NewGuid(), Title = "Gold rises", PublicationTime = 1709287200, Category = "News", FullUrl = "https://www.dravalix.example/en/gold-rises" } } });
+            var list = await app.OpenAsync<ForexNewsListViewModel>();
+            var requests = new PlatformRequests();
+
+            list.ShareItemCommand.Execute(list.PostModels.Single(x => !x.ShowAsTextAd));
+
+            await Eventually.TrueAsync(() => requests.Added().Any());
+            Assert.EndsWith($" share title={AppResources.Share} \"{AppResources.ForexNews}\" text= uri=https://www.dravalix.example/en/gold-rises", requests.Added().Single());
         }
 
         [Fact]
