@@ -1,5 +1,6 @@
-// Stand-in for Xamarin.Forms' Android renderers of labels, entries, pickers, search bars, web views, images and image buttons: each shows its element's state in a native widget of the Android stand-in.
+// Stand-in for Xamarin.Forms' Android renderers of labels, entries, pickers, search bars, web views, images and image buttons: each shows its element's state in a native widget of the Android stand-in; and of collection views, for their header, footer and empty view only.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Xamarin.Forms.Internals;
@@ -377,6 +378,61 @@ namespace Xamarin.Forms.Platform.Android
             if (disposing && Element != null)
             {
                 Element.PropertyChanged -= OnElementPropertyChanged;
+            }
+
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// A collection view draws no list here; as on a device, its header, footer and empty view, when
+    /// they are views, are logical children of the list, so they take its binding context and get renderers.
+    /// </summary>
+    public class CollectionViewRenderer : VisualElementRenderer<CollectionView>
+    {
+        private readonly List<View> views = new List<View>();
+
+        public CollectionViewRenderer(Context context) : base(context)
+        {
+        }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<CollectionView> e)
+        {
+            base.OnElementChanged(e);
+            UpdateViews(e.OldElement, e.NewElement);
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+
+            if (e.PropertyName == StructuredItemsView.HeaderProperty.PropertyName || e.PropertyName == StructuredItemsView.FooterProperty.PropertyName || e.PropertyName == ItemsView.EmptyViewProperty.PropertyName)
+            {
+                UpdateViews(Element, Element);
+                UpdateChildRenderers();
+            }
+        }
+
+        private void UpdateViews(CollectionView oldElement, CollectionView newElement)
+        {
+            foreach (var view in views)
+            {
+                oldElement.RemoveLogicalChild(view);
+            }
+
+            views.Clear();
+            if (newElement != null)
+            {
+                views.AddRange(new[] { newElement.Header, newElement.Footer, newElement.EmptyView }.OfType<View>());
+                views.ForEach(newElement.AddLogicalChild);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                UpdateViews(Element, null);
             }
 
             base.Dispose(disposing);

@@ -40,6 +40,7 @@ namespace Xamarin.Forms
                     Registrar.Registered.Register(typeof(Image), typeof(ImageRenderer));
                     Registrar.Registered.Register(typeof(ImageButton), typeof(ImageButtonRenderer));
                     Registrar.Registered.Register(typeof(Frame), typeof(FrameRenderer));
+                    Registrar.Registered.Register(typeof(CollectionView), typeof(CollectionViewRenderer));
                     Registrar.Registered.Register(typeof(TabbedPage), typeof(TabbedPageRenderer));
 
                     IsInitialized = true;

@@ -203,6 +203,27 @@ namespace DravaLix.Tests.Droid
         }
 
         [Fact]
+        public async Task The_rates_tabs_sort_picker_lists_the_sorts_and_the_one_picked_filters_the_table()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+            device.Boot();
+            var tabs = WaitFor(() => ((Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage)?.Detail as NavigationPage)?.RootPage as TabbedPage);
+            await ServiceLocator.Resolve<IAssetRepository>().SaveAsync(new[] { "EURUSD", "GBPUSD", "USDJPY" }.Select((id, i) => new Asset { Id = id, Name = id, Order = i }));
+            var page = tabs.Children.Single(p => p.AutomationId == "RatesPage");
+
+            Device.BeginInvokeOnMainThread(() => tabs.CurrentPage = page);
+
+            var rates = (RatesListViewModel)page.BindingContext;
+            WaitFor(() => rates.IsLoaded && rates.FilteredTickModels.Any(x => !x.ShowAsTextAd) ? rates : null);
+            // The picker sits in the list's header, bound to the page's view model as on a device.
+            var picker = ((Grid)page.FindByName<CollectionView>("RatesCollection").Header).Children.OfType<Picker>().Single();
+            Assert.Equal([AppResources.AllRates, AppResources.BestPerformance, AppResources.WorstPerformance, AppResources.Favorites], picker.Items);
+            await Device.InvokeOnMainThreadAsync(() => picker.SelectedIndex = 3);
+            // No asset is a favourite yet.
+            WaitFor(() => rates.FilteredTickModels.All(x => x.ShowAsTextAd) ? rates : null);
+        }
+
+        [Fact]
         public void A_calendar_events_description_is_shown_with_the_apps_stylesheet()
         {
             device.Boot();
