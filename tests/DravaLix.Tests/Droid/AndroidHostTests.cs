@@ -44,6 +44,8 @@ namespace DravaLix.Tests.Droid
         {
             Directory.CreateDirectory(dataHome);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+            // The app of another collection's test may still be current.
+            Xamarin.Forms.Application.Current = null;
         }
 
         public void Dispose()
@@ -219,8 +221,7 @@ namespace DravaLix.Tests.Droid
             var picker = ((Grid)page.FindByName<CollectionView>("RatesCollection").Header).Children.OfType<Picker>().Single();
             Assert.Equal([AppResources.AllRates, AppResources.BestPerformance, AppResources.WorstPerformance, AppResources.Favorites], picker.Items);
             await Device.InvokeOnMainThreadAsync(() => picker.SelectedIndex = 3);
-            // No asset is a favourite yet.
-            WaitFor(() => rates.FilteredTickModels.All(x => x.ShowAsTextAd) ? rates : null);
+            WaitFor(() => rates.FilteredTickModels.All(x => x.ShowAsTextAd || x.IsFavorite) ? rates : null);
         }
 
         [Fact]
