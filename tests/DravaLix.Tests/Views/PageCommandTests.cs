@@ -117,7 +117,7 @@ public class PageCommandTests
     public async Task A_free_reader_sees_a_premium_posts_banner_with_the_articles_left_and_past_the_limit_the_notice_in_place_of_the_post()
     {
         RouteTests.StartOnMainScreen();
-        ViewsHost.Backend.Map("GET", "/api/configuration/landing/", """{"Campaign":{"Countdown":{},"EditorialHighlight":{},"Landing":{},"Paywall":{"PremiumFeeds":[],"NumberLimitArticles":2}}}""");
+        ViewsHost.MapFreeReadersPaywall();
         SimplePostModel[] posts = Enumerable.Range(0, 3).Select(_ => new SimplePostModel { Id = Guid.NewGuid(), IsPremium = true, Action = ActionType.Detail }).ToArray();
         // Posts without HTML: this host's device has no style sheets to wrap it in.
         foreach (var premium in posts)
@@ -185,14 +185,12 @@ public class PageCommandTests
         {
             today.OpenFiltersCommand.Execute(null);
             var modals = Xamarin.Forms.Application.Current.MainPage.Navigation;
-            for (int i = 0; i < 100 && (modals.ModalStack.LastOrDefault()?.BindingContext as CalendarFilterViewModel)?.IsLoaded != true; i++)
-                await Task.Delay(20);
+            await Eventually.TrueAsync(() => (modals.ModalStack.LastOrDefault()?.BindingContext as CalendarFilterViewModel)?.IsLoaded == true);
             var filter = (CalendarFilterViewModel)modals.ModalStack.Last().BindingContext;
             foreach (var country in filter.Countries.Where(x => !x.IsSelected))
                 filter.FlagTappedCommand.Execute(country);
             filter.ConfirmTappedCommand.Execute(filter.Countries);
-            for (int i = 0; i < 100 && modals.ModalStack.Count > 0; i++)
-                await Task.Delay(20);
+            await Eventually.TrueAsync(() => modals.ModalStack.Count == 0);
             return true;
         });
         var countries = ViewsHost.Get<IOptionsMonitor<ApplicationOptions>>().CurrentValue.CalendarCountries.Select(x => x.Code);

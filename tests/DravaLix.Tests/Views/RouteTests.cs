@@ -9,6 +9,7 @@ using DravaLix.Mobile.MVVM.ViewModels.Base;
 using DravaLix.Mobile.MVVM.Views;
 using DravaLix.Mobile.MVVM.Views.Extensions;
 using DravaLix.Mobile.MVVM.Views.Views;
+using DravaLix.Tests.MVVM;
 using Microsoft.Extensions.Options;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -83,9 +84,8 @@ public class RouteTests
     public void A_search_key_press_reloads_the_shown_tab_in_place_leaving_one_search_page_and_the_next_tab_shown_takes_the_text()
     {
         StartOnMainScreen();
-        // The paywall's settings, which mark the found posts' premium feeds: the app loads them
-        // once, so these are the free reader's (PageCommandTests).
-        ViewsHost.Backend.Map("GET", "/api/configuration/landing/", """{"Campaign":{"Countdown":{},"EditorialHighlight":{},"Landing":{},"Paywall":{"PremiumFeeds":[],"NumberLimitArticles":2}}}""");
+        // The paywall's settings, which mark the found posts' premium feeds.
+        ViewsHost.MapFreeReadersPaywall();
         ViewsHost.Backend.Map("GET", "/api/v1.0/post/search", r => (200, r.PathAndQuery.Contains("query=Apple")
             ? $$"""{"hits":[{"BusinessId":"{{Guid.NewGuid()}}","Title":"Apple beats","PublicationTime":1709287200}]}""" : """{"hits":[]}"""));
 
@@ -94,19 +94,16 @@ public class RouteTests
             await ViewsHost.Get<INavigationService>().NavigateToAsync<NewsPostSearchTabbedViewModel>();
             var search = (PostSearchTabbedView)Xamarin.Forms.Application.Current.GetCurrentPage();
             var tabs = search.Children.Select(p => (PostSearchViewModel)p.BindingContext).ToList();
-            for (int i = 0; i < 100 && tabs.Any(x => x.PostModels is null); i++)
-                await Task.Delay(20);
+            await Eventually.TrueAsync(() => tabs.All(x => x.PostModels != null));
             search.CurrentPage = search.Children[1];
             var bar = (SearchBar)search.TitleView;
             bar.Text = "Apple";
             bar.OnSearchButtonPressed();
-            for (int i = 0; i < 100 && tabs[1].PostModels.All(x => x.Title != "Apple beats"); i++)
-                await Task.Delay(20);
+            await Eventually.TrueAsync(() => tabs[1].PostModels.Any(x => x.Title == "Apple beats"));
             // The forex tab is shown next, with the Appearing the device sends it.
             search.CurrentPage = search.Children[0];
             ((IPageController)search.CurrentPage).SendAppearing();
-            for (int i = 0; i < 100 && tabs[0].PostModels.All(x => x.Title != "Apple beats"); i++)
-                await Task.Delay(20);
+            await Eventually.TrueAsync(() => tabs[0].PostModels.Any(x => x.Title == "Apple beats"));
             return (search.Navigation.NavigationStack.Count(p => p is PostSearchTabbedView), tabs.Select(x => x.PostModels.Count(p => p.Title == "Apple beats")).ToList());
         });
 

@@ -28,6 +28,13 @@ public static class ViewsHost
     public static T Get<T>() => ServiceLocator.Resolve<T>();
 
     /// <summary>
+    /// The paywall's settings of a free reader, as the backend sends them. The app loads them once a
+    /// run, so every test that needs them maps these same ones.
+    /// </summary>
+    public static void MapFreeReadersPaywall() =>
+        Backend.Map("GET", "/api/configuration/landing/", """{"Campaign":{"Countdown":{},"EditorialHighlight":{},"Landing":{},"Paywall":{"PremiumFeeds":[],"NumberLimitArticles":2}}}""");
+
+    /// <summary>
     /// Initialises Forms and the container once per test run.
     /// </summary>
     public static void Start()
