@@ -263,6 +263,32 @@ public class PageCommandTests
         }
     }
 
+    [Fact]
+    public void The_news_carousel_draws_the_campaign_highlight_as_the_promotion_that_opens_the_landing_and_a_premium_post_as_a_post()
+    {
+        RouteTests.StartOnMainScreen();
+
+        var (promotion, premiumPost, landing) = ViewsHost.OnMainThread(async () =>
+        {
+            var page = ViewsHost.Get<IFactoryPage>().CreatePage<ForexNewsListViewModel>();
+            var selector = (DataTemplateSelector)page.Resources["PostTemplateSelector"];
+            var campaign = new SimplePostModel { Type = PostType.News, Action = ActionType.Landing };
+            var promotion = (NewsHighLightItemListTemplate)selector.SelectTemplate(campaign, null).CreateContent();
+            var post = new SimplePostModel { Type = PostType.News, Action = ActionType.Detail, IsPremium = true };
+            var premiumPost = (NewsHighLightItemListTemplate)selector.SelectTemplate(post, null).CreateContent();
+            promotion.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(promotion);
+            for (int i = 0; i < 100 && PopupNavigation.Instance.PopupStack.LastOrDefault() is not PremiumLandingView; i++)
+                await Task.Delay(20);
+            var landing = PopupNavigation.Instance.PopupStack.LastOrDefault() as PremiumLandingView;
+            await PopupNavigation.Instance.PopAllAsync(false);
+            return (promotion, premiumPost, landing);
+        });
+
+        Assert.True(promotion.ShowPremiumHighlight);
+        Assert.False(premiumPost.ShowPremiumHighlight);
+        Assert.NotNull(landing);
+    }
+
     private static IEnumerable<Element> Descendants(Element element) =>
         ((IElementController)element).LogicalChildren.SelectMany(child => Descendants(child).Prepend(child));
 }

@@ -7,8 +7,9 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates.Selectors
 {
     /// <summary>
     /// Picks a post's template: in the lists, the ad template for a post shown as a text ad and the
-    /// post template otherwise; in the highlights carousel, the premium or plain highlight template
-    /// of the post's kind (analysis or news).
+    /// post template otherwise; in the highlights carousel, the campaign's promotion template for the
+    /// highlight that opens the premium landing and the post template otherwise, of the post's kind
+    /// (analysis or news).
     /// </summary>
     public class PostTemplateSelector : DataTemplateSelector
     {
@@ -38,7 +39,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates.Selectors
 
             var post = item as SimplePostModel;
             bool isAnalysis = post?.Type == PostType.Analysis;
-            if (post?.IsPremium == true)
+            if (post?.Action == ActionType.Landing)
             {
                 return isAnalysis ? PremiumHighlightAnalysisTemplate : PremiumHighlightNewsTemplate;
             }
