@@ -11,7 +11,7 @@ using TextView = Android.Widget.TextView;
 [assembly: ExportEffect(typeof(JustifiedLabelEffect), nameof(JustifiedLabelEffect))]
 namespace DravaLix.Mobile.Droid.Effects;
 
-public class JustifiedLabelEffect : PlatformEffect<Label, TextView>
+public class JustifiedLabelEffect : PlatformEffect
 {
     private readonly ILogger iLogger;
     
@@ -32,8 +32,8 @@ public class JustifiedLabelEffect : PlatformEffect<Label, TextView>
     {
         try
         {
-            if (Control != null)
-                Control.JustificationMode = global::Android.Text.JustificationMode.InterWord;
+            if (Control is TextView textView)
+                textView.JustificationMode = global::Android.Text.JustificationMode.InterWord;
         }
         catch (Exception exception)
         {
