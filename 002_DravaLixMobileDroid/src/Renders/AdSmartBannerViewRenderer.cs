@@ -78,9 +78,10 @@ namespace DravaLix.Mobile.Droid.Renders
                 return;
             }
 
-            var adUnitAvailable = adMobUnitIds.AdUnits.TryGetValue(Element.AdUnit, out string? adUnitId);
+            string? adUnitId = null;
+            var adUnitAvailable = Element != null && !string.IsNullOrWhiteSpace(Element.AdUnit) && adMobUnitIds.AdUnits.TryGetValue(Element.AdUnit, out adUnitId);
             // Only the first attach builds an ad. When an element is replaced, nothing is rebuilt.
-            if (e.OldElement != null || string.IsNullOrWhiteSpace(Element.AdUnit) || !adUnitAvailable)
+            if (e.OldElement != null || !adUnitAvailable || string.IsNullOrWhiteSpace(Element.AdUnit))
             {
                 return;
             }
