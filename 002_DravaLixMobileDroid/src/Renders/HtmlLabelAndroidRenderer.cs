@@ -27,11 +27,12 @@ public class HtmlLabelAndroidRenderer(Context context) : LabelRenderer(context)
 
     private void UpdateText()
     {
-        // A null, empty or whitespace text clears the control, so HTML parsing never sees empty
-        // input.
+        // A null, empty or whitespace text clears the control unless the label has formatted spans,
+        // so HTML parsing never sees empty input.
         if (string.IsNullOrWhiteSpace(this.Element?.Text))
         {
-            this.Control.Text = string.Empty;
+            if (this.Element?.FormattedText == null)
+                this.Control.Text = string.Empty;
             return;
         }
 
