@@ -37,6 +37,11 @@ namespace DravaLix.Mobile.Droid.Renders
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+            {
+                return;
+            }
+
             if (Control == null)
             {
                 var radioButton = new RadioButton(context);
