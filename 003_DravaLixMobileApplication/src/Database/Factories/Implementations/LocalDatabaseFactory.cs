@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Threading.Tasks;
 using SQLite;
 using DravaLix.Mobile.Application.Database.DbEntities;
@@ -21,35 +22,48 @@ namespace DravaLix.Mobile.Application.Database.Factories.Implementations
         /// </summary>
         private static SQLiteAsyncConnection database;
 
+        /// <summary>
+        /// Serialises the first open so only one connection is built and tables exist before it is returned.
+        /// </summary>
+        private static readonly SemaphoreSlim databaseLock = new SemaphoreSlim(1, 1);
+
         public LocalDatabaseFactory(IOptionsMonitor<DatabaseOptions> databaseOptions)
         {
             this.databaseOptions = databaseOptions ?? throw new ArgumentNullException(nameof(databaseOptions));
         }
 
         /// <summary>
-        /// Runs the open step on the thread pool. There is no lock, so two first calls at once can
-        /// each see null and each build a connection.
+        /// Runs the open step on the thread pool. A lock ensures concurrent first calls share one
+        /// connection.
         /// </summary>
         public async Task<SQLiteAsyncConnection> GetDatabaseAsync()
         {
-            return await Task.Run(async () =>
+            await databaseLock.WaitAsync();
+            try
             {
-                if (database is null)
+                return await Task.Run(async () =>
                 {
-                    // The file goes in local app data, named from the option current at first
-                    // open. A later change to the option has no effect once the connection exists.
-                    var localPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), $"{databaseOptions.CurrentValue.LocalDatabaseName}.db3");
-                    // DateTimes are stored as ticks. A different setting would make existing rows
-                    // read back wrongly.
-                    database = new SQLiteAsyncConnection(localPath, storeDateTimeAsTicks: true);
+                    if (database is null)
+                    {
+                        // The file goes in local app data, named from the option current at first
+                        // open. A later change to the option has no effect once the connection exists.
+                        var localPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), $"{databaseOptions.CurrentValue.LocalDatabaseName}.db3");
+                        // DateTimes are stored as ticks. A different setting would make existing rows
+                        // read back wrongly.
+                        database = new SQLiteAsyncConnection(localPath, storeDateTimeAsTicks: true);
 
-                    // Tables are created before the connection is returned, so callers never query
-                    // a missing table.
-                    await InitializeAsync();
-                }
+                        // Tables are created before the connection is returned, so callers never query
+                        // a missing table.
+                        await InitializeAsync();
+                    }
 
-                return database;
-            });
+                    return database;
+                });
+            }
+            finally
+            {
+                databaseLock.Release();
+            }
         }
 
         /// <summary>
