@@ -127,7 +127,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
 
                 // Id is compared exactly, so a different case or an asset missing from the
                 // response yields null.
-                result = response.FirstOrDefault(x => x.Id == assetId);
+                result = response?.FirstOrDefault(x => x.Id == assetId);
 
                 // Unlike the expired path, this saves without clearing first, so existing rows are
                 // not removed before the insert.
