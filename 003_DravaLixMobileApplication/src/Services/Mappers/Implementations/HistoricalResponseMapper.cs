@@ -56,7 +56,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                 PeriodDateUtc = source.PeriodDateUtc,
                 Previous = source.Previous,
                 RatioDeviation = source.RatioDeviation,
-                Revised = source.RatioDeviation
+                Revised = source.Revised
             };
         }
     }
