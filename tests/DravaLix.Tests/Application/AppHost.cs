@@ -47,7 +47,7 @@ namespace DravaLix.Tests.Application
                 // The file is named by the options; a rooted name puts it in the test's folder.
                 DatabaseOptions = new { LocalDatabaseName = Path.Combine(DataFolder, "dravalix"), AssetDbExpMinutes = assetDbExpMinutes, TagDbExpMinutes = 60, CalendarSettingDbExpMinutes = 60, InsightsFilterDbExpMinutes = 60 },
                 ApplicationOptions = new { DefaultCultureName = "en", TTProviderId = TTProviderId },
-                SignalROptions = new { PushServerUrl = pushServerUrl, Calendar = new { Hub = "hubs/calendar", EventName = "EventDateUpdated" } },
+                SignalROptions = new { PushServerUrl = pushServerUrl, Calendar = new { Hub = "hubs/calendar", EventName = "EventDateUpdated" }, Post = new { Hub = "hubs/posts", EventName = "PostCreated", SubscriberMethodName = "Subscribe", Subscriptions = new[] { "News" } } },
                 SubscriptionOptions = new { CampaignSubscriptions = new[] { new { Name = "Monthly", GoogleStoreId = "premium.month", Price = 9.99m } } },
                 LocalizationOptions = new { SupportedLanguages = new[] { new { CultureName = "en-US", AppCultureName = "en", LanguageId = Guid.Parse("3c1b0e5e-95a5-4a4e-9b5d-1f0d2f9e6a11") } } },
             });

@@ -2,6 +2,7 @@ using DravaLix.Framework.Abstractions.PubSub;
 using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
 using DravaLix.Mobile.Application.Abstractions.Subscribers;
 using DravaLix.Mobile.Application.Subscribers.SignalR;
+using DravaLix.Tests.MVVM;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Hosting.Server;
@@ -26,18 +27,32 @@ namespace DravaLix.Tests.Application
                 Clients.Caller.SendAsync("EventDateUpdated", new { eventDateId = EventDateId, actual = 3.1m, isBetter = true });
         }
 
-        [Fact]
-        public async Task CalendarSubscriber_JoinsItsHubAndPublishesTheUpdates()
+        /// <summary>A posts hub that sends a post only to a connection that subscribes.</summary>
+        public class PostTestHub : Hub
+        {
+            public Task Subscribe(string culture, string subscription) =>
+                Clients.Caller.SendAsync("PostCreated", new { id = Guid.NewGuid(), title = subscription + " " + culture });
+        }
+
+        private static async Task<WebApplication> StartHubsAsync()
         {
             var builder = WebApplication.CreateSlimBuilder();
             builder.WebHost.UseUrls("http://127.0.0.1:0");
             builder.Services.AddSignalR();
-            await using var server = builder.Build();
+            var server = builder.Build();
             server.MapHub<CalendarTestHub>("/hubs/calendar");
+            server.MapHub<PostTestHub>("/hubs/posts");
             await server.StartAsync();
-            var serverUrl = server.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+            return server;
+        }
 
-            using var app = new AppHost(pushServerUrl: serverUrl);
+        private static string UrlOf(WebApplication server) => server.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+
+        [Fact]
+        public async Task CalendarSubscriber_JoinsItsHubAndPublishesTheUpdates()
+        {
+            await using var server = await StartHubsAsync();
+            using var app = new AppHost(pushServerUrl: UrlOf(server));
             var updates = new TaskCompletionSource<EventDateUpdatedMessage>(TaskCreationOptions.RunContinuationsAsynchronously);
             app.Get<IPubSub<EventDateUpdatedMessage>>().Sub(this, m => updates.TrySetResult(m));
             var subscriber = app.Get<IEnumerable<IHostedSubscriber>>().OfType<CalendarSignalRSubscriber>().Single();
@@ -47,6 +62,25 @@ namespace DravaLix.Tests.Application
             await subscriber.DisposeAsync();
 
             Assert.Equal((EventDateId, 3.1m, true), (update.EventDateId, update.Actual, update.IsBetter));
+        }
+
+        [Fact]
+        public async Task PostSubscriber_SubscribesAgainOnTheNewConnectionAfterAStopAndStart()
+        {
+            await using var server = await StartHubsAsync();
+            using var app = new AppHost(pushServerUrl: UrlOf(server));
+            var posts = new List<PostCreatedMessage>();
+            app.Get<IPubSub<PostCreatedMessage>>().Sub(this, m => { lock (posts) posts.Add(m); });
+            var subscriber = app.Get<IEnumerable<IHostedSubscriber>>().OfType<PostSignalRSubscriber>().Single();
+
+            await subscriber.StartAsync(CancellationToken.None);
+            await Eventually.TrueAsync(() => posts.Count == 1);
+            await subscriber.StopAsync(CancellationToken.None);
+            // The stop completes in the background; a start before then does nothing, so it is repeated.
+            await Eventually.TrueAsync(() => { subscriber.StartAsync(CancellationToken.None); return posts.Count == 2; });
+            await subscriber.DisposeAsync();
+
+            Assert.All(posts, post => Assert.Equal("News en-US", post.Title));
         }
     }
 }

@@ -36,16 +36,27 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
             // The server-side subscribe calls are made only after a start that did not fault, and
             // before the base continuation runs.
             if (!task.IsFaulted)
+            {
+                isSubscribed = false;
                 await InvokeAsync();
+            }
             await base.StartContinuationActionAsync(task);
+        }
+
+        protected override async Task OnReconnectedAsync(string connectionId)
+        {
+            // A reconnect gets a new server connection, which holds none of the subscriptions.
+            isSubscribed = false;
+            await InvokeAsync();
+            await base.OnReconnectedAsync(connectionId);
         }
 
         private async Task InvokeAsync()
         {
             try
             {
-                // The flag stops the subscribe calls from being sent again on every later
-                // successful start.
+                // The flag stops the subscribe calls from being sent twice on the same
+                // server connection.
                 if (!isSubscribed)
                 {
                     List<string> subscriptions = iSignalROptions.CurrentValue.Post.Subscriptions;
