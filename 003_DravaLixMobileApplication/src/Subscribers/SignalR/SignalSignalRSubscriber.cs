@@ -55,10 +55,22 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
         {
             if (!task.IsFaulted)
             {
+                // A new connection holds none of the earlier hub subscriptions.
+                isEditorialSubscribed = false;
+                isTradeUpdatedSubscribed = false;
                 await InvokeAsync();
             }
 
             await base.StartContinuationActionAsync(task);
+        }
+
+        protected override async Task OnReconnectedAsync(string connectionId)
+        {
+            // A reconnect gets a new server connection too.
+            isEditorialSubscribed = false;
+            isTradeUpdatedSubscribed = false;
+            await InvokeAsync();
+            await base.OnReconnectedAsync(connectionId);
         }
 
         protected override HubConnection Connection
@@ -82,8 +94,8 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
         }
 
         /// <summary>
-        /// Each hub subscription is invoked at most once per instance; a flag is set only after its
-        /// call succeeds, so a failed one is retried on the next successful start.
+        /// Each hub subscription is invoked at most once per successful start; a flag is set only
+        /// after its call succeeds.
         /// </summary>
         private async Task InvokeAsync()
         {
