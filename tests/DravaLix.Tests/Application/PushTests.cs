@@ -3,8 +3,12 @@ using CometD.NetCore.Bayeux.Client;
 using CometD.NetCore.Client;
 using CometD.NetCore.Client.Transport;
 using DravaLix.Framework.Abstractions.PubSub;
+using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
+using DravaLix.Mobile.Application.Subscribers.TeletraderPush;
 using DravaLix.Mobile.Application.Subscribers.TeletraderPush.Services.Contracts;
+using DravaLix.Tests.MVVM;
+using Microsoft.Extensions.Logging.Abstractions;
 
 namespace DravaLix.Tests.Application
 {
@@ -44,6 +48,39 @@ namespace DravaLix.Tests.Application
             var tick = Assert.Single(ticks);
             Assert.Equal(("tts-123", 1.2345, 1.2344, 70), (tick.ProviderCode, tick.Last, tick.Bid.Value, tick.Volume.Value));
             Assert.Equal(new DateTime(2024, 3, 1, 10, 0, 0), tick.DateTime);
+        }
+
+        /// <summary>Records the push manager's calls; its first connect fails, as on a network error.</summary>
+        private sealed class RecordingPushManager : ITTPushManager
+        {
+            public List<string> Calls { get; } = [];
+
+            public Task ConnectAsync(IList<Asset> assets, TTPushType pushType)
+            {
+                Calls.Add("connect " + assets[0].Id);
+                return Calls.Count == 1 ? Task.FromException(new HttpRequestException("offline")) : Task.CompletedTask;
+            }
+
+            public void Disconnect() => Calls.Add("disconnect");
+        }
+
+        [Fact]
+        public async Task HostedSubscriber_GoesOnAfterAFailedConnectAndReconnectsTheLastSubscriptionAfterARestart()
+        {
+            using var app = new AppHost();
+            var pubSub = app.Get<IPubSub<ITTPushEventMessage>>();
+            var manager = new RecordingPushManager();
+            var subscriber = new TTPushHostedSubscriber(pubSub, manager, NullLogger<TTPushHostedSubscriber>.Instance);
+
+            await subscriber.StartAsync(CancellationToken.None);
+            pubSub.Pub(new TTPushEventSubscribe { Assets = [new Asset { Id = "EURUSD" }] });
+            pubSub.Pub(new TTPushEventSubscribe { Assets = [new Asset { Id = "GBPUSD" }] });
+            await Eventually.TrueAsync(() => manager.Calls.Count == 2);
+            await subscriber.StopAsync(CancellationToken.None);
+            await subscriber.StartAsync(CancellationToken.None);
+            await Eventually.TrueAsync(() => manager.Calls.Count == 4);
+
+            Assert.Equal(["connect EURUSD", "connect GBPUSD", "disconnect", "connect GBPUSD"], manager.Calls);
         }
     }
 }

@@ -19,6 +19,7 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush
         private ConcurrentQueue<ITTPushEventMessage> events;
         private TTPushEventSubscribe latestEventSub;
         private bool isProcessing;
+        private readonly object processLock = new object();
 
         private readonly IPubSub<ITTPushEventMessage> iPubSub;
         private readonly ITTPushManager iTTPushManager;
@@ -41,6 +42,7 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush
                 // same assets without waiting for a new message.
                 if (latestEventSub != null) events.Enqueue(latestEventSub);
                 iPubSub.Sub(this, async pushEventMessage => await AddEventAsync(cancellationToken, pushEventMessage));
+                if (!events.IsEmpty) await StartProcessingAsync(cancellationToken);
 
                 await Task.CompletedTask;
             }
@@ -56,7 +58,19 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush
 
             // The flag keeps a second message from starting its own processing pass while one is
             // running; queued messages are picked up by the running pass instead.
-            if (!isProcessing) await ProcessAsync(cancellationToken);
+            await StartProcessingAsync(cancellationToken);
+        }
+
+        private async Task StartProcessingAsync(CancellationToken cancellationToken)
+        {
+            bool start;
+            lock (processLock)
+            {
+                start = !isProcessing;
+                isProcessing = true;
+            }
+
+            if (start) await ProcessAsync(cancellationToken);
         }
 
         private async Task ProcessAsync(CancellationToken cancellationToken)
@@ -67,7 +81,6 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush
                 // messages are applied strictly in the order they were enqueued.
                 if (events.Count > 0 && events.TryDequeue(out var pushEventMessage))
                 {
-                    isProcessing = true;
                     if (pushEventMessage is TTPushEventUnsubscribe)
                     {
                         // Clearing the remembered subscription means a later restart does not
@@ -82,23 +95,23 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush
 
                         await iTTPushManager.ConnectAsync(pushEventSub.Assets, pushEventSub.PushType);
                     }
-
-                    if (events.Count > 0)
-                    {
-                        await ProcessAsync(cancellationToken);
-                    }
-                    else
-                    {
-                        isProcessing = false;
-                    }
                 }
             }
             catch (Exception ex)
             {
-                // If a connect or disconnect throws, the flag set above is not cleared here, so
-                // later messages stay queued without starting a new pass.
+                // If a connect or disconnect throws, the error is logged and the pass goes on
+                // with the remaining queued messages.
                 iLogger.LogError(ex, nameof(TTPushHostedSubscriber) + " " + nameof(ProcessAsync));
             }
+
+            bool more;
+            lock (processLock)
+            {
+                more = !events.IsEmpty;
+                if (!more) isProcessing = false;
+            }
+
+            if (more) await ProcessAsync(cancellationToken);
         }
 
         public async Task StopAsync(CancellationToken cancellationToken)
