@@ -283,14 +283,14 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
                         // Highlights are searched first. When the id is in neither list,
                         // FirstOrDefault passes null to OnItemTappedAsync, and the derived class
                         // must cope with that.
-                        var highlight = PostHighLightModels.FirstOrDefault(x => x.Id == postId);
+                        var highlight = PostHighLightModels?.FirstOrDefault(x => x.Id == postId);
                         if (highlight != null)
                         {
                             await OnItemTappedAsync(highlight, PostHighLightModels);
                         }
                         else
                         {
-                            await OnItemTappedAsync(PostModels.FirstOrDefault(x => x.Id == postId), PostModels);
+                            await OnItemTappedAsync(PostModels?.FirstOrDefault(x => x.Id == postId), PostModels);
                         }
                     }
 
