@@ -126,40 +126,47 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
 
       IsRefreshing = isLoadingSignals = true;
 
-      var result = await TaskHelperFactory
-        .CreateToCheckInternetBeforeStart(iLogger)
-        .TryExecuteAsync(() => iSignalAppService.GetTradeAsync(true));
-
-      if (result.IsSuccess)
+      try
       {
-        IEnumerable<Trade> trades = result.Value;
-        List<SignalModel> unfilteredSignals = trades.Select(x => iTradeMapper.Convert(x)).ToList();
+        var result = await TaskHelperFactory
+          .CreateToCheckInternetBeforeStart(iLogger)
+          .TryExecuteAsync(() => iSignalAppService.GetTradeAsync(true));
 
-        // A published user is used directly; otherwise the current user is fetched.
-        if (parameter is User user)
-          Account = user;
-        else
-          Account = await iUserManager.GetCurrentUserAsync(false);
-
-        IList<SignalModel> filteredSignals = FilterSignals(unfilteredSignals);
-
-        // A null filter result leaves the previous signals in place and reports failure.
-        if (filteredSignals is null)
+        if (result.IsSuccess)
         {
-          IsRefreshing = isLoadingSignals = false;
-          return false;
+          IEnumerable<Trade> trades = result.Value;
+          List<SignalModel> unfilteredSignals = trades.Select(x => iTradeMapper.Convert(x)).ToList();
+
+          // A published user is used directly; otherwise the current user is fetched.
+          if (parameter is User user)
+            Account = user;
+          else
+            Account = await iUserManager.GetCurrentUserAsync(false);
+
+          IList<SignalModel> filteredSignals = FilterSignals(unfilteredSignals);
+
+          // A null filter result leaves the previous signals in place and reports failure.
+          if (filteredSignals is null)
+          {
+            IsRefreshing = isLoadingSignals = false;
+            return false;
+          }
+
+          Signals = filteredSignals.ToObservableCollection();
+
+          // Focus is attempted after the list is replaced, so indexes match the new collection.
+          if (parameter != null)
+            FocusSignal(parameter);
         }
 
-        Signals = filteredSignals.ToObservableCollection();
-
-        // Focus is attempted after the list is replaced, so indexes match the new collection.
-        if (parameter != null)
-          FocusSignal(parameter);
+        // Reached on a failed fetch too, so a failure still returns true with the old signals kept.
+        IsRefreshing = isLoadingSignals = false;
+        return true;
       }
-
-      // Reached on a failed fetch too, so a failure still returns true with the old signals kept.
-      IsRefreshing = isLoadingSignals = false;
-      return true;
+      finally
+      {
+        IsRefreshing = isLoadingSignals = false;
+      }
     }
 
     /// <summary>
