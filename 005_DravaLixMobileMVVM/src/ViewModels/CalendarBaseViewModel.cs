@@ -254,10 +254,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         {
             ObservableCollection<CalendarDayModel> calendaryModels;
 
-            // Both branches group by the UTC date and format the same way, so the preference does
-            // not change the grouping here.
+            // With the local time zone preference on, events are grouped by their local date;
+            // otherwise they are grouped by the UTC date.
             if (iAppPreferences.LocalTimeZoneIsActive)
-                calendaryModels = models.GroupBy(x => x.DateUtc.Date).Select(g =>
+                calendaryModels = models.GroupBy(x => x.DateUtc.ToLocalTime().Date).Select(g =>
                 {
                     var header = g.Key.ToString(CalendarBaseViewModel.DateFormat);
 
