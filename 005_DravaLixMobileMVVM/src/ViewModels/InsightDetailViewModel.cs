@@ -130,9 +130,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         private void InitializeCommands()
         {
             this.goBackCommand = new DelegateCommand(async () => await this.iNavigationService.GoBackAsync());
-            // ImageUrl stays null when the article has no image, so this tap needs an image to
-            // have been mapped first.
-            this.imageTapCommand = new DelegateCommand(async () => await this.iNavigationService.NavigateToAsync<InsightsImageViewModel>(this.ImageUrl.ToString(), true));
+            // ImageUrl stays null when the article has no image, so this tap does nothing until an
+            // image has been mapped.
+            this.imageTapCommand = new DelegateCommand(async () => { if (this.ImageUrl != null) await this.iNavigationService.NavigateToAsync<InsightsImageViewModel>(this.ImageUrl.ToString(), true); });
         }
 
         /// <summary>
