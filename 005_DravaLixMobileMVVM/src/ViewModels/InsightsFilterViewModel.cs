@@ -122,9 +122,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                         market.IsSelected = insightsFilter.Markets?.Any(x => x == market.Option) ?? false;
                     }
 
-                    // This loop throws if Topics is null because no default topics are configured;
-                    // the clear-all handler guards against that case.
-                    foreach (var topic in this.Topics)
+                    // This loop does nothing if Topics is null because no default topics are configured;
+                    // the clear-all handler guards against that case too.
+                    foreach (var topic in this.Topics ?? Enumerable.Empty<TopicFilteredModel>())
                     {
                         // Topic ids are compared as strings, so the filter id's ToString form must
                         // match the model id exactly, e.g. "7" against "7".
