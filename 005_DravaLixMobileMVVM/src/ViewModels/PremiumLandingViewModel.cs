@@ -177,8 +177,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             SubscribeToPremiumCommand = new DelegateCommand(async () => await OnSubscribeToPremiumAsync());
 
             // This runs before InitializeDataAsync has loaded the campaign, so the list comes from
-            // whatever campaign the service already holds as active. It can be null, and it is not
-            // rebuilt after the later load.
+            // whatever campaign the service already holds as active. It can be null, and
+            // InitializeDataAsync rebuilds it after the later load.
             CampaignSubscriptions = GetCampaignSubscriptions();
 
             // This throws NullReferenceException while the view model is being built if Settings,
@@ -214,6 +214,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             await taskHelper.TryExecuteAsync(async () =>
             {
                 await iCampaignSubscriptionService.LoadCampaignAsync();
+                CampaignSubscriptions = GetCampaignSubscriptions();
             });
 
             await taskHelper.TryExecuteAsync(async () =>
