@@ -273,9 +273,15 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             IEnumerable<Candlestick> CandlesByAssetAsync = await this.iMarketToolsAppService.GetCandleByAssetAsync(this.asset, CandlePeriodType.Intraday60);
 
             // On an empty result the alert is shown and the previous Candles are kept, so the
-            // chart keeps its last data rather than being cleared.
+            // chart keeps its last data rather than being cleared. When there were none yet, an
+            // empty list is stored.
             if (!CandlesByAssetAsync.Any())
             {
+                if (this.Candles == null)
+                {
+                    this.Candles = new List<Candlestick>();
+                }
+
                 await iAlert.ShowAsync(AppResources.ServerErrorTitle, AppResources.ServerErrorDescription, AppResources.Ok);
                 return;
             }
