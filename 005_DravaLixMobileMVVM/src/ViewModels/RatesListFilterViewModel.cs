@@ -92,12 +92,12 @@ public partial class RatesListFilterViewModel : FilterViewModelBase
 
         IEnumerable<Asset> response = await iMarketToolsAppService.GetAssetAsync();
         // A null response leaves Assets null; OnClearAllTapped and the preset match below both
-        // enumerate Assets.
+        // skip a null Assets.
         Assets = response?.Select(x => iAssetFilterMapper.Convert(x, selectedAssetIds))
             .OrderByDescending(x => x.Order)
             .ToObservableCollection();
 
-        if (Presets != null)
+        if (Presets != null && Assets != null)
         {
             // A preset matches when every one of its assets is selected; extra selected assets do
             // not prevent a match. The first preset in configuration order that matches wins, so a
@@ -159,7 +159,7 @@ public partial class RatesListFilterViewModel : FilterViewModelBase
         SelectedPreset = null;
         SelectedPresetId = null;
 
-        foreach (AssetFilteredModel item in Assets)
+        foreach (AssetFilteredModel item in Assets ?? Enumerable.Empty<AssetFilteredModel>())
         {
             item.IsSelected = false;
         }
