@@ -204,11 +204,10 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                             UpdateTick(newTick, tick);
                         }
 
-                        // The filtered list can hold the same instances as tickModels, so one tick
-                        // may update a model twice. That is harmless, because UpdateTick writes
-                        // the same values each time.
+                        // The filtered list can hold the same instances as tickModels, so a model
+                        // already updated above is skipped to keep its previous Last value.
                         var tickInFilters = FilteredTickModels?.FirstOrDefault(m => m.ProviderAssetCode == tick.ProviderCode);
-                        if (tickInFilters is not null)
+                        if (tickInFilters is not null && !ReferenceEquals(tickInFilters, newTick))
                         {
                             UpdateTick(tickInFilters, tick);
                         }
@@ -480,10 +479,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private void UpdateTick(TickModel tick, TickMessage newTick)
         {
-            // PreviousLastValue is set to the incoming Last, not to the old one, so after this
-            // both fields hold the same value.
+            // PreviousLastValue keeps the old Last before the incoming one replaces it.
             tick.ChangePercent = newTick.ChangePercent;
-            tick.PreviousLastValue = newTick.Last;
+            tick.PreviousLastValue = tick.Last;
             tick.Last = newTick.Last;
             // A null field means the tick did not carry that value, so the last known value is
             // kept.
