@@ -140,17 +140,12 @@ public class SignUpViewModel : ViewModelBase
             // case that shows the sign-up failed alert.
             if (result.Value)
             {
-                if (iCampaignSubscriptionService.SelectedSubscription != null)
-                {
-                    await iNavigationService.NavigateToAsync<PaymentViewModel>(iCampaignSubscriptionService.SelectedSubscription);
-                }
                 // The success page is pushed with false as its second argument, unlike the default
                 // navigation used for payment.
                 await iNavigationService.NavigateToAsync<SignUpSuccessViewModel>(null, false);
                 if (iCampaignSubscriptionService.SelectedSubscription != null)
                 {
                     await iNavigationService.NavigateToAsync<PaymentViewModel>(iCampaignSubscriptionService.SelectedSubscription);
-                    Analytics.Current.LogEvent("app_conversion_flow", new Dictionary<string, string> { { "step", "signup" }, { "product_id", iCampaignSubscriptionService.SelectedSubscription.Id.ToString() } });
                 }
             }
             else
@@ -188,7 +183,7 @@ public class SignUpViewModel : ViewModelBase
                 UserName = Email,
                 Password = Password,
                 PreferredLanguageId = language?.LanguageId,
-                CountryCode = CultureInfo.CurrentCulture.TwoLetterISOLanguageName
+                CountryCode = RegionInfo.CurrentRegion.TwoLetterISORegionName
             };
 
             isSigned = await iUserManager.RegisterAsync(user);

@@ -37,6 +37,26 @@ namespace DravaLix.Tests.MVVM
         }
 
         [Fact]
+        public async Task SignUp_AfterAnOfferIsChosenOpensTheSuccessScreenAndThenThePaymentOnce()
+        {
+            await app.StartAsync();
+            var landing = await app.OpenAsync<PremiumLandingViewModel>();
+            landing.SubscriptionTappedCommand.Execute(Assert.Single(landing.CampaignSubscriptions));
+            await Eventually.TrueAsync(() => app.Navigation.Opened.Count == 1);
+            app.Gateway.Map("POST", "/api/v1.0/user/register", """{"Id":"0b0c8a52-8e0c-4c36-9f0e-6c1f4d0f1a02","Email":"offer@example.org"}""");
+            app.MapJson("POST", "/api/v1.0/user/token", new { access_token = AppHost.AccessToken(Guid.NewGuid(), "offer@example.org", false), expires_in = 3600, token_type = "Bearer", refresh_token = "refresh" });
+            var signUp = await app.OpenAsync<SignUpViewModel>();
+            signUp.Email = "offer@example.org";
+            signUp.Password = "s3cret-pass";
+
+            signUp.SignUpCommand.Execute(null);
+            await Eventually.TrueAsync(() => app.Navigation.Opened.Count >= 3);
+            await Task.Delay(100);
+
+            Assert.Equal([typeof(LoginViewModel), typeof(SignUpSuccessViewModel), typeof(PaymentViewModel)], app.Navigation.Opened.Select(x => x.ViewModel));
+        }
+
+        [Fact]
         public async Task ResetPassword_SendsTheLinksCodeAndOnlyMatchingPasswordsContinue()
         {
             var userId = Guid.NewGuid().ToString();
