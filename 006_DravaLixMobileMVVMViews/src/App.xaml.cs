@@ -137,7 +137,7 @@ namespace DravaLix.Mobile.MVVM.Views
                 // Blocks the UI thread until every subscriber has stopped; each StopAsync call
                 // starts while the array is being built, so all of them run concurrently.
                 Task.WaitAll(iHostedSubscribers
-                    .Select(async x => await x.StopAsync(cancellationTokenSource.Token))
+                    .Select(x => Task.Run(() => x.StopAsync(cancellationTokenSource.Token)))
                     .ToArray());
                 iLogger.LogInformation("HostedSubscribers stopped successfully");
             }
@@ -150,7 +150,7 @@ namespace DravaLix.Mobile.MVVM.Views
                 // Mirrors OnSleep: every subscriber is restarted concurrently and the lifecycle
                 // callback returns only after all have started.
                 Task.WaitAll(iHostedSubscribers
-                    .Select(async x => await x.StartAsync(cancellationTokenSource.Token))
+                    .Select(x => Task.Run(() => x.StartAsync(cancellationTokenSource.Token)))
                     .ToArray());
                 iLogger.LogInformation("HostedSubscribers started successfully");
             }
@@ -244,7 +244,7 @@ namespace DravaLix.Mobile.MVVM.Views
                     // Runs on the main thread and waits for every StartAsync, so the subscribers
                     // start concurrently but the main thread is held until they all finish.
                     Task.WaitAll(iHostedSubscribers
-                    .Select(async x => await x.StartAsync(cancellationTokenSource.Token))
+                    .Select(x => Task.Run(() => x.StartAsync(cancellationTokenSource.Token)))
                     .ToArray());
                     iLogger.LogInformation("HostedSubscribers initialized successfully");
                 }
