@@ -39,6 +39,7 @@ namespace DravaLix.Mobile.MVVM.Views.Behaviors
             IEnumerable<CalendarDayModel> calendarDayList = (IEnumerable<CalendarDayModel>)AssociatedObject.ItemsSource;
             if (calendarDayList.IsNullOrEmpty()) return;
 
+            int groupIndex = 0;
             foreach (CalendarDayModel calendarDay in calendarDayList)
             {
                 // Null days are skipped by the null-conditional.
@@ -50,10 +51,11 @@ namespace DravaLix.Mobile.MVVM.Views.Behaviors
                     // The scroll is queued on the main thread rather than run inside the
                     // property-change notification.
                     Device.BeginInvokeOnMainThread(() => {
-                        AssociatedObject.ScrollTo(index, groupIndex: 0, position: ScrollToPosition.Start, animate: false);
+                        AssociatedObject.ScrollTo(index, groupIndex: groupIndex, position: ScrollToPosition.Start, animate: false);
                     });
                     break;
                 }
+                groupIndex++;
             }
         }
     }
