@@ -197,14 +197,20 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                 IsAxisVisible = false
             };
 
+            model.Axes.Clear();
+            model.Series.Clear();
             model.Axes.Add(xAxis);
             model.Axes.Add(datetimeAxis);
             model.Axes.Add(actualYAxis);
             model.Axes.Add(deviationYAxis);
             model.Axes.Add(consensusYAxis);
-            // Only the actual series is added here. Deviation and consensus are added or removed
-            // by their switches.
+            // The actual series is always added here. Deviation and consensus are added or removed
+            // by their switches, and re-added here when their switch is on.
             model.Series.Add(actualSerie);
+            if (deviationSwitch.IsToggled)
+                model.Series.Insert(0, deviationSerie);
+            if (consensusSwitch.IsToggled)
+                model.Series.Insert(0, consensusSerie);
 
             model.InvalidatePlot(true);
         }
