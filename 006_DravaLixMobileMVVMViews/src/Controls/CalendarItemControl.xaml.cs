@@ -5,12 +5,12 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
 {
     public partial class CalendarItemControl : ContentView
     {
-        public ICommand TappedCommand { get; set; }
-        public object TappedCommandParameter { get; set; }
-        public ICommand NotificationCommand { get; set; }
-        public object NotificationCommandParameter { get; set; }
+        public ICommand TappedCommand { get => (ICommand)GetValue(TappedCommandProperty); set => SetValue(TappedCommandProperty, value); }
+        public object TappedCommandParameter { get => GetValue(TappedCommandParameterProperty); set => SetValue(TappedCommandParameterProperty, value); }
+        public ICommand NotificationCommand { get => (ICommand)GetValue(NotificationCommandProperty); set => SetValue(NotificationCommandProperty, value); }
+        public object NotificationCommandParameter { get => GetValue(NotificationCommandParameterProperty); set => SetValue(NotificationCommandParameterProperty, value); }
 
-        public Color SeparatorColor { get; set; }
+        public Color SeparatorColor { get => (Color)GetValue(SeparatorColorProperty); set => SetValue(SeparatorColorProperty, value); }
 
         /// <summary>
         /// Registered under nameof(TappedCommand), so renaming the property renames the bindable
