@@ -1,6 +1,5 @@
 using System;
 
-using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -22,7 +21,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         double xOffset = 0;
         double yOffset = 0;
         /// <summary>
-        /// x and y hold the pan translation saved when the last pan completed. Pan totals are
+        /// x and y hold the translation saved when the last pan or pinch completed. Pan totals are
         /// cumulative from the start of each gesture, so they are added to these saved values.
         /// </summary>
         double x;
@@ -53,8 +52,8 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                 return;
 
             Content.Scale = currentScale = 1;
-            Content.TranslationX = x = 0;
-            Content.TranslationY = y = 0;
+            Content.TranslationX = x = xOffset = 0;
+            Content.TranslationY = y = yOffset = 0;
         }
 
         void OnPinchUpdated(object sender, PinchGestureUpdatedEventArgs e)
@@ -106,8 +105,8 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
 
                 case GestureStatus.Completed:
                     // Store the translation delta's of the wrapped user interface element.
-                    xOffset = Content.TranslationX;
-                    yOffset = Content.TranslationY;
+                    xOffset = x = Content.TranslationX;
+                    yOffset = y = Content.TranslationY;
                     break;
             }
         }
@@ -124,13 +123,13 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                     // TotalX and TotalY run from the start of this pan, so they are added to the
                     // position saved at the last completion rather than to the current
                     // translation.
-                    Content.TranslationX = Math.Max(Math.Min(0, x + e.TotalX), -Math.Abs(Content.Width - DeviceDisplay.MainDisplayInfo.Width));
-                    Content.TranslationY = Math.Max(Math.Min(0, y + e.TotalY), -Math.Abs(Content.Height - DeviceDisplay.MainDisplayInfo.Height));
+                    Content.TranslationX = Math.Max(Math.Min(0, x + e.TotalX), -Content.Width * (Content.Scale - 1));
+                    Content.TranslationY = Math.Max(Math.Min(0, y + e.TotalY), -Content.Height * (Content.Scale - 1));
                     break;
 
                 case GestureStatus.Completed:
-                    x = Content.TranslationX;
-                    y = Content.TranslationY;
+                    x = xOffset = Content.TranslationX;
+                    y = yOffset = Content.TranslationY;
                     break;
             }
         }
