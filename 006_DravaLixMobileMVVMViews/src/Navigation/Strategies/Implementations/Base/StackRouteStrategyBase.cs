@@ -70,11 +70,11 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations.Base
         {
             Page mainPage
                 = Xamarin.Forms.Application.Current.MainPage;
-            // The master-detail detail's navigation comes first; the tab shell's own navigation is
+            // The master-detail detail's navigation comes first; the current tab's navigation is
             // used only when the main page is not master-detail.
             INavigation mainPageNavigation
                 = (mainPage as MainMasterDetailView)?.Detail?.Navigation
-                    ?? (mainPage as MainTabView)?.Navigation;
+                    ?? (mainPage as MainTabView)?.CurrentPage?.Navigation;
 
             // With any other kind of main page nothing is popped and no view model is told.
             if (mainPageNavigation is not null)
