@@ -26,10 +26,10 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
 
             await base.PushAsync(page, navigationView);
 
-            // The new page is pushed first. Then every page except the root and anything IsMatch
-            // accepts is removed, which leaves the root page plus the onboarding pages.
+            // The new page is pushed first. Then every earlier page IsMatch accepts, other than
+            // the root, is removed, which leaves at most one onboarding page above the root.
             var existingOnboardings = navigationView.Navigation.NavigationStack
-                .Where(x => !IsMatch(x) && x != navigationView.RootPage).ToList();
+                .Where(x => IsMatch(x) && x != page && x != navigationView.RootPage).ToList();
             foreach (var onboarding in existingOnboardings)
             {
                 navigationView.Navigation.RemovePage(onboarding);
