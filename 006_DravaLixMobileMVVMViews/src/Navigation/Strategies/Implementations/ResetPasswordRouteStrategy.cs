@@ -21,12 +21,12 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
             var navigation = Xamarin.Forms.Application.Current.GetNavigationView().Navigation;
             if (navigation.ModalStack.Count > 0)
             {
-                // Removes every modal page except the top one without animation, then pops the
-                // last one with PopModalAsync; with three modals, two are removed and one is
-                // popped.
+                // Pops every modal page but one without animation, then pops the
+                // last one with PopModalAsync; with three modals, two are popped without
+                // animation and one is popped.
                 while (navigation.ModalStack.Count > 1)
                 {
-                    navigation.RemovePage(navigation.ModalStack[navigation.ModalStack.Count - 2]);
+                    await navigation.PopModalAsync(false);
                 }
                 await navigation.PopModalAsync();
             }
