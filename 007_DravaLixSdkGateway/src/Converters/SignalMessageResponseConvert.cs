@@ -25,10 +25,10 @@ namespace DravaLix.Sdk.Gateway.Converters
 
             var contentType = contentTypeElement.GetString();
 
-            // A missing content property leaves the element undefined, and GetRawText on it
-            // throws.
-            doc.RootElement.TryGetProperty("content", out var contentElement);
-            var contentJsonString = contentElement.GetRawText();
+            // A missing content property leaves the element undefined, so the content is read
+            // as null.
+            var hasContent = doc.RootElement.TryGetProperty("content", out var contentElement);
+            var contentJsonString = hasContent ? contentElement.GetRawText() : "null";
 
             ISignalMessageContentResponse content;
             // A missing dateUtc becomes the current time and a missing id becomes a new Guid, so
