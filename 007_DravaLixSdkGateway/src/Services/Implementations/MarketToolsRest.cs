@@ -192,7 +192,7 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
             // A row is used only if it has exactly 8 fields. The fields are date, open, high, low,
             // close and volume, and fields 6 and 7 are ignored. Any field that fails to parse
             // makes the whole row null.
-            if (line.Count == 8 && DateTime.TryParseExact(line[0], TeleTraderCandleDateTimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateTime) && double.TryParse(line[1], NumberStyles.Any, CultureInfo.InvariantCulture, out var open) && double.TryParse(line[4], NumberStyles.Any, CultureInfo.InvariantCulture, out var close) && double.TryParse(line[2], NumberStyles.Any, CultureInfo.InvariantCulture, out var high) && double.TryParse(line[3], NumberStyles.Any, CultureInfo.InvariantCulture, out var low) && double.TryParse(line[5], out var volume))
+            if (line.Count == 8 && DateTime.TryParseExact(line[0], TeleTraderCandleDateTimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateTime) && double.TryParse(line[1], NumberStyles.Any, CultureInfo.InvariantCulture, out var open) && double.TryParse(line[4], NumberStyles.Any, CultureInfo.InvariantCulture, out var close) && double.TryParse(line[2], NumberStyles.Any, CultureInfo.InvariantCulture, out var high) && double.TryParse(line[3], NumberStyles.Any, CultureInfo.InvariantCulture, out var low) && double.TryParse(line[5], NumberStyles.Any, CultureInfo.InvariantCulture, out var volume))
             {
                 item = new CandlestickResponse
                 {
