@@ -127,8 +127,9 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
                 string url = $"api/v1.0/user/mobile/{socialNetwork}";
 
                 HttpResponseMessage response = await httpClient.PostAsync(url, content, actionName);
-                // The body is deserialized whatever the status code. A body that is not JSON
-                // throws into the catch below and yields null.
+                // A non-success status, or a body that is not JSON, throws into the catch below
+                // and yields null.
+                response.EnsureSuccessStatusCode();
                 string userTokenResponseStr = await response.Content.ReadAsStringAsync();
                 return JsonSerializer.Deserialize<UserTokenResponse>(userTokenResponseStr);
             }
