@@ -15,11 +15,11 @@ namespace SciChart.Charting.LayoutManagers
 	[Register ("com/scichart/charting/layoutManagers/IAxisLayoutStrategy", DoNotGenerateAcw=true)]
 	public unsafe partial interface IAxisLayoutStrategy {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.layoutManagers']/interface[@name='IAxisLayoutStrategy']/method[@name='addAxis' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.axes.IAxis']]"
-		[Register ("addAxis", "(Lcom/scichart/charting/visuals/axes/IAxis;)V", "GetAddAxis_Lcom_scichart_charting_visuals_axes_IAxis_Handler:SciChart.Charting.Visuals.Axes.IAxisInvoker, Scichart.Charting.Android")]
+		[Register ("addAxis", "(Lcom/scichart/charting/visuals/axes/IAxis;)V", "GetAddAxis_Lcom_scichart_charting_visuals_axes_IAxis_Handler:SciChart.Charting.LayoutManagers.IAxisLayoutStrategyInvoker, Scichart.Charting.Android")]
 		void AddAxis (global::SciChart.Charting.Visuals.Axes.IAxis axis);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.layoutManagers']/interface[@name='IAxisLayoutStrategy']/method[@name='removeAxis' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.axes.IAxis']]"
-		[Register ("removeAxis", "(Lcom/scichart/charting/visuals/axes/IAxis;)V", "GetRemoveAxis_Lcom_scichart_charting_visuals_axes_IAxis_Handler:SciChart.Charting.Visuals.Axes.IAxisInvoker, Scichart.Charting.Android")]
+		[Register ("removeAxis", "(Lcom/scichart/charting/visuals/axes/IAxis;)V", "GetRemoveAxis_Lcom_scichart_charting_visuals_axes_IAxis_Handler:SciChart.Charting.LayoutManagers.IAxisLayoutStrategyInvoker, Scichart.Charting.Android")]
 		void RemoveAxis (global::SciChart.Charting.Visuals.Axes.IAxis axis);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.layoutManagers']/interface[@name='IAxisLayoutStrategy']/method[@name='layoutAxes' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
