@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Java.Interop;
-using Java.Lang.Annotation;
+using IAnnotation = SciChart.Charting.Visuals.Annotations.IAnnotation;
 using SciChart.Core.Observable;
 using SciChart.Charting.Visuals.Annotations;
 using Android.Runtime;
