@@ -98,7 +98,12 @@ namespace SciChart.Charting.Numerics.DeltaCalculators
             // InvokeVirtualObjectMethod dispatches virtually, so a Java-side override of
             // getDeltaFromRange is honoured. TransferLocalRef frees the local reference once it is
             // wrapped.
-            return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Numerics.DeltaCalculators.IAxisDelta> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            try {
+                return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Numerics.DeltaCalculators.IAxisDelta> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::System.GC.KeepAlive (min);
+                global::System.GC.KeepAlive (max);
+            }
         }
         global::SciChart.Charting.Numerics.DeltaCalculators.IAxisDelta global::SciChart.Charting.Numerics.DeltaCalculators.IDeltaCalculator.GetDeltaFromRange (global::Java.Lang.IComparable min, global::Java.Lang.IComparable max, int minorsPerMajor, int maxTicks)
         {
