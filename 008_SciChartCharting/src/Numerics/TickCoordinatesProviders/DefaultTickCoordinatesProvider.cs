@@ -57,7 +57,7 @@ namespace SciChart.Charting.Numerics.TickCoordinatesProviders
 			[Register ("getTickCoordinates", "()Lcom/scichart/charting/numerics/tickCoordinatesProviders/TickCoordinates;", "GetGetTickCoordinatesHandler")]
 			get {
 				const string __id = "getTickCoordinates.()Lcom/scichart/charting/numerics/tickCoordinatesProviders/TickCoordinates;";
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Numerics.TickCoordinatesProviders.TickCoordinates> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
