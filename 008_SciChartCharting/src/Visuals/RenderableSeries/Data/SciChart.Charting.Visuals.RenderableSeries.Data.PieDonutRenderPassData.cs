@@ -97,9 +97,8 @@ namespace SciChart.Charting.Visuals.RenderableSeries.Data {
 			[global::Android.Runtime.Register ("getLock", "()Lcom/scichart/charting/utility/IReadWriteLock;", "GetGetLockHandler")]
 			get {
 				const string __id = "getLock.()Lcom/scichart/charting/utility/IReadWriteLock;";
-				// Nonvirtual call. It always runs getLock() as declared on the Java
-				// PieDonutRenderPassData, whatever the object's concrete class.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				// Virtual call, so a Java subclass's getLock() is the one that runs.
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// Wraps the lock object the Java side returns; a null return gives null.
 				var __r = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Utility.IReadWriteLock> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				return __r;
