@@ -58,6 +58,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Class;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (renderableSeriesType);
 			}
 		}
 	}
