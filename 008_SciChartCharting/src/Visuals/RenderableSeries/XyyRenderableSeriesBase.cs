@@ -46,6 +46,9 @@ namespace SciChart.Charting.Visuals.RenderableSeries
             // from the constructor need to find this managed peer by its handle.
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+            GC.KeepAlive (currentRenderPassData);
+            GC.KeepAlive (hitProvider);
+            GC.KeepAlive (nearestPointProvider);
         }
 
         private static Delegate GetInternalUpdateRenderPassData_Lcom_scichart_charting_visuals_renderableSeries_data_ISeriesRenderPassData_Lcom_scichart_charting_model_dataSeries_IDataSeries_Lcom_scichart_data_numerics_ResamplingMode_Lcom_scichart_data_numerics_pointresamplers_IPointResamplerFactory_Handler ()
@@ -84,6 +87,10 @@ namespace SciChart.Charting.Visuals.RenderableSeries
             // The call is virtual, so a Java subclass override runs; a managed override that calls
             // base lands here and reaches the Java implementation.
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            GC.KeepAlive (renderPassDataToUpdate);
+            GC.KeepAlive (dataSeries);
+            GC.KeepAlive (resamplingMode);
+            GC.KeepAlive (factory);
         }
 
         [global::Android.Runtime.Register ("isOfValidType", "(Lcom/scichart/charting/model/dataSeries/IDataSeries;)Z", "")]
