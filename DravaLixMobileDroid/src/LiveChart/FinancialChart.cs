@@ -16,11 +16,6 @@ using DravaLix.Mobile.MVVM.Mappers.Contracts;
 using DravaLix.Mobile.MVVM.Models;
 using DravaLix.Mobile.MVVM.Views.Controls.LiveChart;
 using Microsoft.Extensions.Logging;
-using SciChart.Charting.Model.DataSeries;
-using SciChart.Charting.Modifiers;
-using SciChart.Charting.Visuals.Annotations;
-using SciChart.Charting.Visuals.Axes;
-using SciChart.Charting.Visuals.RenderableSeries;
 using SciChart.Data.Model;
 using SciChart.Drawing.Common;
 
@@ -106,7 +101,7 @@ public class FinancialChart : FinancialChartBase, IFinancialChart
             DrawMajorBands = false,
             DrawMinorTicks = false,
             DrawMajorTicks = false,
-            TickLabelStyle = new FontStyle((float)12.ToDip(surface.Context), 4288720576),
+            TickLabelStyle = new FontStyle(12.ToDip(surface.Context), 4288720576),
             MajorGridLineStyle = new SolidPenStyle(4293060848, 1.ToDip(surface.Context))
         };
 
@@ -132,7 +127,7 @@ public class FinancialChart : FinancialChartBase, IFinancialChart
             DrawMajorBands = false,
             DrawMinorTicks = false,
             DrawMajorTicks = false,
-            TickLabelStyle = new FontStyle((float)11.ToDip(surface.Context), 4285628566),
+            TickLabelStyle = new FontStyle(11.ToDip(surface.Context), 4285628566),
             MajorGridLineStyle = new SolidPenStyle(4293060848, 1.ToDip(surface.Context))
         };
         

@@ -83,7 +83,7 @@ public static class BottomNavigationHelper
             tintParams.Dispose();
             if (IsLollipopOrNewer())
             {
-                image.ImageTintList = Android.Content.Res.ColorStateList.ValueOf(((Color)Color.Black.MultiplyAlpha(0.6)).ToAndroid());
+                image.ImageTintList = Android.Content.Res.ColorStateList.ValueOf(Color.Black.MultiplyAlpha(0.6).ToAndroid());
             }
 
             image.SetImage(iconImageSource, context);
