@@ -146,7 +146,6 @@ public static class BottomNavigationHelper
 
     private static bool IsLollipopOrNewer()
     {
-        // ReSharper disable once IntVariableOverflowInUncheckedContext
-        return (int)Android.OS.Build.VERSION.SdkInt >= 21;
+        return Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Lollipop;
     }
 }

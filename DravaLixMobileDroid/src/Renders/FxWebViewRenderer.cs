@@ -199,7 +199,7 @@ namespace DravaLix.Mobile.Droid.Renders
             /// </summary>
             public override bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request)
             {
-                if ((int)Build.VERSION.SdkInt >= 24 &&
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.N &&
                     fxWebView.TryGetTarget(out FXWebView webView) &&
                     request != null)
                 {
@@ -214,7 +214,7 @@ namespace DravaLix.Mobile.Droid.Renders
             [Obsolete("This will be called on Android 23 or lower.")]
             public override bool ShouldOverrideUrlLoading(WebView view, string url)
             {
-                if ((int)Build.VERSION.SdkInt < 24 && fxWebView.TryGetTarget(out FXWebView webView))
+                if (Build.VERSION.SdkInt < BuildVersionCodes.N && fxWebView.TryGetTarget(out FXWebView webView))
                 {
                     OpenBrowser(webView, url);
                 }

@@ -38,7 +38,7 @@ public class HtmlLabelAndroidRenderer(Context context) : LabelRenderer(context)
 
         // API level 24 added the overload that takes FromHtmlOptions; older devices fall back to
         // the one-argument overload.
-        if ((int)global::Android.OS.Build.VERSION.SdkInt >= 24)
+        if (global::Android.OS.Build.VERSION.SdkInt >= global::Android.OS.BuildVersionCodes.N)
         {
             this.Control.TextFormatted = Html.FromHtml(
                 this.Element?.Text!,

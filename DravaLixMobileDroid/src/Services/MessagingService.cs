@@ -246,7 +246,7 @@ namespace DravaLix.Mobile.Droid.Services
         // API level 31 is Android 12.
         private bool isAndroid12OrHigher()
         {
-            return (int)Build.VERSION.SdkInt >= 31;
+            return Build.VERSION.SdkInt >= BuildVersionCodes.S;
         }
 
         // Returns null when the URL is blank, the download throws, the body is empty, or the bytes
@@ -356,7 +356,7 @@ namespace DravaLix.Mobile.Droid.Services
         // channel again is allowed and does not change its importance.
         private string GetNotificationChannel(NotificationType notificationType)
         {
-            if ((int)Build.VERSION.SdkInt < 26)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 return ChannelId;
             }

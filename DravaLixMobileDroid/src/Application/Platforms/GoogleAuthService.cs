@@ -57,7 +57,7 @@ namespace DravaLix.Mobile.Droid.Application.Platforms
             Android.Content.Intent signInIntent = googleSignInClient.SignInIntent;
             // Request code 1000 must match the code the activity checks when it routes the sign-in
             // result.
-            Platform.CurrentActivity.StartActivityForResult(signInIntent, 1000);
+            Platform.CurrentActivity.StartActivityForResult(signInIntent, MainActivity.GoogleSignInResultCode);
 
             var tokenResult = await MainActivity.GoogleSignInTask.Task;
 

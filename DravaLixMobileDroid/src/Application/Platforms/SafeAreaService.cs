@@ -25,7 +25,7 @@ namespace DravaLix.Mobile.Droid.Application.Platforms
 
                 // DisplayCutout exists only from API 28; on older versions both insets stay at
                 // their defaults.
-                if ((int)Build.VERSION.SdkInt >= 28)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.P)
                 {
                     var insets = Platform.CurrentActivity?.Window?.DecorView?.RootWindowInsets?.DisplayCutout;
 
@@ -71,7 +71,7 @@ namespace DravaLix.Mobile.Droid.Application.Platforms
                 else
                 {
                     // Calculate a fallback size
-                    result = (int)Math.Ceiling((((int)Build.VERSION.SdkInt >= 23 ? 24 : 25) * Platform.CurrentActivity.Resources.DisplayMetrics.Density));
+                    result = (int)Math.Ceiling(((Build.VERSION.SdkInt >= BuildVersionCodes.M ? 24 : 25) * Platform.CurrentActivity.Resources.DisplayMetrics.Density));
                 }
             }
             catch (Exception ex)
