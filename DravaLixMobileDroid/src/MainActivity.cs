@@ -129,9 +129,9 @@ namespace DravaLix.Mobile.Droid
             try
             {
                 AdRequest adRequest = new AdRequest.Builder().AddKeyword("app:android").AddKeyword("app:" + Xamarin.Essentials.VersionTracking.CurrentVersion).Build();
-                string AdBannerUnitId = ServiceLocator.Resolve<IOptionsMonitor<Mobile.Application.Abstractions.Options.AdOptions>>().CurrentValue.AdBannerUnitId;
+                string adBannerUnitId = ServiceLocator.Resolve<IOptionsMonitor<Mobile.Application.Abstractions.Options.AdOptions>>().CurrentValue.AdBannerUnitId;
 
-                InterstitialAd.Load(context, AdBannerUnitId, adRequest, new InterstitialCallbackInherit(iLogger));
+                InterstitialAd.Load(context, adBannerUnitId, adRequest, new InterstitialCallbackInherit(iLogger));
             }
             catch (Exception ex)
             {

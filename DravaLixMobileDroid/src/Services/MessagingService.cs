@@ -182,13 +182,13 @@ namespace DravaLix.Mobile.Droid.Services
             // pending intents by action, data and class but not by extras, and the request code is
             // constant. The distinct action keeps each notification's extras. Two equal random
             // values would make the newer notification replace the older one.
-            var randomIntent = new Random().Next();
+            var randomId = new Random().Next();
 
             // The main activity used to initialize the rest of the application
             var resultIntent = new Intent(this, typeof(SplashActivity));
             resultIntent.AddFlags(ActivityFlags.ClearTop);
             // Action is null here, so the action becomes just the number's text.
-            resultIntent.SetAction(resultIntent.Action + randomIntent);
+            resultIntent.SetAction(resultIntent.Action + randomId);
             // The passed properties are serialized in order to deserialize them when the app is opened
             foreach (var (key, value) in parameters)
             {
@@ -202,16 +202,16 @@ namespace DravaLix.Mobile.Droid.Services
             {
                 // From API 31, a pending intent must declare its mutability, so Mutable is used
                 // there and OneShot is used below.
-                var pendingIntentFlags = isAndroid12OrHigher() ? PendingIntentFlags.Mutable : PendingIntentFlags.OneShot;
+                var pendingIntentFlags = IsAndroid12OrHigher() ? PendingIntentFlags.Mutable : PendingIntentFlags.OneShot;
                 var resultPendingIntent = PendingIntent.GetActivity(this, NotificationId, resultIntent, pendingIntentFlags);
 
                 var body = GetParameter(parameters, "body");
 
-                var ImageUrl = GetParameter(parameters, "ImageUrl");
+                var imageUrl = GetParameter(parameters, "ImageUrl");
                 // The picture is downloaded synchronously before the notification is built. A
                 // missing or failed download yields null, and the notification is posted without a
                 // picture.
-                var bitmap = GetImageBitmapFromUrl(ImageUrl);
+                var bitmap = GetImageBitmapFromUrl(imageUrl);
 
                 var notificationBuilder = new NotificationCompat.Builder(this, channelId)
                    .SetSmallIcon(GetNotificationSmallIcon(type)) //Small icon is required
@@ -236,7 +236,7 @@ namespace DravaLix.Mobile.Droid.Services
                 // Generates the notification
                 var notificationManager = NotificationManagerCompat.From(this);
                 // Each message gets its own id, so messages stack instead of replacing each other.
-                notificationManager.Notify(randomIntent, notificationBuilder.Build());
+                notificationManager.Notify(randomId, notificationBuilder.Build());
             }
             catch (Exception)
             {
@@ -244,7 +244,7 @@ namespace DravaLix.Mobile.Droid.Services
         }
 
         // API level 31 is Android 12.
-        private bool isAndroid12OrHigher()
+        private bool IsAndroid12OrHigher()
         {
             return Build.VERSION.SdkInt >= BuildVersionCodes.S;
         }

@@ -97,9 +97,7 @@ namespace DravaLix.Mobile.Droid.Application.Platforms
                                                                                 .RequestEmail()
                                                                                 .Build();
 
-            GoogleSignInClient googleSignInClient = Android.Gms.Auth.Api.SignIn.GoogleSignIn.GetClient(Android.App.Application.Context, gso);
-
-            return googleSignInClient;
+            return Android.Gms.Auth.Api.SignIn.GoogleSignIn.GetClient(Android.App.Application.Context, gso);
         }
     }
 }
