@@ -1,7 +1,7 @@
 namespace DravaLix.Framework.Abstractions.AnalyticsSDK
 {
     /// <summary>
-    /// Declares the namespace that 005's RecordingsDetailCarouselViewModel imports; no member of it is called by any part.
+    /// Declares the namespace that DravaLix.Mobile.MVVM's RecordingsDetailCarouselViewModel imports; no member of it is called by any part.
     /// </summary>
     internal static class AnalyticsSdkNamespace
     {

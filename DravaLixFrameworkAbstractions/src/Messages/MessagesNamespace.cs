@@ -1,9 +1,0 @@
-namespace DravaLix.Framework.Abstractions.Messages
-{
-    /// <summary>
-    /// Declares the namespace that 006's CalendarNotificationsView imports; no member of it is called by any part.
-    /// </summary>
-    internal static class MessagesNamespace
-    {
-    }
-}
