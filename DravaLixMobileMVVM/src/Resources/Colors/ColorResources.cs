@@ -1,10 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Threading.Tasks;
-using DravaLix.Mobile.MVVM.Enums;
-using Microsoft.Extensions.Logging;
-using OperationResult;
-
 namespace DravaLix.Mobile.MVVM.Resources.Colors
 {
 	public static class ColorResources
@@ -139,65 +132,5 @@ namespace DravaLix.Mobile.MVVM.Resources.Colors
 		public const string PostDetailsProviderText = SecondaryTextColor;
 		public const string PostDetailsTextNews = PrimaryTextColor;
 		public const string InlineNewsMenuItem = ToolbarIconColor;
-	}
-}
-namespace DravaLix.Mobile.MVVM.Resources.Enums
-{
-	public enum ImageType
-	{
-		Undefined,
-		Menu,
-		RadioButton,
-		Icon,
-		Gallery,
-		Background,
-		Svg,
-		Png,
-		Information,
-		TopChoice,
-		Volatility,
-		Default = Undefined,
-		LeftMenu = Menu,
-		Icons = Icon,
-		SlideShow = Gallery
-	}
-}
-namespace DravaLix.Mobile.MVVM.Services.Contracts
-{
-	public interface IDiscordService
-	{
-		Task<string> GetCreateInviteUrl(string email);
-	}
-	public interface IHtmlStylerService
-	{
-		string ApplyStyle(string htmlContent, HtmlStylerInputType style, bool takeIntoAccountDeviceTheme = true);
-	}
-}
-namespace DravaLix.Mobile.MVVM.Services.Tasks
-{
-	public interface ITaskHelper
-	{
-		ITaskHelper CheckInternetBeforeStarting(bool check);
-		ITaskHelper WithLogging(ILogger logger);
-		ITaskHelper WithErrorHandling(Func<Exception, Task<bool>> handler);
-		Task<Status> TryExecuteAsync(Func<Task> task);
-		Task<Result<T>> TryExecuteAsync<T>(Func<Task<T>> task);
-	}
-	public interface ITaskHelperFactory
-	{
-		ITaskHelper Create(ILogger logger);
-		ITaskHelper CreateToCheckInternetBeforeStart(ILogger logger);
-	}
-}
-namespace DravaLix.Mobile.MVVM.ViewModels.Base.Contracts
-{
-	public interface IHasBadge
-	{
-		string Count { get; set; }
-	}
-	public interface ISelectableItem : INotifyPropertyChanged
-	{
-		string Id { get; set; }
-		bool IsSelected { get; set; }
 	}
 }

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace DravaLix.Mobile.MVVM.Services.Contracts
+{
+	public interface IDiscordService
+	{
+		Task<string> GetCreateInviteUrl(string email);
+	}
+}

@@ -1,0 +1,7 @@
+namespace DravaLix.Mobile.MVVM.ViewModels.Base.Contracts
+{
+	public interface IHasBadge
+	{
+		string Count { get; set; }
+	}
+}
