@@ -209,7 +209,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             // On failure the previous CalendarDayModels are kept, yet the loading flags are still
             // reset.
             if (result.IsSuccess)
-                CalendarDayModels = await GetCalendaryModels(result.Value);
+                CalendarDayModels = await GetCalendarDays(result.Value);
 
             IsLoaded = true;
             IsRefreshing = false;
@@ -217,7 +217,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         protected override void UpdateHasFilter() => HasFilter = HasFilterApplied(filter);
 
-        private async Task<ObservableCollection<CalendarDayModel>> GetCalendaryModels(IEnumerable<EventDate> eventDates)
+        private async Task<ObservableCollection<CalendarDayModel>> GetCalendarDays(IEnumerable<EventDate> eventDates)
         {
             var userEventFollows = await iUserManager.GetCalendarEventFollowAsync();
             var models = eventDates.Select(x =>
@@ -228,14 +228,14 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 return iEventDateModelMapper.Convert(x, isFollow);
             });
 
-            var calendaryModels = GetGroupedCalendarEvents(models);
+            var calendarDays = GetGroupedCalendarEvents(models);
 
-            MarkCurrentEvent(calendaryModels);
+            MarkCurrentEvent(calendarDays);
 
-            return calendaryModels;
+            return calendarDays;
         }
 
-        protected virtual void MarkCurrentEvent(ObservableCollection<CalendarDayModel> calendaryModels) { }
+        protected virtual void MarkCurrentEvent(ObservableCollection<CalendarDayModel> calendarDays) { }
 
         private async Task<EventDateFilter> GetEventFilter()
         {
@@ -252,25 +252,25 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private ObservableCollection<CalendarDayModel> GetGroupedCalendarEvents(IEnumerable<EventDateModel> models)
         {
-            ObservableCollection<CalendarDayModel> calendaryModels;
+            ObservableCollection<CalendarDayModel> calendarDays;
 
             // With the local time zone preference on, events are grouped by their local date;
             // otherwise they are grouped by the UTC date.
             if (iAppPreferences.LocalTimeZoneIsActive)
-                calendaryModels = models.GroupBy(x => x.DateUtc.ToLocalTime().Date).Select(g =>
+                calendarDays = models.GroupBy(x => x.DateUtc.ToLocalTime().Date).Select(g =>
                 {
                     var header = g.Key.ToString(CalendarBaseViewModel.DateFormat);
 
                     return new CalendarDayModel(header, g.Key.ToString(ShortDateFormat), g);
                 }).ToObservableCollection();
             else
-                calendaryModels = models.GroupBy(x => x.DateUtc.Date).Select(g =>
+                calendarDays = models.GroupBy(x => x.DateUtc.Date).Select(g =>
                 {
                     var header = g.Key.ToString(CalendarBaseViewModel.DateFormat);
 
                     return new CalendarDayModel(header, g.Key.ToString(ShortDateFormat), g);
                 }).ToObservableCollection();
-            return calendaryModels;
+            return calendarDays;
         }
     }
 }

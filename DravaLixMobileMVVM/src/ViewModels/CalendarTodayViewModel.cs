@@ -64,11 +64,11 @@ namespace DravaLix.Mobile.MVVM.ViewModels
         /// Sets ShowNowSeparator on the last event that starts before now. The search stops after
         /// the first day where such an event is found.
         /// </summary>
-        protected override void MarkCurrentEvent(ObservableCollection<CalendarDayModel> calendaryModels)
+        protected override void MarkCurrentEvent(ObservableCollection<CalendarDayModel> calendarDays)
         {
             // Records that a separator was placed, so the outer loop can stop.
             bool didNext = false;
-            foreach (CalendarDayModel calendarDayModel in calendaryModels)
+            foreach (CalendarDayModel calendarDayModel in calendarDays)
             {
                 // The position within this day. It is used to reach the event just before the
                 // first future one.

@@ -219,9 +219,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             {
                 // First throws if no Google service is registered.
                 var token = await iSocialAuthServices.First(x => x.IsMatch(SocialType.Google)).GetTokenAsync();
-                var isSuceess = await iUserManager.LoginGoogleAsync(token);
+                var isSuccess = await iUserManager.LoginGoogleAsync(token);
 
-                if (isSuceess)
+                if (isSuccess)
                     await LogInFinishedNavigationAsync();
             }
         }
@@ -244,9 +244,9 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 // The token is kept in a protected field so derived classes can read it.
                 AppleToken = token;
 
-                var isSuceess = await iUserManager.LoginAppleAsync(AppleToken);
+                var isSuccess = await iUserManager.LoginAppleAsync(AppleToken);
 
-                if (isSuceess)
+                if (isSuccess)
                     await LogInFinishedNavigationAsync();
             }
         }

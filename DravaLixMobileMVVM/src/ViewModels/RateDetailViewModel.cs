@@ -270,12 +270,12 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         private async Task GetCandlesAsync(Asset asset)
         {            
-            IEnumerable<Candlestick> CandlesByAssetAsync = await this.iMarketToolsAppService.GetCandleByAssetAsync(this.asset, CandlePeriodType.Intraday60);
+            IEnumerable<Candlestick> candles = await this.iMarketToolsAppService.GetCandleByAssetAsync(this.asset, CandlePeriodType.Intraday60);
 
             // On an empty result the alert is shown and the previous Candles are kept, so the
             // chart keeps its last data rather than being cleared. When there were none yet, an
             // empty list is stored.
-            if (!CandlesByAssetAsync.Any())
+            if (!candles.Any())
             {
                 if (this.Candles == null)
                 {
@@ -286,7 +286,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels
                 return;
             }
 
-            this.Candles = CandlesByAssetAsync.ToList();
+            this.Candles = candles.ToList();
         }
 
         private Task UpdateCandlesAsync(Asset asset)

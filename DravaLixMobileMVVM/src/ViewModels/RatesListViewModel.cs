@@ -388,8 +388,8 @@ namespace DravaLix.Mobile.MVVM.ViewModels
 
         internal bool HasFilterApplied(IList<string> assetIds)
         {
-            var defaultPresent = iApplicationOptions.CurrentValue.DefaultPreset;
-            var defaultValues = iApplicationOptions.CurrentValue.RatesTablePresets[defaultPresent];
+            var defaultPreset = iApplicationOptions.CurrentValue.DefaultPreset;
+            var defaultValues = iApplicationOptions.CurrentValue.RatesTablePresets[defaultPreset];
             // The filter counts as unapplied only when the ids match the default preset as a
             // multiset, regardless of order. For example, {b,a} against a default of {a,b} means
             // no filter.
