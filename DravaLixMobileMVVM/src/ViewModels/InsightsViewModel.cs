@@ -759,15 +759,13 @@ namespace DravaLix.Mobile.MVVM.ViewModels
             var posts = new List<SimplePostModel> { post };
             // A one-item carousel that starts at position 0, so only the related item can be
             // shown.
-            var args = new PostsModelNavigationDto { CurrentPosition = 0, Result = posts };
-            return args;
+            return new PostsModelNavigationDto { CurrentPosition = 0, Result = posts };
         }
 
         private INavigationArgs<EventDateModel> CreateCalendarSimpleNavigation(EventDateModel eventDate)
         {
             var eventdates = new List<EventDateModel> { eventDate };
-            var args = new EventDateNavigationDto { CurrentPosition = 0, Result = eventdates };
-            return args;
+            return new EventDateNavigationDto { CurrentPosition = 0, Result = eventdates };
         }
 
         private InsightsFilter GetFilter(int offset = 0)

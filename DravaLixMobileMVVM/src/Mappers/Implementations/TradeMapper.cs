@@ -40,7 +40,7 @@ namespace DravaLix.Mobile.MVVM.Mappers.Implementations
             }
 
             var destination = new SignalMessageTradeContent() {
-                Pips                    = (decimal)source.Pips,
+                Pips                    = source.Pips,
                 Side                    = GetSide(source),
                 Symbol                  = source.Asset,
                 EntryPrice              = source.EntryPrice,

@@ -140,13 +140,11 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         {
             var allPosts = posts.Where(x => !x.ShowAsTextAd).ToList();
 
-            var simpleNavigationArgs = new PostsModelNavigationDto
+            return new PostsModelNavigationDto
             {
                 CurrentPosition = allPosts.IndexOf(current),
                 Result = allPosts
             };
-
-            return simpleNavigationArgs;
         }
 
         protected async Task OnItemTappedAsync(SimplePostModel selectedItem, IEnumerable<SimplePostModel> posts)

@@ -566,7 +566,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
                 // The ad goes at IndexToPlaceAd only when there are more than 3 posts, so it
                 // always has three posts above it. With 3 or fewer posts it is appended at the
                 // end, which for an empty list makes the ad the only item.
-                if (result.Count > 3)
+                if (result.Count > IndexToPlaceAd)
                 {
                     result.Insert(IndexToPlaceAd, newTextAd);
                 }
