@@ -137,7 +137,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
             header.SetBinding(ContentView.ContentProperty, new Binding(nameof(Header), source: this));
             Children.Add(header, 0, 0);
 
-            var tagLoader = new gi { parentValues = new object[] { this } };
+            var tagLoader = new TagTemplateLoader { parentValues = new object[] { this } };
             var tags = new CollectionView
             {
                 ItemsLayout = new LinearItemsLayout(ItemsLayoutOrientation.Horizontal) { ItemSpacing = 4 },
@@ -171,7 +171,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
             Children.Add(payWall, 0, 3);
         }
 
-        private sealed partial class gi
+        private sealed partial class TagTemplateLoader
         {
             internal object[] parentValues;
         }

@@ -5,7 +5,7 @@ namespace DravaLix.Mobile.MVVM.Views.DataTemplates
 {
     public partial class PostCarouselTemplate : global::Xamarin.Forms.Grid
     {
-        private sealed partial class gi
+        private sealed partial class TagTemplateLoader
         {
             internal object LoadDataTemplate()
             {
