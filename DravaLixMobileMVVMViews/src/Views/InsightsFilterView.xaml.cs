@@ -402,7 +402,7 @@ public partial class InsightsFilterView : BaseContentPage
 
     private object LoadMarketTemplate() => CreateMarketItemTemplate().CreateContent();
 
-    private object LoadCategoryTemplate() => new ba(new object[] { CategoriesGrid, this }).LoadDataTemplate();
+    private object LoadCategoryTemplate() => new CategoryTemplateLoader(new object[] { CategoriesGrid, this }).LoadDataTemplate();
 
         private DataTemplate CreateMarketItemTemplate()
         {
@@ -469,10 +469,10 @@ public partial class InsightsFilterView : BaseContentPage
         }
     
 
-		private sealed partial class ba {
+		private sealed partial class CategoryTemplateLoader {
 			private readonly object[] parentValues;
 
-			internal ba(object[] parentValues) {
+			internal CategoryTemplateLoader(object[] parentValues) {
 				this.parentValues = parentValues;
 			}
 
