@@ -51,14 +51,14 @@ namespace DravaLix.Mobile.MVVM.Views.Behaviors
         }
 
         /// <summary>
-        /// Default 320 matches DefaultMaximumHeight; change both together.
+        /// Defaults to DefaultMaximumHeight (320).
         /// </summary>
         public static readonly BindableProperty MaximumHeightProperty =
             BindableProperty.Create(
                 propertyName: nameof(MaximumHeight),
                 returnType: typeof(double),
                 declaringType: typeof(ReadMoreEditorialItemBehavior),
-                defaultValue: (double)320,
+                defaultValue: DefaultMaximumHeight,
                 defaultBindingMode: BindingMode.TwoWay,
                 validateValue: null);
 

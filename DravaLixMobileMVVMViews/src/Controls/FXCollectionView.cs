@@ -107,7 +107,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                 // The reset runs only after the delay, so a new position set meanwhile is
                 // overwritten with null.
                 collectionView.ScrolledPosition = null;
-                collectionView.CanScrollDown = position > 1;
+                collectionView.CanScrollDown = position > ScrollDownMinimumIndex;
             }
             catch (Exception ex)
             {
