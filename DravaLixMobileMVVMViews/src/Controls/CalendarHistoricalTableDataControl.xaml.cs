@@ -83,9 +83,9 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             
             // Clamps the last page so GetRange stays in bounds, e.g. 12 items with 10 shown adds
             // 2.
-            int maximunHistoryToShow = orderedHistoryIndex + FrameHistory > descendantOrderedHistory.Count ? descendantOrderedHistory.Count - orderedHistoryIndex : FrameHistory;
+            int maximumHistoryToShow = orderedHistoryIndex + FrameHistory > descendantOrderedHistory.Count ? descendantOrderedHistory.Count - orderedHistoryIndex : FrameHistory;
 
-            foreach (History item in descendantOrderedHistory.GetRange(orderedHistoryIndex, maximunHistoryToShow))
+            foreach (History item in descendantOrderedHistory.GetRange(orderedHistoryIndex, maximumHistoryToShow))
             {
                 HistoryDataForGrid.Add(item);
                 orderedHistoryIndex++;

@@ -24,15 +24,15 @@ namespace DravaLix.Mobile.MVVM.Views.Extensions
                 return null;
             }
 
-            NavigationView naviagiationView = Xamarin.Forms.Application.Current.GetNavigationView();
+            NavigationView navigationView = Xamarin.Forms.Application.Current.GetNavigationView();
 
-            if (naviagiationView == null)
+            if (navigationView == null)
             {
                 return null;
             }
 
-            var navigationStack = naviagiationView.Navigation.NavigationStack;
-            var modalStack = naviagiationView.Navigation.ModalStack;
+            var navigationStack = navigationView.Navigation.NavigationStack;
+            var modalStack = navigationView.Navigation.ModalStack;
             // With a popup open, closing it reveals the top modal page, or the top stack page if
             // there is no modal.
             if (!PopupNavigation.Instance.PopupStack.IsNullOrEmpty())

@@ -39,16 +39,16 @@ namespace DravaLix.Mobile.MVVM.Views.Views
         {
             base.OnCurrentPageChanged();
 
-            var mainTabVM = ServiceLocator.Resolve<MainTabViewModel>();
-            var VM = ((ViewModelBase)CurrentPage.BindingContext);
+            var mainTabViewModel = ServiceLocator.Resolve<MainTabViewModel>();
+            var viewModel = ((ViewModelBase)CurrentPage.BindingContext);
 
             // Tab switches reload only while the main tab's active view model is the crypto
             // analysis list. In every other section, the newly selected tab keeps its existing
             // data.
-            if (mainTabVM.CurrentViewModel != null &&
-                mainTabVM.CurrentViewModel.GetType() == typeof(CryptoAnalysisListViewModel))
+            if (mainTabViewModel.CurrentViewModel != null &&
+                mainTabViewModel.CurrentViewModel.GetType() == typeof(CryptoAnalysisListViewModel))
             {
-                await VM.InitializeDataAsync(null);
+                await viewModel.InitializeDataAsync(null);
                 return;
             }
         }

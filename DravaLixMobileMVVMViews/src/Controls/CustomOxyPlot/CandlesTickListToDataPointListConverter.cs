@@ -22,10 +22,10 @@ namespace DravaLix.Mobile.MVVM.Views.Controls.CustomOxyPlot
             if (value == null) return null;
             List<DataPoint> dataPoints = new List<DataPoint>();
 
-            if (value is List<Candlestick> candleslist)
+            if (value is List<Candlestick> candles)
             {
                 int index = 0;
-                foreach (Candlestick candle in candleslist)
+                foreach (Candlestick candle in candles)
                 {
                     dataPoints.Add(new DataPoint(index, candle.Close));
                     index++;

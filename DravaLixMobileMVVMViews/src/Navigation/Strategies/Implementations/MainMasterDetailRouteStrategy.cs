@@ -94,8 +94,8 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Strategies.Implementations
 
                 await navigationView.Navigation.PopToRootAsync();
 
-                if (navigationView.RootPage is MainTabView mainTabViewITem)
-                    await HandleParameterAsync(parameter, mainTabViewITem);
+                if (navigationView.RootPage is MainTabView rootTabView)
+                    await HandleParameterAsync(parameter, rootTabView);
             }
             catch (Exception exception)
             {
