@@ -20,9 +20,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
         {
             get
             {
-                var property = (ICommand)GetValue(OpenDetailCommandProperty);
-
-                return property;
+                return (ICommand)GetValue(OpenDetailCommandProperty);
             }
             set
             {

@@ -193,8 +193,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             series.ItemsSource = Historical.Select(x => {
                 // A category index of -1 places each column by its position in the list, so the
                 // first history entry becomes the first column.
-                var item = new BarItem((double)x.Pips, -1);
-                return item;
+                return new BarItem(x.Pips, -1);
             }).ToList();
 
             return series;
@@ -210,7 +209,7 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
             // entries with growth 1.5, 2.0 and 4.2, the points are (0,1.5), (1,2.0) and (2,4.2).
             for (int i = 0; i < Historical.Count(); i++)
             {
-                serie.Points.Add(new DataPoint(i, (double)Historical.ElementAt(i).GrowthPercentage));
+                serie.Points.Add(new DataPoint(i, Historical.ElementAt(i).GrowthPercentage));
             }
 
             return serie;

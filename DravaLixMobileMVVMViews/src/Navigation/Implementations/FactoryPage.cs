@@ -133,14 +133,12 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
 
         private Page GetPageTypeForViewModel(Type viewModelType)
         {
-            Page page = iFactoryPageBuilder.Create(viewModelType);
-            return page;
+            return iFactoryPageBuilder.Create(viewModelType);
         }
 
         private IList<Type> GetTabTypesForViewModel(Type viewModelType)
         {
-            IList<Type> tab = iFactoryPageBuilder.CreateTabs(viewModelType);
-            return tab;
+            return iFactoryPageBuilder.CreateTabs(viewModelType);
         }
     }
 }
