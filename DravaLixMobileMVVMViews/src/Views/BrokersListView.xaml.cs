@@ -30,9 +30,9 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             {
                 InitializeComponent();
             }
-            catch (Exception eException)
+            catch (Exception exception)
             {
-                iLogger.LogError(eException, eException.Message);
+                iLogger.LogError(exception, exception.Message);
             }
         }
     }

@@ -15,10 +15,10 @@ namespace DravaLix.Mobile.MVVM.Views.Views
             {
                 InitializeComponent();
             }
-            catch (System.Exception _e)
+            catch (System.Exception exception)
             {
                 // A XAML load failure is logged, not rethrown.
-                iLogger.LogError(_e, _e.Message);
+                iLogger.LogError(exception, exception.Message);
             }
         }
         public LanguageSelectorView() : this(ServiceLocator.Resolve<ILogger<LanguageSelectorView>>())

@@ -65,11 +65,11 @@ namespace DravaLix.Mobile.MVVM.Views.Navigation.Implementations
         /// Handles only ViewModelNotFoundException, replacing the whole app with an empty titled
         /// page. Returning false lets the task helper treat any other exception as unhandled.
         /// </summary>
-        private Task<bool> HandleError(Exception arg)
+        private Task<bool> HandleError(Exception exception)
         {
             var result = false;
 
-            if (arg is ViewModelNotFoundException viewModelNotFoundException)
+            if (exception is ViewModelNotFoundException viewModelNotFoundException)
             {
                 iLogger.LogError(viewModelNotFoundException, viewModelNotFoundException.Message);
 
