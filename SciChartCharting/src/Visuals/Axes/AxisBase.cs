@@ -75,25 +75,25 @@ namespace SciChart.Charting.Visuals.Axes
         // TransferLocalRef makes the wrapper take the local reference produced by the field read
         // and release it, so repeated reads do not use up local references. A null field yields
         // null.
-        return Object.GetObject<SmartPropertyBoolean>(AxisBase._members.InstanceFields.GetObjectValue("autoFitMarginLabelsProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", (IJavaPeerable) this).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<SmartPropertyBoolean>(AxisBase._members.InstanceFields.GetObjectValue("autoFitMarginLabelsProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", this).Handle, JniHandleOwnership.TransferLocalRef);
       }
       set
       {
         // Creates a temporary local reference for the value. A null value becomes a zero handle,
         // which stores null in the field.
-        IntPtr num = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+        IntPtr native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
         try
         {
           // The field is replaced in place. No Java setter runs, so nothing a setter would do on
           // change happens here.
-          AxisBase._members.InstanceFields.SetValue("autoFitMarginLabelsProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", (IJavaPeerable) this, new JniObjectReference(num));
+          AxisBase._members.InstanceFields.SetValue("autoFitMarginLabelsProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", this, new JniObjectReference(native_value));
         }
         finally
         {
           // The field now holds the object through its own Java reference, so the temporary local
           // one can go. finally releases it even when the write throws, because local references
           // are limited per JNI frame.
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -105,18 +105,18 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return Object.GetObject<SmartProperty>(AxisBase._members.InstanceFields.GetObjectValue("axisTickLabelStyleProperty.Lcom/scichart/core/framework/SmartProperty;", (IJavaPeerable) this).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<SmartProperty>(AxisBase._members.InstanceFields.GetObjectValue("axisTickLabelStyleProperty.Lcom/scichart/core/framework/SmartProperty;", this).Handle, JniHandleOwnership.TransferLocalRef);
       }
       set
       {
-        IntPtr num = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+        IntPtr native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
         try
         {
-          AxisBase._members.InstanceFields.SetValue("axisTickLabelStyleProperty.Lcom/scichart/core/framework/SmartProperty;", (IJavaPeerable) this, new JniObjectReference(num));
+          AxisBase._members.InstanceFields.SetValue("axisTickLabelStyleProperty.Lcom/scichart/core/framework/SmartProperty;", this, new JniObjectReference(native_value));
         }
         finally
         {
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -128,18 +128,18 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return Object.GetObject<SmartPropertyInteger>(AxisBase._members.InstanceFields.GetObjectValue("axisTitleGravityProperty.Lcom/scichart/core/framework/SmartPropertyInteger;", (IJavaPeerable) this).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<SmartPropertyInteger>(AxisBase._members.InstanceFields.GetObjectValue("axisTitleGravityProperty.Lcom/scichart/core/framework/SmartPropertyInteger;", this).Handle, JniHandleOwnership.TransferLocalRef);
       }
       set
       {
-        IntPtr num = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+        IntPtr native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
         try
         {
-          AxisBase._members.InstanceFields.SetValue("axisTitleGravityProperty.Lcom/scichart/core/framework/SmartPropertyInteger;", (IJavaPeerable) this, new JniObjectReference(num));
+          AxisBase._members.InstanceFields.SetValue("axisTitleGravityProperty.Lcom/scichart/core/framework/SmartPropertyInteger;", this, new JniObjectReference(native_value));
         }
         finally
         {
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -149,18 +149,18 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return Object.GetObject<SmartProperty>(AxisBase._members.InstanceFields.GetObjectValue("axisTitleOrientationProperty.Lcom/scichart/core/framework/SmartProperty;", (IJavaPeerable) this).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<SmartProperty>(AxisBase._members.InstanceFields.GetObjectValue("axisTitleOrientationProperty.Lcom/scichart/core/framework/SmartProperty;", this).Handle, JniHandleOwnership.TransferLocalRef);
       }
       set
       {
-        IntPtr num = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+        IntPtr native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
         try
         {
-          AxisBase._members.InstanceFields.SetValue("axisTitleOrientationProperty.Lcom/scichart/core/framework/SmartProperty;", (IJavaPeerable) this, new JniObjectReference(num));
+          AxisBase._members.InstanceFields.SetValue("axisTitleOrientationProperty.Lcom/scichart/core/framework/SmartProperty;", this, new JniObjectReference(native_value));
         }
         finally
         {
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -170,18 +170,18 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return Object.GetObject<SmartProperty>(AxisBase._members.InstanceFields.GetObjectValue("axisTitlePlacementProperty.Lcom/scichart/core/framework/SmartProperty;", (IJavaPeerable) this).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<SmartProperty>(AxisBase._members.InstanceFields.GetObjectValue("axisTitlePlacementProperty.Lcom/scichart/core/framework/SmartProperty;", this).Handle, JniHandleOwnership.TransferLocalRef);
       }
       set
       {
-        IntPtr num = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+        IntPtr native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
         try
         {
-          AxisBase._members.InstanceFields.SetValue("axisTitlePlacementProperty.Lcom/scichart/core/framework/SmartProperty;", (IJavaPeerable) this, new JniObjectReference(num));
+          AxisBase._members.InstanceFields.SetValue("axisTitlePlacementProperty.Lcom/scichart/core/framework/SmartProperty;", this, new JniObjectReference(native_value));
         }
         finally
         {
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -193,18 +193,18 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return Object.GetObject<SmartPropertyBoolean>(AxisBase._members.InstanceFields.GetObjectValue("isLabelCullingEnabledProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", (IJavaPeerable) this).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<SmartPropertyBoolean>(AxisBase._members.InstanceFields.GetObjectValue("isLabelCullingEnabledProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", this).Handle, JniHandleOwnership.TransferLocalRef);
       }
       set
       {
-        IntPtr num = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+        IntPtr native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
         try
         {
-          AxisBase._members.InstanceFields.SetValue("isLabelCullingEnabledProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", (IJavaPeerable) this, new JniObjectReference(num));
+          AxisBase._members.InstanceFields.SetValue("isLabelCullingEnabledProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", this, new JniObjectReference(native_value));
         }
         finally
         {
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -214,18 +214,18 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return Object.GetObject<SmartPropertyBoolean>(AxisBase._members.InstanceFields.GetObjectValue("isPrimaryAxisProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", (IJavaPeerable) this).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<SmartPropertyBoolean>(AxisBase._members.InstanceFields.GetObjectValue("isPrimaryAxisProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", this).Handle, JniHandleOwnership.TransferLocalRef);
       }
       set
       {
-        IntPtr num = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+        IntPtr native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
         try
         {
-          AxisBase._members.InstanceFields.SetValue("isPrimaryAxisProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", (IJavaPeerable) this, new JniObjectReference(num));
+          AxisBase._members.InstanceFields.SetValue("isPrimaryAxisProperty.Lcom/scichart/core/framework/SmartPropertyBoolean;", this, new JniObjectReference(native_value));
         }
         finally
         {
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -237,11 +237,11 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return AxisBase._members.InstanceFields.GetBooleanValue("isProvidersDirty.Z", (IJavaPeerable) this);
+        return AxisBase._members.InstanceFields.GetBooleanValue("isProvidersDirty.Z", this);
       }
       set
       {
-        AxisBase._members.InstanceFields.SetValue("isProvidersDirty.Z", (IJavaPeerable) this, value);
+        AxisBase._members.InstanceFields.SetValue("isProvidersDirty.Z", this, value);
       }
     }
 
@@ -251,11 +251,11 @@ namespace SciChart.Charting.Visuals.Axes
     {
       get
       {
-        return AxisBase._members.InstanceFields.GetBooleanValue("isRenderersDirty.Z", (IJavaPeerable) this);
+        return AxisBase._members.InstanceFields.GetBooleanValue("isRenderersDirty.Z", this);
       }
       set
       {
-        AxisBase._members.InstanceFields.SetValue("isRenderersDirty.Z", (IJavaPeerable) this, value);
+        AxisBase._members.InstanceFields.SetValue("isRenderersDirty.Z", this, value);
       }
     }
 
@@ -382,7 +382,7 @@ namespace SciChart.Charting.Visuals.Axes
     [Register("calculateAxisOffset", "()I", "GetCalculateAxisOffsetHandler")]
     protected virtual unsafe int CalculateAxisOffset()
     {
-      return AxisBase._members.InstanceMethods.InvokeVirtualInt32Method("calculateAxisOffset.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+      return AxisBase._members.InstanceMethods.InvokeVirtualInt32Method("calculateAxisOffset.()I", this, (JniArgumentValue*) null);
     }
 
     private static Delegate GetCalculateAxisViewportDimensionHandler()
@@ -396,7 +396,7 @@ namespace SciChart.Charting.Visuals.Axes
     [Register("calculateAxisViewportDimension", "()I", "GetCalculateAxisViewportDimensionHandler")]
     protected virtual unsafe int CalculateAxisViewportDimension()
     {
-      return AxisBase._members.InstanceMethods.InvokeVirtualInt32Method("calculateAxisViewportDimension.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+      return AxisBase._members.InstanceMethods.InvokeVirtualInt32Method("calculateAxisViewportDimension.()I", this, (JniArgumentValue*) null);
     }
 
     private static Delegate GetCreateCoordinateCalculator_Lcom_scichart_charting_visuals_axes_AxisParams_DDHandler()
@@ -428,7 +428,7 @@ namespace SciChart.Charting.Visuals.Axes
       *jniArgumentValuePtr = new JniArgumentValue(axisParams == null ? IntPtr.Zero : axisParams.Handle);
       jniArgumentValuePtr[1] = new JniArgumentValue(visibleRangeMin);
       jniArgumentValuePtr[2] = new JniArgumentValue(visibleRangeMax);
-      return Object.GetObject<ICoordinateCalculator>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("createCoordinateCalculator.(Lcom/scichart/charting/visuals/axes/AxisParams;DD)Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<ICoordinateCalculator>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("createCoordinateCalculator.(Lcom/scichart/charting/visuals/axes/AxisParams;DD)Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate GetCreateInteractivityHelper_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Handler()
@@ -445,7 +445,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(currentCoordinateCalculator == null ? IntPtr.Zero : ((Object) currentCoordinateCalculator).Handle);
-      return Object.GetObject<IAxisInteractivityHelper>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("createInteractivityHelper.(Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)Lcom/scichart/charting/visuals/axes/IAxisInteractivityHelper;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<IAxisInteractivityHelper>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("createInteractivityHelper.(Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)Lcom/scichart/charting/visuals/axes/IAxisInteractivityHelper;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate GetFormatCursorText_Ljava_lang_Comparable_Handler()
@@ -464,7 +464,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : ((Object) value).Handle);
-      return Object.GetObject<ICharSequence>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("formatCursorText.(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<ICharSequence>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("formatCursorText.(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     // A null result from Java stays null rather than becoming empty text. Otherwise the
@@ -491,7 +491,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : ((Object) value).Handle);
-      return Object.GetObject<ICharSequence>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("formatText.(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<ICharSequence>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("formatText.(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     // Null passes through as null, exactly as in FormatCursorText.
@@ -512,7 +512,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(bounds == null ? IntPtr.Zero : bounds.Handle);
       jniArgumentValuePtr[1] = new JniArgumentValue(hitTestable == null ? IntPtr.Zero : ((Object) hitTestable).Handle);
-      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getBoundsRelativeTo.(Landroid/graphics/Rect;Lcom/scichart/core/framework/IHitTestable;)Z", (IJavaPeerable) this, jniArgumentValuePtr);
+      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getBoundsRelativeTo.(Landroid/graphics/Rect;Lcom/scichart/core/framework/IHitTestable;)Z", this, jniArgumentValuePtr);
     }
 
     // Float-precision variant of the overload above. The Java method is a different overload, so
@@ -523,7 +523,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(bounds == null ? IntPtr.Zero : bounds.Handle);
       jniArgumentValuePtr[1] = new JniArgumentValue(hitTestable == null ? IntPtr.Zero : ((Object) hitTestable).Handle);
-      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getBoundsRelativeTo.(Landroid/graphics/RectF;Lcom/scichart/core/framework/IHitTestable;)Z", (IJavaPeerable) this, jniArgumentValuePtr);
+      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getBoundsRelativeTo.(Landroid/graphics/RectF;Lcom/scichart/core/framework/IHitTestable;)Z", this, jniArgumentValuePtr);
     }
 
     // forceCacheUpdate passes through unchanged to the managed override.
@@ -541,7 +541,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(forceCacheUpdate);
-      return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("getDataRange.(Z)Lcom/scichart/data/model/IRange;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("getDataRange.(Z)Lcom/scichart/data/model/IRange;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     // Sealed, with no handler registered. Subclasses cannot replace it, and Java calls to
@@ -551,7 +551,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(forceCacheUpdate);
-      return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getMaximumRange.(Z)Lcom/scichart/data/model/IRange;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getMaximumRange.(Z)Lcom/scichart/data/model/IRange;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     // The dictionary is marshalled into a Java map through a local reference for the length of the
@@ -559,20 +559,20 @@ namespace SciChart.Charting.Visuals.Axes
     [Register("getWindowedYRange", "(Ljava/util/Map;)Lcom/scichart/data/model/IRange;", "")]
     public unsafe IRange GetWindowedYRange(IDictionary<string, ICoordinateCalculator> xCoordCalcs)
     {
-      IntPtr num = JavaDictionary<string, ICoordinateCalculator>.ToLocalJniHandle(xCoordCalcs);
+      IntPtr native_xCoordCalcs = JavaDictionary<string, ICoordinateCalculator>.ToLocalJniHandle(xCoordCalcs);
       try
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
-        *jniArgumentValuePtr = new JniArgumentValue(num);
+        *jniArgumentValuePtr = new JniArgumentValue(native_xCoordCalcs);
         // The result is wrapped before finally runs, so releasing the map reference afterwards
         // does not touch it.
-        JniObjectReference objectReference = AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getWindowedYRange.(Ljava/util/Map;)Lcom/scichart/data/model/IRange;", (IJavaPeerable) this, jniArgumentValuePtr);
+        JniObjectReference objectReference = AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getWindowedYRange.(Ljava/util/Map;)Lcom/scichart/data/model/IRange;", this, jniArgumentValuePtr);
         return Object.GetObject<IRange>(objectReference.Handle, JniHandleOwnership.TransferLocalRef);
       }
       finally
       {
         // Releases the map's local reference on every path, including when the Java call throws.
-        JNIEnv.DeleteLocalRef(num);
+        JNIEnv.DeleteLocalRef(native_xCoordCalcs);
       }
     }
 
@@ -590,7 +590,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : ((Object) value).Handle);
-      return Object.GetObject<AxisInfo>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("hitTest.(Ljava/lang/Comparable;)Lcom/scichart/charting/visuals/axes/AxisInfo;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<AxisInfo>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("hitTest.(Ljava/lang/Comparable;)Lcom/scichart/charting/visuals/axes/AxisInfo;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate GetInvalidateElement_ZHandler()
@@ -606,7 +606,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(isAxisDirty);
-      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("invalidateElement.(Z)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("invalidateElement.(Z)V", this, jniArgumentValuePtr);
     }
 
     // Coordinates pass as Java floats. This method is not overridable from Java.
@@ -616,7 +616,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(x);
       jniArgumentValuePtr[1] = new JniArgumentValue(y);
-      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isPointWithinBounds.(FF)Z", (IJavaPeerable) this, jniArgumentValuePtr);
+      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isPointWithinBounds.(FF)Z", this, jniArgumentValuePtr);
     }
 
     // hitTestable may be null, and it is then passed on as a null reference.
@@ -627,7 +627,7 @@ namespace SciChart.Charting.Visuals.Axes
       *jniArgumentValuePtr = new JniArgumentValue(x);
       jniArgumentValuePtr[1] = new JniArgumentValue(y);
       jniArgumentValuePtr[2] = new JniArgumentValue(hitTestable == null ? IntPtr.Zero : ((Object) hitTestable).Handle);
-      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isPointWithinBounds.(FFLcom/scichart/core/framework/IHitTestable;)Z", (IJavaPeerable) this, jniArgumentValuePtr);
+      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isPointWithinBounds.(FFLcom/scichart/core/framework/IHitTestable;)Z", this, jniArgumentValuePtr);
     }
 
     private static Delegate GetLayoutArea_IIIIHandler()
@@ -647,7 +647,7 @@ namespace SciChart.Charting.Visuals.Axes
       jniArgumentValuePtr[1] = new JniArgumentValue(top);
       jniArgumentValuePtr[2] = new JniArgumentValue(right);
       jniArgumentValuePtr[3] = new JniArgumentValue(bottom);
-      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("layoutArea.(IIII)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("layoutArea.(IIII)V", this, jniArgumentValuePtr);
     }
 
     // Nonvirtual and without a handler, so drawing cannot be replaced by a managed override of
@@ -658,7 +658,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(renderContext == null ? IntPtr.Zero : ((Object) renderContext).Handle);
       jniArgumentValuePtr[1] = new JniArgumentValue(assetManager == null ? IntPtr.Zero : ((Object) assetManager).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("onDraw.(Lcom/scichart/drawing/common/IRenderContext2D;Lcom/scichart/drawing/common/IAssetManager2D;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("onDraw.(Lcom/scichart/drawing/common/IRenderContext2D;Lcom/scichart/drawing/common/IAssetManager2D;)V", this, jniArgumentValuePtr);
     }
 
     // Same as the two-argument OnDraw, with drawing layers added as a third slot. A null layers
@@ -670,7 +670,7 @@ namespace SciChart.Charting.Visuals.Axes
       *jniArgumentValuePtr = new JniArgumentValue(renderContext == null ? IntPtr.Zero : ((Object) renderContext).Handle);
       jniArgumentValuePtr[1] = new JniArgumentValue(assetManager == null ? IntPtr.Zero : ((Object) assetManager).Handle);
       jniArgumentValuePtr[2] = new JniArgumentValue(drawingLayers == null ? IntPtr.Zero : ((Object) drawingLayers).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("onDraw.(Lcom/scichart/drawing/common/IRenderContext2D;Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderOperationLayers;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("onDraw.(Lcom/scichart/drawing/common/IRenderContext2D;Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderOperationLayers;)V", this, jniArgumentValuePtr);
     }
 
     private static Delegate GetOnRenderSurfaceChangedHandler()
@@ -685,7 +685,7 @@ namespace SciChart.Charting.Visuals.Axes
     [Register("onRenderSurfaceChanged", "()V", "GetOnRenderSurfaceChangedHandler")]
     public virtual unsafe void OnRenderSurfaceChanged()
     {
-      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("onRenderSurfaceChanged.()V", (IJavaPeerable) this, (JniArgumentValue*) null);
+      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("onRenderSurfaceChanged.()V", this, (JniArgumentValue*) null);
     }
 
     private static Delegate GetOnSizeChanged_IIIIHandler()
@@ -705,7 +705,7 @@ namespace SciChart.Charting.Visuals.Axes
       jniArgumentValuePtr[1] = new JniArgumentValue(h);
       jniArgumentValuePtr[2] = new JniArgumentValue(oldw);
       jniArgumentValuePtr[3] = new JniArgumentValue(oldh);
-      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("onSizeChanged.(IIII)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("onSizeChanged.(IIII)V", this, jniArgumentValuePtr);
     }
 
     private static Delegate GetOnUpdateMeasureHandler()
@@ -720,14 +720,14 @@ namespace SciChart.Charting.Visuals.Axes
     [Register("onUpdateMeasure", "()V", "GetOnUpdateMeasureHandler")]
     protected virtual unsafe void OnUpdateMeasure()
     {
-      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("onUpdateMeasure.()V", (IJavaPeerable) this, (JniArgumentValue*) null);
+      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("onUpdateMeasure.()V", this, (JniArgumentValue*) null);
     }
 
     // Sealed with no handler, so recalculation always runs the Java implementation.
     [Register("recreateCalculator", "()V", "")]
     protected override sealed unsafe void RecreateCalculator()
     {
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("recreateCalculator.()V", (IJavaPeerable) this, (JniArgumentValue*) null);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("recreateCalculator.()V", this, (JniArgumentValue*) null);
     }
 
     // Each Scroll overload maps to a distinct Java overload through its signature string.
@@ -738,7 +738,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(pixelsToScroll);
       jniArgumentValuePtr[1] = new JniArgumentValue(clipMode == null ? IntPtr.Zero : ((Object) clipMode).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;)V", this, jniArgumentValuePtr);
     }
 
     [Register("scroll", "(FLcom/scichart/charting/ClipMode;Lcom/scichart/charting/ClipModeTarget;)V", "")]
@@ -748,7 +748,7 @@ namespace SciChart.Charting.Visuals.Axes
       *jniArgumentValuePtr = new JniArgumentValue(pixelsToScroll);
       jniArgumentValuePtr[1] = new JniArgumentValue(clipMode == null ? IntPtr.Zero : ((Object) clipMode).Handle);
       jniArgumentValuePtr[2] = new JniArgumentValue(clipTarget == null ? IntPtr.Zero : ((Object) clipTarget).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;Lcom/scichart/charting/ClipModeTarget;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;Lcom/scichart/charting/ClipModeTarget;)V", this, jniArgumentValuePtr);
     }
 
     // duration is a Java long in the last slot. For example, Scroll(25f, mode, target, 300) fills
@@ -761,7 +761,7 @@ namespace SciChart.Charting.Visuals.Axes
       jniArgumentValuePtr[1] = new JniArgumentValue(clipMode == null ? IntPtr.Zero : ((Object) clipMode).Handle);
       jniArgumentValuePtr[2] = new JniArgumentValue(clipTarget == null ? IntPtr.Zero : ((Object) clipTarget).Handle);
       jniArgumentValuePtr[3] = new JniArgumentValue(duration);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;Lcom/scichart/charting/ClipModeTarget;J)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;Lcom/scichart/charting/ClipModeTarget;J)V", this, jniArgumentValuePtr);
     }
 
     // This overload takes duration without a clip target. Its slot 2 is the long, not an object
@@ -773,7 +773,7 @@ namespace SciChart.Charting.Visuals.Axes
       *jniArgumentValuePtr = new JniArgumentValue(pixelsToScroll);
       jniArgumentValuePtr[1] = new JniArgumentValue(clipMode == null ? IntPtr.Zero : ((Object) clipMode).Handle);
       jniArgumentValuePtr[2] = new JniArgumentValue(duration);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;J)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("scroll.(FLcom/scichart/charting/ClipMode;J)V", this, jniArgumentValuePtr);
     }
 
     // Protected, nonvirtual setters for the axis's collaborators. Null is passed to Java as null.
@@ -782,7 +782,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(axisLayoutManager == null ? IntPtr.Zero : ((Object) axisLayoutManager).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisLayoutManager.(Lcom/scichart/charting/visuals/axes/IAxisLayoutManager;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisLayoutManager.(Lcom/scichart/charting/visuals/axes/IAxisLayoutManager;)V", this, jniArgumentValuePtr);
     }
 
     [Register("setAxisRenderer", "(Lcom/scichart/charting/visuals/axes/IAxisRenderer;)V", "")]
@@ -790,7 +790,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(axisRenderer == null ? IntPtr.Zero : ((Object) axisRenderer).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisRenderer.(Lcom/scichart/charting/visuals/axes/IAxisRenderer;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisRenderer.(Lcom/scichart/charting/visuals/axes/IAxisRenderer;)V", this, jniArgumentValuePtr);
     }
 
     // The single-margin overload and the four-sided one below are distinct Java overloads. The
@@ -800,7 +800,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(margin);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleMargins.(I)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleMargins.(I)V", this, jniArgumentValuePtr);
     }
 
     [Register("setAxisTitleMargins", "(IIII)V", "")]
@@ -811,7 +811,7 @@ namespace SciChart.Charting.Visuals.Axes
       jniArgumentValuePtr[1] = new JniArgumentValue(top);
       jniArgumentValuePtr[2] = new JniArgumentValue(right);
       jniArgumentValuePtr[3] = new JniArgumentValue(bottom);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleMargins.(IIII)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleMargins.(IIII)V", this, jniArgumentValuePtr);
     }
 
     [Register("setAxisTitleRenderer", "(Lcom/scichart/charting/visuals/axes/IAxisTitleRenderer;)V", "")]
@@ -819,7 +819,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(axisTitleRenderer == null ? IntPtr.Zero : ((Object) axisTitleRenderer).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleRenderer.(Lcom/scichart/charting/visuals/axes/IAxisTitleRenderer;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleRenderer.(Lcom/scichart/charting/visuals/axes/IAxisTitleRenderer;)V", this, jniArgumentValuePtr);
     }
 
     [Register("setGridLinesRenderer", "(Lcom/scichart/charting/visuals/axes/IAxisGridLinesRenderer;)V", "")]
@@ -827,7 +827,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(gridLinesRenderer == null ? IntPtr.Zero : ((Object) gridLinesRenderer).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setGridLinesRenderer.(Lcom/scichart/charting/visuals/axes/IAxisGridLinesRenderer;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setGridLinesRenderer.(Lcom/scichart/charting/visuals/axes/IAxisGridLinesRenderer;)V", this, jniArgumentValuePtr);
     }
 
     // Obsolete only produces a compiler warning for callers. The call still goes through to Java.
@@ -837,7 +837,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(margin);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setMargins.(I)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setMargins.(I)V", this, jniArgumentValuePtr);
     }
 
     [Obsolete("deprecated")]
@@ -849,7 +849,7 @@ namespace SciChart.Charting.Visuals.Axes
       jniArgumentValuePtr[1] = new JniArgumentValue(top);
       jniArgumentValuePtr[2] = new JniArgumentValue(right);
       jniArgumentValuePtr[3] = new JniArgumentValue(bottom);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setMargins.(IIII)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setMargins.(IIII)V", this, jniArgumentValuePtr);
     }
 
     [Register("setRangeCalculationHelper", "(Lcom/scichart/charting/visuals/axes/rangeCalculators/IRangeCalculationHelper;)V", "")]
@@ -857,7 +857,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(rangeCalculationHelper == null ? IntPtr.Zero : ((Object) rangeCalculationHelper).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setRangeCalculationHelper.(Lcom/scichart/charting/visuals/axes/rangeCalculators/IRangeCalculationHelper;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setRangeCalculationHelper.(Lcom/scichart/charting/visuals/axes/rangeCalculators/IRangeCalculationHelper;)V", this, jniArgumentValuePtr);
     }
 
     [Register("translatePoint", "(Landroid/graphics/PointF;Lcom/scichart/core/framework/IHitTestable;)Z", "")]
@@ -866,7 +866,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(point == null ? IntPtr.Zero : ((Object) point).Handle);
       jniArgumentValuePtr[1] = new JniArgumentValue(hitTestable == null ? IntPtr.Zero : ((Object) hitTestable).Handle);
-      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("translatePoint.(Landroid/graphics/PointF;Lcom/scichart/core/framework/IHitTestable;)Z", (IJavaPeerable) this, jniArgumentValuePtr);
+      return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("translatePoint.(Landroid/graphics/PointF;Lcom/scichart/core/framework/IHitTestable;)Z", this, jniArgumentValuePtr);
     }
 
     [Register("update", "(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", "")]
@@ -875,13 +875,13 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(assetManager == null ? IntPtr.Zero : ((Object) assetManager).Handle);
       jniArgumentValuePtr[1] = new JniArgumentValue(renderPassState == null ? IntPtr.Zero : ((Object) renderPassState).Handle);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("update.(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("update.(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", this, jniArgumentValuePtr);
     }
 
     [Register("updateAxisMeasurements", "()V", "")]
     public unsafe void UpdateAxisMeasurements()
     {
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("updateAxisMeasurements.()V", (IJavaPeerable) this, (JniArgumentValue*) null);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("updateAxisMeasurements.()V", this, (JniArgumentValue*) null);
     }
 
     private static Delegate GetUpdateAxisParams_Lcom_scichart_charting_visuals_axes_AxisParams_Handler()
@@ -896,7 +896,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(axisParams == null ? IntPtr.Zero : axisParams.Handle);
-      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("updateAxisParams.(Lcom/scichart/charting/visuals/axes/AxisParams;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("updateAxisParams.(Lcom/scichart/charting/visuals/axes/AxisParams;)V", this, jniArgumentValuePtr);
     }
 
     private static Delegate GetUpdateCore_Lcom_scichart_charting_visuals_rendering_RenderPassState_Handler()
@@ -911,7 +911,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(renderPassState == null ? IntPtr.Zero : ((Object) renderPassState).Handle);
-      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("updateCore.(Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("updateCore.(Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", this, jniArgumentValuePtr);
     }
 
     // Coordinates are floats. The ZoomBy overloads below take double fractions instead, so the two
@@ -922,7 +922,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(fromCoordinate);
       jniArgumentValuePtr[1] = new JniArgumentValue(toCoordinate);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoom.(FF)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoom.(FF)V", this, jniArgumentValuePtr);
     }
 
     // duration is a Java long in slot 2, after both coordinates.
@@ -933,7 +933,7 @@ namespace SciChart.Charting.Visuals.Axes
       *jniArgumentValuePtr = new JniArgumentValue(fromCoordinate);
       jniArgumentValuePtr[1] = new JniArgumentValue(toCoordinate);
       jniArgumentValuePtr[2] = new JniArgumentValue(duration);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoom.(FFJ)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoom.(FFJ)V", this, jniArgumentValuePtr);
     }
 
     // minFraction and maxFraction fill slots 0 and 1 in that order.
@@ -943,7 +943,7 @@ namespace SciChart.Charting.Visuals.Axes
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[2];
       *jniArgumentValuePtr = new JniArgumentValue(minFraction);
       jniArgumentValuePtr[1] = new JniArgumentValue(maxFraction);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoomBy.(DD)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoomBy.(DD)V", this, jniArgumentValuePtr);
     }
 
     [Register("zoomBy", "(DDJ)V", "")]
@@ -953,20 +953,20 @@ namespace SciChart.Charting.Visuals.Axes
       *jniArgumentValuePtr = new JniArgumentValue(minFraction);
       jniArgumentValuePtr[1] = new JniArgumentValue(maxFraction);
       jniArgumentValuePtr[2] = new JniArgumentValue(duration);
-      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoomBy.(DDJ)V", (IJavaPeerable) this, jniArgumentValuePtr);
+      AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("zoomBy.(DDJ)V", this, jniArgumentValuePtr);
     }
 
     public unsafe bool AutoFitMarginalLabels
     {
       [Register("getAutoFitMarginalLabels", "()Z", "GetGetAutoFitMarginalLabelsHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getAutoFitMarginalLabels.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getAutoFitMarginalLabels.()Z", this, (JniArgumentValue*) null);
       }
       [Register("setAutoFitMarginalLabels", "(Z)V", "GetSetAutoFitMarginalLabels_ZHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAutoFitMarginalLabels.(Z)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAutoFitMarginalLabels.(Z)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -974,13 +974,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisAlignment", "()Lcom/scichart/charting/visuals/axes/AxisAlignment;", "GetGetAxisAlignmentHandler")] get
       {
-        return Object.GetObject<AxisAlignment>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisAlignment.()Lcom/scichart/charting/visuals/axes/AxisAlignment;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<AxisAlignment>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisAlignment.()Lcom/scichart/charting/visuals/axes/AxisAlignment;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
       [Register("setAxisAlignment", "(Lcom/scichart/charting/visuals/axes/AxisAlignment;)V", "GetSetAxisAlignment_Lcom_scichart_charting_visuals_axes_AxisAlignment_Handler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : ((Object) value).Handle);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisAlignment.(Lcom/scichart/charting/visuals/axes/AxisAlignment;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisAlignment.(Lcom/scichart/charting/visuals/axes/AxisAlignment;)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -991,22 +991,22 @@ namespace SciChart.Charting.Visuals.Axes
       {
         // The Java string is copied into a managed string, and the local reference is released by
         // TransferLocalRef.
-        return JNIEnv.GetString(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisId.()Ljava/lang/String;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return JNIEnv.GetString(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisId.()Ljava/lang/String;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
       [Register("setAxisId", "(Ljava/lang/String;)V", "GetSetAxisId_Ljava_lang_String_Handler")] set
       {
         // Copies the managed string into a new Java string held by a local reference.
-        IntPtr num = JNIEnv.NewString(value);
+        IntPtr native_value = JNIEnv.NewString(value);
         try
         {
           JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
-          *jniArgumentValuePtr = new JniArgumentValue(num);
-          AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisId.(Ljava/lang/String;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+          *jniArgumentValuePtr = new JniArgumentValue(native_value);
+          AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisId.(Ljava/lang/String;)V", this, jniArgumentValuePtr);
         }
         finally
         {
           // Releases the temporary Java string. If Java keeps the id, it holds its own reference.
-          JNIEnv.DeleteLocalRef(num);
+          JNIEnv.DeleteLocalRef(native_value);
         }
       }
     }
@@ -1017,13 +1017,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisInfoProvider", "()Lcom/scichart/charting/visuals/axes/IAxisInfoProvider;", "GetGetAxisInfoProviderHandler")] get
       {
-        return Object.GetObject<IAxisInfoProvider>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("getAxisInfoProvider.()Lcom/scichart/charting/visuals/axes/IAxisInfoProvider;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<IAxisInfoProvider>(AxisBase._members.InstanceMethods.InvokeVirtualObjectMethod("getAxisInfoProvider.()Lcom/scichart/charting/visuals/axes/IAxisInfoProvider;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
       [Register("setAxisInfoProvider", "(Lcom/scichart/charting/visuals/axes/IAxisInfoProvider;)V", "GetSetAxisInfoProvider_Lcom_scichart_charting_visuals_axes_IAxisInfoProvider_Handler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : ((Object) value).Handle);
-        AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("setAxisInfoProvider.(Lcom/scichart/charting/visuals/axes/IAxisInfoProvider;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeVirtualVoidMethod("setAxisInfoProvider.(Lcom/scichart/charting/visuals/axes/IAxisInfoProvider;)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1031,7 +1031,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisLayoutState", "()Lcom/scichart/charting/visuals/axes/AxisLayoutState;", "GetGetAxisLayoutStateHandler")] get
       {
-        return Object.GetObject<AxisLayoutState>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisLayoutState.()Lcom/scichart/charting/visuals/axes/AxisLayoutState;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<AxisLayoutState>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisLayoutState.()Lcom/scichart/charting/visuals/axes/AxisLayoutState;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1039,7 +1039,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisModifierSurface", "()Lcom/scichart/charting/visuals/axes/IAxisModifierSurface;", "GetGetAxisModifierSurfaceHandler")] get
       {
-        return Object.GetObject<IAxisModifierSurface>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisModifierSurface.()Lcom/scichart/charting/visuals/axes/IAxisModifierSurface;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<IAxisModifierSurface>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisModifierSurface.()Lcom/scichart/charting/visuals/axes/IAxisModifierSurface;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1047,7 +1047,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisOffset", "()I", "GetGetAxisOffsetHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisOffset.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisOffset.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1057,7 +1057,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisParamsLock", "()Lcom/scichart/charting/utility/IReadWriteLock;", "GetGetAxisParamsLockHandler")] get
       {
-        return Object.GetObject<IReadWriteLock>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisParamsLock.()Lcom/scichart/charting/utility/IReadWriteLock;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<IReadWriteLock>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisParamsLock.()Lcom/scichart/charting/utility/IReadWriteLock;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1065,13 +1065,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTickLabelStyle", "()Lcom/scichart/charting/visuals/axes/AxisTickLabelStyle;", "GetGetAxisTickLabelStyleHandler")] get
       {
-        return Object.GetObject<AxisTickLabelStyle>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisTickLabelStyle.()Lcom/scichart/charting/visuals/axes/AxisTickLabelStyle;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<AxisTickLabelStyle>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisTickLabelStyle.()Lcom/scichart/charting/visuals/axes/AxisTickLabelStyle;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
       [Register("setAxisTickLabelStyle", "(Lcom/scichart/charting/visuals/axes/AxisTickLabelStyle;)V", "GetSetAxisTickLabelStyle_Lcom_scichart_charting_visuals_axes_AxisTickLabelStyle_Handler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : value.Handle);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTickLabelStyle.(Lcom/scichart/charting/visuals/axes/AxisTickLabelStyle;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTickLabelStyle.(Lcom/scichart/charting/visuals/axes/AxisTickLabelStyle;)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1079,13 +1079,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTitleGravity", "()I", "GetGetAxisTitleGravityHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleGravity.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleGravity.()I", this, (JniArgumentValue*) null);
       }
       [Register("setAxisTitleGravity", "(I)V", "GetSetAxisTitleGravity_IHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleGravity.(I)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleGravity.(I)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1093,7 +1093,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTitleMarginBottom", "()I", "GetGetAxisTitleMarginBottomHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginBottom.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginBottom.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1101,7 +1101,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTitleMarginLeft", "()I", "GetGetAxisTitleMarginLeftHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginLeft.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginLeft.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1109,7 +1109,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTitleMarginRight", "()I", "GetGetAxisTitleMarginRightHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginRight.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginRight.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1117,7 +1117,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTitleMarginTop", "()I", "GetGetAxisTitleMarginTopHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginTop.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisTitleMarginTop.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1125,13 +1125,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTitleOrientation", "()Lcom/scichart/charting/visuals/axes/AxisTitleOrientation;", "GetGetAxisTitleOrientationHandler")] get
       {
-        return Object.GetObject<AxisTitleOrientation>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisTitleOrientation.()Lcom/scichart/charting/visuals/axes/AxisTitleOrientation;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<AxisTitleOrientation>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisTitleOrientation.()Lcom/scichart/charting/visuals/axes/AxisTitleOrientation;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
       [Register("setAxisTitleOrientation", "(Lcom/scichart/charting/visuals/axes/AxisTitleOrientation;)V", "GetSetAxisTitleOrientation_Lcom_scichart_charting_visuals_axes_AxisTitleOrientation_Handler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : ((Object) value).Handle);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleOrientation.(Lcom/scichart/charting/visuals/axes/AxisTitleOrientation;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitleOrientation.(Lcom/scichart/charting/visuals/axes/AxisTitleOrientation;)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1139,13 +1139,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisTitlePlacement", "()Lcom/scichart/charting/visuals/axes/AxisTitlePlacement;", "GetGetAxisTitlePlacementHandler")] get
       {
-        return Object.GetObject<AxisTitlePlacement>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisTitlePlacement.()Lcom/scichart/charting/visuals/axes/AxisTitlePlacement;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<AxisTitlePlacement>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getAxisTitlePlacement.()Lcom/scichart/charting/visuals/axes/AxisTitlePlacement;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
       [Register("setAxisTitlePlacement", "(Lcom/scichart/charting/visuals/axes/AxisTitlePlacement;)V", "GetSetAxisTitlePlacement_Lcom_scichart_charting_visuals_axes_AxisTitlePlacement_Handler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value == null ? IntPtr.Zero : ((Object) value).Handle);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitlePlacement.(Lcom/scichart/charting/visuals/axes/AxisTitlePlacement;)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setAxisTitlePlacement.(Lcom/scichart/charting/visuals/axes/AxisTitlePlacement;)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1153,7 +1153,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getAxisViewportDimension", "()I", "GetGetAxisViewportDimensionHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisViewportDimension.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getAxisViewportDimension.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1161,7 +1161,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getContext", "()Landroid/content/Context;", "GetGetContextHandler")] get
       {
-        return Object.GetObject<Context>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getContext.()Landroid/content/Context;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<Context>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getContext.()Landroid/content/Context;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1169,7 +1169,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getCurrentCoordinateCalculator", "()Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", "GetGetCurrentCoordinateCalculatorHandler")] get
       {
-        return Object.GetObject<ICoordinateCalculator>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getCurrentCoordinateCalculator.()Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<ICoordinateCalculator>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getCurrentCoordinateCalculator.()Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1177,7 +1177,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getCurrentInteractivityHelper", "()Lcom/scichart/charting/visuals/axes/IAxisInteractivityHelper;", "GetGetCurrentInteractivityHelperHandler")] get
       {
-        return Object.GetObject<IAxisInteractivityHelper>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getCurrentInteractivityHelper.()Lcom/scichart/charting/visuals/axes/IAxisInteractivityHelper;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<IAxisInteractivityHelper>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getCurrentInteractivityHelper.()Lcom/scichart/charting/visuals/axes/IAxisInteractivityHelper;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1187,7 +1187,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getDataRange", "()Lcom/scichart/data/model/IRange;", "GetGetDataRangeHandler")] get
       {
-        return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getDataRange.()Lcom/scichart/data/model/IRange;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getDataRange.()Lcom/scichart/data/model/IRange;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1195,7 +1195,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getIsAxisFlipped", "()Z", "GetGetIsAxisFlippedHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getIsAxisFlipped.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getIsAxisFlipped.()Z", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1205,7 +1205,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("isCategoryAxis", "()Z", "GetIsCategoryAxisHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeVirtualBooleanMethod("isCategoryAxis.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeVirtualBooleanMethod("isCategoryAxis.()Z", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1213,13 +1213,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("isCenterAxis", "()Z", "GetIsCenterAxisHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isCenterAxis.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isCenterAxis.()Z", this, (JniArgumentValue*) null);
       }
       [Register("setIsCenterAxis", "(Z)V", "GetSetIsCenterAxis_ZHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsCenterAxis.(Z)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsCenterAxis.(Z)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1227,7 +1227,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("isHorizontalAxis", "()Z", "GetIsHorizontalAxisHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isHorizontalAxis.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isHorizontalAxis.()Z", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1235,13 +1235,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getIsLabelCullingEnabled", "()Z", "GetGetIsLabelCullingEnabledHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getIsLabelCullingEnabled.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getIsLabelCullingEnabled.()Z", this, (JniArgumentValue*) null);
       }
       [Register("setIsLabelCullingEnabled", "(Z)V", "GetSetIsLabelCullingEnabled_ZHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsLabelCullingEnabled.(Z)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsLabelCullingEnabled.(Z)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1249,13 +1249,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getIsPrimaryAxis", "()Z", "GetGetIsPrimaryAxisHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getIsPrimaryAxis.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("getIsPrimaryAxis.()Z", this, (JniArgumentValue*) null);
       }
       [Register("setIsPrimaryAxis", "(Z)V", "GetSetIsPrimaryAxis_ZHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsPrimaryAxis.(Z)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsPrimaryAxis.(Z)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1263,13 +1263,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("isXAxis", "()Z", "GetIsXAxisHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isXAxis.()Z", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualBooleanMethod("isXAxis.()Z", this, (JniArgumentValue*) null);
       }
       [Register("setIsXAxis", "(Z)V", "GetSetIsXAxis_ZHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsXAxis.(Z)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setIsXAxis.(Z)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1277,7 +1277,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getLayoutHeight", "()I", "GetGetLayoutHeightHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getLayoutHeight.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getLayoutHeight.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1285,7 +1285,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getLayoutRect", "()Landroid/graphics/Rect;", "GetGetLayoutRectHandler")] get
       {
-        return Object.GetObject<Rect>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getLayoutRect.()Landroid/graphics/Rect;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<Rect>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getLayoutRect.()Landroid/graphics/Rect;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1293,7 +1293,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getLayoutWidth", "()I", "GetGetLayoutWidthHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getLayoutWidth.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getLayoutWidth.()I", this, (JniArgumentValue*) null);
       }
     }
 
@@ -1301,7 +1301,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getMaximumRange", "()Lcom/scichart/data/model/IRange;", "GetGetMaximumRangeHandler")] get
       {
-        return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getMaximumRange.()Lcom/scichart/data/model/IRange;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<IRange>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getMaximumRange.()Lcom/scichart/data/model/IRange;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1311,13 +1311,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getOrientation", "()I", "GetGetOrientationHandler")] get
       {
-        return (SciChart.Core.Framework.Orientation) AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getOrientation.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return (SciChart.Core.Framework.Orientation) AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getOrientation.()I", this, (JniArgumentValue*) null);
       }
       [Register("setOrientation", "(I)V", "GetSetOrientation_IHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue((int) value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setOrientation.(I)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setOrientation.(I)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1325,7 +1325,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getParentSurface", "()Lcom/scichart/charting/visuals/ISciChartSurface;", "GetGetParentSurfaceHandler")] get
       {
-        return Object.GetObject<ISciChartSurface>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getParentSurface.()Lcom/scichart/charting/visuals/ISciChartSurface;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<ISciChartSurface>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getParentSurface.()Lcom/scichart/charting/visuals/ISciChartSurface;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1333,7 +1333,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getView", "()Landroid/view/View;", "GetGetViewHandler")] get
       {
-        return Object.GetObject<View>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getView.()Landroid/view/View;", (IJavaPeerable) this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
+        return Object.GetObject<View>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("getView.()Landroid/view/View;", this, (JniArgumentValue*) null).Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -1342,13 +1342,13 @@ namespace SciChart.Charting.Visuals.Axes
     {
       [Register("getVisibility", "()I", "GetGetVisibilityHandler")] get
       {
-        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getVisibility.()I", (IJavaPeerable) this, (JniArgumentValue*) null);
+        return AxisBase._members.InstanceMethods.InvokeNonvirtualInt32Method("getVisibility.()I", this, (JniArgumentValue*) null);
       }
       [Register("setVisibility", "(I)V", "GetSetVisibility_IHandler")] set
       {
         JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
         *jniArgumentValuePtr = new JniArgumentValue(value);
-        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setVisibility.(I)V", (IJavaPeerable) this, jniArgumentValuePtr);
+        AxisBase._members.InstanceMethods.InvokeNonvirtualVoidMethod("setVisibility.(I)V", this, jniArgumentValuePtr);
       }
     }
 
@@ -1359,7 +1359,7 @@ namespace SciChart.Charting.Visuals.Axes
     {
       JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
       *jniArgumentValuePtr = new JniArgumentValue(visibleRange == null ? IntPtr.Zero : ((Object) visibleRange).Handle);
-      return Object.GetObject<ICoordinateCalculator>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("createCoordinateCalculatorFrom.(Lcom/scichart/data/model/IRange;)Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", (IJavaPeerable) this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
+      return Object.GetObject<ICoordinateCalculator>(AxisBase._members.InstanceMethods.InvokeNonvirtualObjectMethod("createCoordinateCalculatorFrom.(Lcom/scichart/data/model/IRange;)Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", this, jniArgumentValuePtr).Handle, JniHandleOwnership.TransferLocalRef);
     }
   }
 }

@@ -76,9 +76,9 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 			[Register("setDataPointWidth", "(D)V", "GetSetDataPointWidth_DHandler")]
 			set
 			{
-				JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-				*intPtr = new JniArgumentValue(value);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod("setDataPointWidth.(D)V", this, intPtr);
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(value);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod("setDataPointWidth.(D)V", this, ptr);
 			}
 		}
 
@@ -201,10 +201,10 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		[Register("internalUpdate", "(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", "GetInternalUpdate_Lcom_scichart_drawing_common_IAssetManager2D_Lcom_scichart_charting_visuals_rendering_RenderPassState_Handler")]
 		protected override unsafe void InternalUpdate(IAssetManager2D assetManager2D, RenderPassState renderPassState)
 		{
-			JniArgumentValue* intPtr = stackalloc JniArgumentValue[2];
-			*intPtr = new JniArgumentValue((assetManager2D != null) ? ((global::Java.Lang.Object)(object)assetManager2D).Handle : IntPtr.Zero);
-			intPtr[1] = new JniArgumentValue((renderPassState != null) ? ((global::Java.Lang.Object)renderPassState).Handle : IntPtr.Zero);
-			_members.InstanceMethods.InvokeVirtualVoidMethod("internalUpdate.(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", this, intPtr);
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
+			*ptr = new JniArgumentValue((assetManager2D != null) ? ((global::Java.Lang.Object)assetManager2D).Handle : IntPtr.Zero);
+			ptr[1] = new JniArgumentValue((renderPassState != null) ? ((global::Java.Lang.Object)renderPassState).Handle : IntPtr.Zero);
+			_members.InstanceMethods.InvokeVirtualVoidMethod("internalUpdate.(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", this, ptr);
 			// Keep both wrappers reachable until the Java call returns, so their handles stay
 			// valid throughout it.
 			GC.KeepAlive(assetManager2D);
@@ -233,16 +233,16 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		private static void n_ShiftColumnCenters_arrayIarrayIFF(IntPtr jnienv, IntPtr native__this, IntPtr native_columnsCountAtX, IntPtr native_pointsSequenceNumbers, float columnWidth, float columnSpacing)
 		{
 			VerticallyStackedColumnsCollection verticallyStackedColumnsCollection = GetObject<VerticallyStackedColumnsCollection>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int[] array = (int[])JNIEnv.GetArray(native_columnsCountAtX, JniHandleOwnership.DoNotTransfer, typeof(int));
-			int[] array2 = (int[])JNIEnv.GetArray(native_pointsSequenceNumbers, JniHandleOwnership.DoNotTransfer, typeof(int));
-			verticallyStackedColumnsCollection.ShiftColumnCenters(array, array2, columnWidth, columnSpacing);
-			if (array != null)
+			int[] columnsCountAtX = (int[])JNIEnv.GetArray(native_columnsCountAtX, JniHandleOwnership.DoNotTransfer, typeof(int));
+			int[] pointsSequenceNumbers = (int[])JNIEnv.GetArray(native_pointsSequenceNumbers, JniHandleOwnership.DoNotTransfer, typeof(int));
+			verticallyStackedColumnsCollection.ShiftColumnCenters(columnsCountAtX, pointsSequenceNumbers, columnWidth, columnSpacing);
+			if (columnsCountAtX != null)
 			{
-				JNIEnv.CopyArray(array, native_columnsCountAtX);
+				JNIEnv.CopyArray(columnsCountAtX, native_columnsCountAtX);
 			}
-			if (array2 != null)
+			if (pointsSequenceNumbers != null)
 			{
-				JNIEnv.CopyArray(array2, native_pointsSequenceNumbers);
+				JNIEnv.CopyArray(pointsSequenceNumbers, native_pointsSequenceNumbers);
 			}
 		}
 
@@ -253,13 +253,13 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		{
 			// Both managed arrays are copied into new Java arrays. The finally block copies Java's
 			// changes back into the caller's arrays, even when the call throws.
-			IntPtr intPtr = JNIEnv.NewArray(columnsCountAtX);
-			IntPtr intPtr2 = JNIEnv.NewArray(pointsSequenceNumbers);
+			IntPtr native_columnsCountAtX = JNIEnv.NewArray(columnsCountAtX);
+			IntPtr native_pointsSequenceNumbers = JNIEnv.NewArray(pointsSequenceNumbers);
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[4];
-				*ptr = new JniArgumentValue(intPtr);
-				ptr[1] = new JniArgumentValue(intPtr2);
+				*ptr = new JniArgumentValue(native_columnsCountAtX);
+				ptr[1] = new JniArgumentValue(native_pointsSequenceNumbers);
 				ptr[2] = new JniArgumentValue(columnWidth);
 				ptr[3] = new JniArgumentValue(columnSpacing);
 				_members.InstanceMethods.InvokeVirtualVoidMethod("shiftColumnCenters.([I[IFF)V", this, ptr);
@@ -268,13 +268,13 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 			{
 				if (columnsCountAtX != null)
 				{
-					JNIEnv.CopyArray(intPtr, columnsCountAtX);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_columnsCountAtX, columnsCountAtX);
+					JNIEnv.DeleteLocalRef(native_columnsCountAtX);
 				}
 				if (pointsSequenceNumbers != null)
 				{
-					JNIEnv.CopyArray(intPtr2, pointsSequenceNumbers);
-					JNIEnv.DeleteLocalRef(intPtr2);
+					JNIEnv.CopyArray(native_pointsSequenceNumbers, pointsSequenceNumbers);
+					JNIEnv.DeleteLocalRef(native_pointsSequenceNumbers);
 					GC.KeepAlive(columnsCountAtX);
 					GC.KeepAlive(pointsSequenceNumbers);
 				}
@@ -304,9 +304,9 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		[Register("updateColumnPixelWidth", "(F)V", "GetUpdateColumnPixelWidth_FHandler")]
 		public virtual unsafe void UpdateColumnPixelWidth(float columnPixelWidth)
 		{
-			JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-			*intPtr = new JniArgumentValue(columnPixelWidth);
-			_members.InstanceMethods.InvokeVirtualVoidMethod("updateColumnPixelWidth.(F)V", this, intPtr);
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+			*ptr = new JniArgumentValue(columnPixelWidth);
+			_members.InstanceMethods.InvokeVirtualVoidMethod("updateColumnPixelWidth.(F)V", this, ptr);
 		}
 
 		/// <summary>
@@ -317,19 +317,19 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		[Register("updateXValuesPositions", "([I)V", "")]
 		protected sealed override unsafe void UpdateXValuesPositions(int[] xPointHasYValues)
 		{
-			IntPtr intPtr = JNIEnv.NewArray(xPointHasYValues);
+			IntPtr native_xPointHasYValues = JNIEnv.NewArray(xPointHasYValues);
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_xPointHasYValues);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod("updateXValuesPositions.([I)V", this, ptr);
 			}
 			finally
 			{
 				if (xPointHasYValues != null)
 				{
-					JNIEnv.CopyArray(intPtr, xPointHasYValues);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_xPointHasYValues, xPointHasYValues);
+					JNIEnv.DeleteLocalRef(native_xPointHasYValues);
 					GC.KeepAlive(xPointHasYValues);
 				}
 			}

@@ -45,13 +45,13 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		[Register("internalUpdate", "(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", "")]
 		protected sealed override unsafe void InternalUpdate(IAssetManager2D assetManager2D, RenderPassState renderPassState)
 		{
-			JniArgumentValue* intPtr = stackalloc JniArgumentValue[2];
-			*intPtr = new JniArgumentValue((assetManager2D != null) ? ((Java.Lang.Object)(object)assetManager2D).Handle : IntPtr.Zero);
-			intPtr[1] = new JniArgumentValue((renderPassState != null) ? ((Java.Lang.Object)renderPassState).Handle : IntPtr.Zero);
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
+			*ptr = new JniArgumentValue((assetManager2D != null) ? ((Java.Lang.Object)assetManager2D).Handle : IntPtr.Zero);
+			ptr[1] = new JniArgumentValue((renderPassState != null) ? ((Java.Lang.Object)renderPassState).Handle : IntPtr.Zero);
 			// Sealed and invoked nonvirtually, so the Java implementation of this class always
 			// runs. The KeepAlive calls below keep both wrappers and their handles valid until it
 			// returns.
-			_members.InstanceMethods.InvokeNonvirtualVoidMethod("internalUpdate.(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", this, intPtr);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod("internalUpdate.(Lcom/scichart/drawing/common/IAssetManager2D;Lcom/scichart/charting/visuals/rendering/RenderPassState;)V", this, ptr);
 			GC.KeepAlive(assetManager2D);
 			GC.KeepAlive(renderPassState);
 		}
@@ -59,11 +59,11 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		[Register("updateXValuesPositions", "([I)V", "")]
 		protected sealed override unsafe void UpdateXValuesPositions(int[] xPointHasYValues)
 		{
-			IntPtr intPtr = JNIEnv.NewArray(xPointHasYValues);
+			IntPtr native_xPointHasYValues = JNIEnv.NewArray(xPointHasYValues);
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_xPointHasYValues);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod("updateXValuesPositions.([I)V", this, ptr);
 			}
 			finally
@@ -71,8 +71,8 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 				if (xPointHasYValues != null)
 				{
 					// Copy Java's changes back into the caller's array, even if the call threw.
-					JNIEnv.CopyArray(intPtr, xPointHasYValues);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_xPointHasYValues, xPointHasYValues);
+					JNIEnv.DeleteLocalRef(native_xPointHasYValues);
 					GC.KeepAlive(xPointHasYValues);
 				}
 			}
