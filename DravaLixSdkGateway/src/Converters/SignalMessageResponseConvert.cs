@@ -1,3 +1,4 @@
+using DravaLix.Sdk.Gateway.Constants;
 using DravaLix.Sdk.Gateway.Services.Responses;
 using System;
 using System.Text.Json;
@@ -38,10 +39,10 @@ namespace DravaLix.Sdk.Gateway.Converters
 
             switch (contentType)
             {
-                case "editorial":
+                case SignalMessageContentTypeConst.Editorial:
                     content = JsonSerializer.Deserialize<SignalEditorialMessageResponse>(contentJsonString, options);
                     break;
-                case "trade":
+                case SignalMessageContentTypeConst.Trade:
                     content = JsonSerializer.Deserialize<SignalTradeMessageResponse>(contentJsonString, options);
                     AddPositionMaintenanceIdProperty(contentElement, content);
                     break;

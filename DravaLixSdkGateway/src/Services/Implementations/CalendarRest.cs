@@ -49,12 +49,12 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
 
                 // A missing date becomes DateTime.MinValue in round-trip "o" format, URL-encoded
                 // because of ':' and '+'.
-                string resquestStartDateServiceCultureFormat = HttpUtility.UrlEncode(request.StartDateUtc.GetValueOrDefault().ToString("o"));
-                string resquestEndDateServiceCultureFormat = HttpUtility.UrlEncode(request.EndDateUtc.GetValueOrDefault().ToString("o"));
+                string startDateSegment = HttpUtility.UrlEncode(request.StartDateUtc.GetValueOrDefault().ToString("o"));
+                string endDateSegment = HttpUtility.UrlEncode(request.EndDateUtc.GetValueOrDefault().ToString("o"));
 
                 // Both dates are path segments and the filter query is appended after them, so
                 // filterString must begin with '?' or be empty.
-                string getEndpoint = $"/api/v2.0/{culture}/calendar/eventdates/{resquestStartDateServiceCultureFormat}/{resquestEndDateServiceCultureFormat}{filterString}";
+                string getEndpoint = $"/api/v2.0/{culture}/calendar/eventdates/{startDateSegment}/{endDateSegment}{filterString}";
 
                 HttpResponseMessage serviceResponse = await httpClient.GetAsync(getEndpoint, "Get EventDates");
                 serviceResponse.EnsureSuccessResponse(HttpStatusCode.NotFound);

@@ -98,8 +98,7 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
             {
                 HttpResponseMessage response = await httpClient.GetAsync("/api/v1.0/markettools/pushtoken", "Get PushToken");
                 response.EnsureSuccessResponse(HttpStatusCode.NotFound);
-                PushTokenResponse model = JsonSerializer.Deserialize<PushTokenResponse>(await response.Content.ReadAsStringAsync());
-                return model;
+                return JsonSerializer.Deserialize<PushTokenResponse>(await response.Content.ReadAsStringAsync());
             }
             catch (Exception e)
             {
@@ -114,8 +113,7 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
                 var url = $"/api/v1.0/markettools/keytechnicals/{assetId}";
                 HttpResponseMessage response = await httpClient.GetAsync(url, "Get KeyTechnicals");
                 response.EnsureSuccessResponse(HttpStatusCode.NotFound);
-                KeyTechnicalResponse model = JsonSerializer.Deserialize<KeyTechnicalResponse>(await response.Content.ReadAsStringAsync());
-                return model;
+                return JsonSerializer.Deserialize<KeyTechnicalResponse>(await response.Content.ReadAsStringAsync());
             }
             catch (Exception e)
             {
@@ -131,8 +129,7 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
                 var url = $"/api/v1.0/markettools/sentiment/{assetId}";
                 HttpResponseMessage response = await httpClient.GetAsync(url, "Get KeyTechnicals");
                 response.EnsureSuccessResponse(HttpStatusCode.NotFound);
-                SentimentStudyListResponse model = JsonSerializer.Deserialize<SentimentStudyListResponse>(await response.Content.ReadAsStringAsync());
-                return model;
+                return JsonSerializer.Deserialize<SentimentStudyListResponse>(await response.Content.ReadAsStringAsync());
             }
             catch (Exception e)
             {
@@ -149,8 +146,7 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
                 var url = $"/api/v1.0/{cultureName}/markettools/forecast/{assetId}";
                 HttpResponseMessage response = await httpClient.GetAsync(url, "Get Forecast");
                 response.EnsureSuccessResponse(HttpStatusCode.NotFound);
-                ForecastStudyListResponse model = JsonSerializer.Deserialize<ForecastStudyListResponse>(await response.Content.ReadAsStringAsync());
-                return model;
+                return JsonSerializer.Deserialize<ForecastStudyListResponse>(await response.Content.ReadAsStringAsync());
             }
             catch (Exception e)
             {

@@ -1,4 +1,5 @@
 using System;
+using DravaLix.Sdk.Gateway.Constants;
 
 namespace DravaLix.Sdk.Gateway.Services.Requests
 {
@@ -24,20 +25,20 @@ namespace DravaLix.Sdk.Gateway.Services.Requests
             {
                 separator = string.IsNullOrWhiteSpace(result) ? "?" : "&";
 
-                var statusEventDate = string.Empty;
+                var volatilityName = string.Empty;
                 // Only Low, Med and High are accepted, in any case, and are mapped to the server's
                 // upper-case names.
                 if (volatility.Equals("Low", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    statusEventDate = "LOW";
+                    volatilityName = Volatility.LOW;
                 }
                 else if (volatility.Equals("Med", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    statusEventDate = "MEDIUM";
+                    volatilityName = Volatility.MEDIUM;
                 }
                 else if (volatility.Equals("High", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    statusEventDate = "HIGH";
+                    volatilityName = Volatility.HIGH;
                 }
                 else
                 {
@@ -46,7 +47,7 @@ namespace DravaLix.Sdk.Gateway.Services.Requests
                     break;
                 }
 
-                result += $"{separator}volatilities={statusEventDate}";
+                result += $"{separator}volatilities={volatilityName}";
             }
 
             return result;

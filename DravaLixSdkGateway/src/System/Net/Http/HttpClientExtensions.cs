@@ -39,11 +39,9 @@ public static class HttpClientExtensions
         // The composed URL only goes into the log text; the request itself still uses the relative
         // path against BaseAddress.
         var url = GetUrl(httpClient, path);
-        var strategyName = actionName;
         // The log label carries the monitor's log level, the action name and the target URL, so
         // entries can be grouped per action.
-        var result = await iPerformanceMonitoring.TrackActionByLogLevelAsync($"[{iPerformanceMonitoring.LogLevel.ToString()}] -- ({strategyName})-To URL: [{url}]", async () => await httpClient.GetAsync(path));
-        return result;
+        return await iPerformanceMonitoring.TrackActionByLogLevelAsync($"[{iPerformanceMonitoring.LogLevel.ToString()}] -- ({actionName})-To URL: [{url}]", async () => await httpClient.GetAsync(path));
     }
 
     /// <summary>
@@ -57,11 +55,9 @@ public static class HttpClientExtensions
     public static async Task<HttpResponseMessage> PostAsync(this HttpClient httpClient, string path, HttpContent content, string actionName)
     {
         var url = GetUrl(httpClient, path);
-        var strategyName = actionName;
         // The serialized content is written into the log message, so whatever the body holds
         // appears in the logs as well.
-        var result = await iPerformanceMonitoring.TrackActionByLogLevelAsync($"[{iPerformanceMonitoring.LogLevel.ToString()}] -- ({strategyName}-{content.ToJson()})-To URL: [{url}]", async () => await httpClient.PostAsync(path, content));
-        return result;
+        return await iPerformanceMonitoring.TrackActionByLogLevelAsync($"[{iPerformanceMonitoring.LogLevel.ToString()}] -- ({actionName}-{content.ToJson()})-To URL: [{url}]", async () => await httpClient.PostAsync(path, content));
     }
 
     /// <summary>
@@ -77,9 +73,7 @@ public static class HttpClientExtensions
         // Base address and request URI are joined as plain text, so an absolute RequestUri is
         // logged twice over; this string is only for logging.
         var url = string.Format("{0}{1}", urlBase, httpRequest.RequestUri);
-        var strategyName = actionName;
-        var result = await iPerformanceMonitoring.TrackActionByLogLevelAsync($"[{iPerformanceMonitoring.LogLevel.ToString()}] -- ({strategyName})-To URL: [{url}]", async () => await httpClient.SendAsync(httpRequest));
-        return result;
+        return await iPerformanceMonitoring.TrackActionByLogLevelAsync($"[{iPerformanceMonitoring.LogLevel.ToString()}] -- ({actionName})-To URL: [{url}]", async () => await httpClient.SendAsync(httpRequest));
     }
 
     /// <summary>
@@ -90,7 +84,7 @@ public static class HttpClientExtensions
     /// <returns>The url for request.</returns>
     private static string? GetUrl(HttpClient httpClient, string path)
     {
-        var server = $"{httpClient.BaseAddress}{path}";
-        return server.Replace(".com//", ".com/");
+        var url = $"{httpClient.BaseAddress}{path}";
+        return url.Replace(".com//", ".com/");
     }
 }
