@@ -5,6 +5,7 @@ using DravaLix.Framework.Abstractions.MainThread;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.Application.Options;
+using DravaLix.Mobile.Application.Subscribers.TeletraderPush.Constants;
 using DravaLix.Mobile.Application.Subscribers.TeletraderPush.Services.Contracts;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
@@ -107,15 +108,15 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush.Services.Implem
 
         private void AddListeners()
         {
-            var channelMetaConnect = client.GetChannel("/meta/connect");
+            var channelMetaConnect = client.GetChannel(TTPushChannelConst.MetaConnect);
             channelMetaConnect.AddListener(iTTPushMessageListener);
             listenerChannels.Add(channelMetaConnect);
 
-            var channelMetaDisconnect = client.GetChannel("/meta/disconnect");
+            var channelMetaDisconnect = client.GetChannel(TTPushChannelConst.MetaDisconnect);
             channelMetaDisconnect.AddListener(iTTPushMessageListener);
             listenerChannels.Add(channelMetaDisconnect);
 
-            var channelMetaSubscribe = client.GetChannel("/meta/subscribe");
+            var channelMetaSubscribe = client.GetChannel(TTPushChannelConst.MetaSubscribe);
             channelMetaSubscribe.AddListener(iTTPushMessageListener);
             listenerChannels.Add(channelMetaSubscribe);
         }
@@ -130,9 +131,9 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush.Services.Implem
                 var providerCode = asset.ProviderCode?.Replace("tts-", "");
                 if (providerCode != null)
                 {
-                    var channelTeletrader = client.GetChannel($"/teletrader/symbols/{providerCode}");
-                    channelTeletrader.Subscribe(iTTPushMessageListener);
-                    subscribedChannels.Add(channelTeletrader);
+                    var symbolChannel = client.GetChannel($"{TTPushChannelConst.Subscribe}/{providerCode}");
+                    symbolChannel.Subscribe(iTTPushMessageListener);
+                    subscribedChannels.Add(symbolChannel);
                 }
             }
         }

@@ -1,5 +1,6 @@
 using DravaLix.Framework.Abstractions.PubSub;
 using DravaLix.Mobile.Application.Abstractions.Dtos.Messages;
+using DravaLix.Mobile.Application.Subscribers.TeletraderPush.Constants;
 using DravaLix.Mobile.Application.Subscribers.TeletraderPush.Services.Contracts;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
@@ -27,7 +28,7 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush.Services.Implem
         /// A prefix match, so every per-symbol channel under /teletrader/symbols is handled here,
         /// in any letter case.
         /// </summary>
-        public bool IsMatch(string channelId) => channelId.StartsWith("/teletrader/symbols", StringComparison.InvariantCultureIgnoreCase);
+        public bool IsMatch(string channelId) => channelId.StartsWith(TTPushChannelConst.Subscribe, StringComparison.InvariantCultureIgnoreCase);
 
         public void Execute(CometD.NetCore.Bayeux.Client.IClientSessionChannel channel, CometD.NetCore.Bayeux.IMessage message)
         {
@@ -40,10 +41,10 @@ namespace DravaLix.Mobile.Application.Subscribers.TeletraderPush.Services.Implem
                 // value.
                 if (response.Data != null && !response.Data.Last.IsNullOrEmpty())
                 {
-                    var tstl = Convert(response);
-                    if (tstl is not null)
+                    var tick = Convert(response);
+                    if (tick is not null)
                     {
-                        iPubSub.Pub(tstl);
+                        iPubSub.Pub(tick);
                     }
                 }
             }
