@@ -70,11 +70,9 @@ namespace DravaLix.Mobile.Application.Database.Repositories.Implementations
                     query = query.Take((int)filterDto.Take);
                 }
 
-                var assetResponse = await query.ToListAsync();
+                var assetsDb = await query.ToListAsync();
 
-                var result = this.iCachedItemMapper.Convert(assetResponse);
-
-                return result;
+                return this.iCachedItemMapper.Convert(assetsDb);
             }
             catch (Exception e)
             {

@@ -60,26 +60,26 @@ namespace DravaLix.Mobile.Application.Database.Repositories.Implementations
                     return null;
                 }
 
-                List<BookmarkDb>? postResponses = null;
+                List<BookmarkDb>? bookmarks = null;
 
                 if (type is not null)
                 {
                     // The category is matched on the enum name, so renaming a PostType member
                     // leaves its existing rows unmatched.
                     var category = type.ToString();
-                    postResponses = await query.Where(bookmark => bookmark.Category == category)
+                    bookmarks = await query.Where(bookmark => bookmark.Category == category)
                         .ToListAsync();
                 }
                 else
                 {
-                    postResponses = await query.ToListAsync();
+                    bookmarks = await query.ToListAsync();
                 }
 
                 // Rows are reversed so the newest inserts tend to come first; this relies on the
                 // order the table returns rows in.
-                postResponses?.Reverse();
+                bookmarks?.Reverse();
 
-                return postResponses?.Select(post => iBookmarkDbMapper.Convert(post));
+                return bookmarks?.Select(post => iBookmarkDbMapper.Convert(post));
             }
             catch (SQLiteException e)
             {
@@ -98,12 +98,12 @@ namespace DravaLix.Mobile.Application.Database.Repositories.Implementations
         public async Task RemoveAsync(Guid postId)
         {
             var database = await this.iLocalDatabaseFactory.GetDatabaseAsync();
-            var postResponse = await database.Table<BookmarkDb>()
+            var bookmark = await database.Table<BookmarkDb>()
                 .FirstOrDefaultAsync(x => x.Id == postId);
 
             // A missing id is ignored rather than treated as an error.
-            if (postResponse is not null)
-                await database.DeleteAsync(postResponse);
+            if (bookmark is not null)
+                await database.DeleteAsync(bookmark);
         }
     }
 }

@@ -79,9 +79,9 @@ namespace DravaLix.Mobile.Application.Database.Repositories.Implementations
 
                 var updateAt = DateTime.UtcNow;
                 // The save time is stamped here, not taken from the caller's object.
-                var setDb = iCalendarSettingDbMapper.Convert(setting, updateAt);
+                var settingDb = iCalendarSettingDbMapper.Convert(setting, updateAt);
 
-                _ = await database.InsertOrReplaceAsync(setDb, typeof(CalendarSettingDb));
+                _ = await database.InsertOrReplaceAsync(settingDb, typeof(CalendarSettingDb));
                 iLogger.LogDebug("Saved calendar setting: {0}", setting);
             }
             catch (SQLiteException ex)

@@ -25,14 +25,14 @@ namespace DravaLix.Mobile.Application.Database.Repositories.Implementations
         public FavoriteAssetRepository(
             ILogger<AssetRepository> iLogger,
             ILocalDatabaseFactory iLocalDatabaseFactory,
-            IFavoriteAssetDbMapper iAssetDbMapper)
+            IFavoriteAssetDbMapper iFavoriteAssetDbMapper)
         {
             this.iLogger = iLogger ??
                 throw new ArgumentNullException(nameof(iLogger));
             this.iLocalDatabaseFactory = iLocalDatabaseFactory ??
                 throw new ArgumentNullException(nameof(iLocalDatabaseFactory));
-            this.iFavoriteAssetDbMapper = iAssetDbMapper ??
-                throw new ArgumentNullException(nameof(iAssetDbMapper));
+            this.iFavoriteAssetDbMapper = iFavoriteAssetDbMapper ??
+                throw new ArgumentNullException(nameof(iFavoriteAssetDbMapper));
         }
 
         /* Methods */

@@ -47,13 +47,11 @@ namespace DravaLix.Mobile.Application.Database.Repositories.Implementations
             try
             {
                 var database = await iLocalDatabaseFactory.GetDatabaseAsync();
-                var insightsFilter = await database
+                var insightsDb = await database
                     .Table<InsightsFilterDb>()
                     .FirstOrDefaultAsync();
                 // When no filter is stored the mapper is given null.
-                var insights = iInsightsFilterDbMapper.Convert(insightsFilter);
-
-                return insights;
+                return iInsightsFilterDbMapper.Convert(insightsDb);
             }
             catch (SQLiteException ex)
             {
