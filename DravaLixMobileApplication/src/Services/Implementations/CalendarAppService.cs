@@ -51,10 +51,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
                 return new List<EventDate>();
             }
 
-            return eventDateResponseList?.Select(x => {
-                EventDate eventDate = iEventDateResponseMapper.Convert(x);
-                return eventDate;
-            });
+            return eventDateResponseList?.Select(x => iEventDateResponseMapper.Convert(x));
         }
                
         public async Task<Event> GetByIdAsync(Guid eventId)
@@ -80,12 +77,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             }
 
             // Newest first, so index 0 is the latest reading and index 1 the one before it.
-            IOrderedEnumerable<History> history = historicalResponse?.Select(x =>
-            {
-                History item = iHistoricalResponseMapper.Convert(x);
-
-                return item;
-            })
+            IOrderedEnumerable<History> history = historicalResponse?.Select(x => iHistoricalResponseMapper.Convert(x))
             .OrderByDescending(x => x.DateUtc);
 
             History lastHistory = history.ElementAt(0);
@@ -125,12 +117,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
                 return new List<History>();
             }
 
-            return historicalResponse?.Select(x =>
-            {
-                History history = iHistoricalResponseMapper.Convert(x);
-
-                return history;
-            })
+            return historicalResponse?.Select(x => iHistoricalResponseMapper.Convert(x))
             .OrderBy(c => c.DateUtc);
         }
 

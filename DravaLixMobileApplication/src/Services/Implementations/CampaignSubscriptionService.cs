@@ -20,7 +20,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
     public class CampaignSubscriptionService : ICampaignSubscriptionService
     {
         private readonly IOptionsMonitor<SubscriptionOptions> iSubscriptionOptions;
-        private readonly ICampaignRest iCampaingRest;
+        private readonly ICampaignRest iCampaignRest;
         private readonly ICampaignResponseMapper iCampaignResponseMapper;
         private readonly IUserManager iUserManager;
         private readonly ILogger<CampaignSubscriptionService> iLogger;
@@ -51,7 +51,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         private List<string> whiteListPages = new List<string>() { "NewsSectionViewModel", "AnalysisSectionViewModel", "CalendarListViewModel" };
 
         public CampaignSubscriptionService(IOptionsMonitor<SubscriptionOptions> iSubscriptionOptions
-            , ICampaignRest iCampaingRest
+            , ICampaignRest iCampaignRest
             , ICampaignResponseMapper iCampaignResponseMapper
             , IUserManager iUserManager
             , ILogger<CampaignSubscriptionService> iLogger
@@ -59,7 +59,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             , IBasicSettingsService iBasicSettingsService)
         {
             this.iSubscriptionOptions = iSubscriptionOptions ?? throw new ArgumentNullException(nameof(iSubscriptionOptions));
-            this.iCampaingRest = iCampaingRest ?? throw new ArgumentNullException(nameof(iCampaingRest));
+            this.iCampaignRest = iCampaignRest ?? throw new ArgumentNullException(nameof(iCampaignRest));
             this.iCampaignResponseMapper = iCampaignResponseMapper ?? throw new ArgumentNullException(nameof(iCampaignResponseMapper));
             this.iUserManager = iUserManager ?? throw new ArgumentNullException(nameof(iUserManager));
             this.iLogger = iLogger ?? throw new ArgumentNullException(nameof(iLogger));
@@ -75,7 +75,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         {
             try
             {
-                CampaignSettingsResponse result = await iCampaingRest.GetAsync();
+                CampaignSettingsResponse result = await iCampaignRest.GetAsync();
 
                 if(result != null)
                 {
@@ -112,7 +112,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
                 return;
             }
 
-            int previosPosition = dorverenChoice.Position;
+            int previousPosition = dorverenChoice.Position;
 
             foreach (var sub in subscriptions)
             {
@@ -122,7 +122,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
                 }
                 else
                 {
-                    if (sub.Position < previosPosition)
+                    if (sub.Position < previousPosition)
                     {
                         sub.Position += 1;
                     }
@@ -183,14 +183,12 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         {
             IEnumerable<CampaignSubscription> campaignSubscriptions = iSubscriptionOptions.CurrentValue.CampaignSubscriptions;
 
-            Campaign campaign = new Campaign
+            return new Campaign
             {
                 CampaignSubscriptions = campaignSubscriptions.ToList(),
                 VisualizationType = VisualizationType.Disable,
                 IsLoaded = false
             };
-
-            return campaign;
         }
     }
 }

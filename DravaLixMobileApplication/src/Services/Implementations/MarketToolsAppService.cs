@@ -168,9 +168,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             IEnumerable<CandlestickResponse> candlesResponse = await iMarketToolsRest.GetCandleAsync(filterCandle);
 
             // Deferred Select: the mapper runs each time the result is enumerated, not here.
-            IEnumerable<Candlestick> result = candlesResponse?.Select(x => iCandleStickMapper.Convert(x));
-
-            return result;
+            return candlesResponse?.Select(x => iCandleStickMapper.Convert(x));
         }
 
         public async Task<IEnumerable<Candlestick>> GetCandleByAssetAsync(Asset asset, CandlePeriodType candleType)
@@ -323,9 +321,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             IEnumerable<AssetResponse> assetResponse = await iMarketToolsRest.GetAssetAsync();
             // The provider id is read from options on each call, so configuration changes apply to
             // the next download.
-            IEnumerable<Asset> result = assetResponse?.Select(x => iAssetResponseMapper.Convert(x, options.CurrentValue.TTProviderId));
-
-            return result;
+            return assetResponse?.Select(x => iAssetResponseMapper.Convert(x, options.CurrentValue.TTProviderId));
         }
 
         private async Task UpdateLocalDataAsync(IEnumerable<Asset> assets)

@@ -59,16 +59,16 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         /// </summary>
         private List<StrategyPerformanceStats> AccumulateGrowth(IEnumerable<StrategyPerformanceStats> stats)
         {
-            var response = new List<StrategyPerformanceStats>();
-            float adder = 0;
+            var result = new List<StrategyPerformanceStats>();
+            float runningTotal = 0;
             for (var i = 0; i < stats.Count(); i++)
             {
                 var stat = stats.ElementAt(i);
-                stat.GrowthPercentage += adder;
-                adder = stat.GrowthPercentage;
-                response.Add(stat);
+                stat.GrowthPercentage += runningTotal;
+                runningTotal = stat.GrowthPercentage;
+                result.Add(stat);
             }
-            return response;
+            return result;
         }
     }
 }
