@@ -1,4 +1,5 @@
 using DravaLix.Mobile.Application.Abstractions.Dtos;
+using DravaLix.Sdk.Gateway.Constants;
 
 namespace DravaLix.Mobile.Application.Abstractions
 {
@@ -12,31 +13,31 @@ namespace DravaLix.Mobile.Application.Abstractions
             switch (source)
             {
                 case CandlePeriodType.Intraday1:
-                    return "INTRADAY 1";
+                    return CandlePeriodTypeConst.INTRADAY_1;
                 case CandlePeriodType.Intraday5:
-                    return "INTRADAY 5";
+                    return CandlePeriodTypeConst.INTRADAY_5;
                 case CandlePeriodType.Intraday15:
-                    return "INTRADAY 15";
+                    return CandlePeriodTypeConst.INTRADAY_15;
                 case CandlePeriodType.Intraday30:
-                    return "INTRADAY 30";
+                    return CandlePeriodTypeConst.INTRADAY_30;
                 case CandlePeriodType.Intraday60:
-                    return "INTRADAY 60";
+                    return CandlePeriodTypeConst.INTRADAY_60;
                 case CandlePeriodType.Intraday120:
-                    return "INTRADAY 120";
+                    return CandlePeriodTypeConst.INTRADAY_120;
                 case CandlePeriodType.Intraday180:
-                    return "INTRADAY 180";
+                    return CandlePeriodTypeConst.INTRADAY_180;
                 case CandlePeriodType.Intraday240:
-                    return "INTRADAY 240";
+                    return CandlePeriodTypeConst.INTRADAY_240;
                 case CandlePeriodType.Daily:
-                    return "DAILY";
+                    return CandlePeriodTypeConst.DAILY;
                 case CandlePeriodType.Weekly:
-                    return "WEEKLY";
+                    return CandlePeriodTypeConst.WEEKLY;
                 case CandlePeriodType.Monthly:
-                    return "MONTHLY";
+                    return CandlePeriodTypeConst.MONTHLY;
                 // Any value without a case, such as a cast integer, falls back to the one-minute
                 // string, so a new enum member needs its own case here.
                 default:
-                    return "INTRADAY 1";
+                    return CandlePeriodTypeConst.INTRADAY_1;
             }
         }
     }

@@ -1,4 +1,5 @@
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
+using DravaLix.Sdk.Gateway.Constants;
 using System;
 
 namespace DravaLix.Mobile.Application.Services.Implementations
@@ -25,25 +26,25 @@ namespace DravaLix.Mobile.Application.Services.Implementations
             }
             switch (candleType)
             {
-                case "INTRADAY 1":
+                case CandlePeriodTypeConst.INTRADAY_1:
                     return DatesAreFromSameCandle(1);
-                case "INTRADAY 5":
+                case CandlePeriodTypeConst.INTRADAY_5:
                     return DatesAreFromSameCandle(5);
-                case "INTRADAY 15":
+                case CandlePeriodTypeConst.INTRADAY_15:
                     return DatesAreFromSameCandle(15);
-                case "INTRADAY 30":
+                case CandlePeriodTypeConst.INTRADAY_30:
                     return DatesAreFromSameCandle(30);
-                case "INTRADAY 60":
+                case CandlePeriodTypeConst.INTRADAY_60:
                     return DatesAreFromSameCandle(60);
-                case "INTRADAY 120":
+                case CandlePeriodTypeConst.INTRADAY_120:
                     return DatesAreFromSameCandle(120);
-                case "INTRADAY 180":
+                case CandlePeriodTypeConst.INTRADAY_180:
                     return DatesAreFromSameCandle(180);
-                case "INTRADAY 240":
+                case CandlePeriodTypeConst.INTRADAY_240:
                     return DatesAreFromSameCandle(240);
-                case "DAILY":
+                case CandlePeriodTypeConst.DAILY:
                     return DatesAreFromSameCandle(24 * 60 * 1);
-                case "WEEKLY":
+                case CandlePeriodTypeConst.WEEKLY:
                     return DatesAreFromSameCandle(24 * 60 * 7);
                 // Any unrecognised type is treated as a 30-day bucket, which only approximates a
                 // month.

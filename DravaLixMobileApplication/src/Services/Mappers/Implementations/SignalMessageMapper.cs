@@ -1,5 +1,6 @@
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Services.Mappers.Contracts;
+using DravaLix.Sdk.Gateway.Constants;
 using DravaLix.Sdk.Gateway.Services.Responses;
 using System;
 
@@ -39,7 +40,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                     Id = source.Id,
                     DateUtc = source.DateUtc,
                     ContentType = source.ContentType,
-                    Content = source.ContentType == "editorial" ? iEditorialMessageMapper.Convert(source.Content as SignalEditorialMessageResponse) : iTradeMessageMapper.Convert(source.Content as SignalTradeMessageResponse),
+                    Content = source.ContentType == SignalMessageContentTypeConst.Editorial ? iEditorialMessageMapper.Convert(source.Content as SignalEditorialMessageResponse) : iTradeMessageMapper.Convert(source.Content as SignalTradeMessageResponse),
                 };
             }
         }
