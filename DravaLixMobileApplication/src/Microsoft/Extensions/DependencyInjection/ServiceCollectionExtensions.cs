@@ -33,8 +33,8 @@ namespace Microsoft.Extensions.DependencyInjection
             // it in its constructor is resolved.
             services.AddMemoryCache();
 
-            // The order matters: line 90 registers IPremiumFeatureAppService again after line 52,
-            // and single-service resolution returns the last registration. So
+            // The order matters: RegisterServices registers IPremiumFeatureAppService again after
+            // RegisterHostedSubscribers, and single-service resolution returns the last registration. So
             // IPremiumFeatureAppService resolves to FirebasePremiumFeatureAppService, while
             // resolving all of them yields both.
             RegisterHostedSubscribers(services);
@@ -110,8 +110,8 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<IInAppBilling>((provider) => CrossInAppBilling.Current);
             services.AddSingleton<ILogAppPaymentService, LogAppPaymentService>();
             services.AddSingleton<ILogAppService, LogAppService>();
-            // This overrides the forwarding registration from line 52 for single resolution (see
-            // AddApplication).
+            // This overrides the forwarding registration in RegisterHostedSubscribers for single
+            // resolution (see AddApplication).
             services.AddSingleton<IPremiumFeatureAppService, FirebasePremiumFeatureAppService>();
             services.AddSingleton<IRateService, RateService>();
             services.AddSingleton<IFirebaseProvider, FirebaseProvider>();
