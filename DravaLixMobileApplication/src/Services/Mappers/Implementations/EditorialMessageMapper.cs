@@ -135,7 +135,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
                 Volatility = relatedCalendarEvent.Volatility,
                 Unit = relatedCalendarEvent.Unit,
                 Potency = relatedCalendarEvent.Potency,
-                HasData = this.GetData(relatedCalendarEvent),
+                HasData = this.HasData(relatedCalendarEvent),
                 Actual = relatedCalendarEvent.Actual,
                 CountryCode = relatedCalendarEvent.CountryCode
             };
@@ -162,7 +162,7 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
         /// event and at least one of Actual, Consensus or Previous is set. For example, a report
         /// with Actual filled in still gives false.
         /// </summary>
-        private bool GetData(CalendarRelatedResponse relatedCalendarEvent)
+        private bool HasData(CalendarRelatedResponse relatedCalendarEvent)
         {
             bool result = false;
             if (!relatedCalendarEvent.IsSpeech && !relatedCalendarEvent.IsReport && !relatedCalendarEvent.IsAllDay)
