@@ -62,8 +62,8 @@ namespace DravaLix.Mobile.Application.Services.Mappers.Implementations
             {
                 // The extension is whatever follows the last dot. Replace swaps every "." +
                 // extension occurrence, so a matching sequence earlier in the URL changes too.
-                string extention = authorImageUrl.Split('.').Last();
-                authorImageUrlConvert = authorImageUrl.Replace("." + extention, "_XtraSmall." + extention);
+                string extension = authorImageUrl.Split('.').Last();
+                authorImageUrlConvert = authorImageUrl.Replace("." + extension, "_XtraSmall." + extension);
             }
 
             return authorImageUrlConvert;
