@@ -122,8 +122,8 @@ namespace DravaLix.Sdk.Gateway.Services.Implementations
             try
             {
                 // The body is a single property, for example {"token":"abc"}.
-                string request = JsonSerializer.Serialize(new { token = socialToken });
-                HttpContent content = new StringContent(request, Encoding.UTF8, "application/json");
+                string requestStr = JsonSerializer.Serialize(new { token = socialToken });
+                HttpContent content = new StringContent(requestStr, Encoding.UTF8, "application/json");
                 string url = $"api/v1.0/user/mobile/{socialNetwork}";
 
                 HttpResponseMessage response = await httpClient.PostAsync(url, content, actionName);
