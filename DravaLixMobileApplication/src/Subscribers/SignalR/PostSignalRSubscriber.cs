@@ -15,7 +15,6 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
     {
         private readonly IOptionsMonitor<SignalROptions> iSignalROptions;
         private readonly ILocalization iLocalization;
-        private bool isSubscribed;
 
         public PostSignalRSubscriber(IOptionsMonitor<SignalROptions> iSignalROptions, ILocalization iLocalization, IPubSub<PostCreatedMessage> iPubSub, ILogger<PostSignalRSubscriber> iLogger)
             : base(iPubSub, iLogger)
@@ -36,17 +35,13 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
             // The server-side subscribe calls are made only after a start that did not fault, and
             // before the base continuation runs.
             if (!task.IsFaulted)
-            {
-                isSubscribed = false;
                 await InvokeAsync();
-            }
             await base.StartContinuationActionAsync(task);
         }
 
         protected override async Task OnReconnectedAsync(string connectionId)
         {
             // A reconnect gets a new server connection, which holds none of the subscriptions.
-            isSubscribed = false;
             await InvokeAsync();
             await base.OnReconnectedAsync(connectionId);
         }
@@ -55,28 +50,20 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
         {
             try
             {
-                // The flag stops the subscribe calls from being sent twice on the same
-                // server connection.
-                if (!isSubscribed)
+                // Called once for each new server connection (a start or a reconnect); if one call
+                // fails, the next new connection sends all of them again.
+                List<string> subscriptions = iSignalROptions.CurrentValue.Post.Subscriptions;
+
+                string culture = iLocalization.Current.CultureName;
+
+                // Each configured subscription is registered with the user's current culture,
+                // so posts arrive in that language.
+                foreach (string subscription in subscriptions)
                 {
-                    List<string> subscriptions = iSignalROptions.CurrentValue.Post.Subscriptions;
-
-                    string culture = iLocalization.Current.CultureName;
-
-                    // Each configured subscription is registered with the user's current culture,
-                    // so posts arrive in that language.
-                    foreach (string subscription in subscriptions)
-                    {
-                        await hubConnection.InvokeAsync(iSignalROptions.CurrentValue.Post.SubscriberMethodName, culture, subscription);
-                    }
-
-                    // The flag is set only after every call succeeds; if one fails, the next
-                    // successful start sends all of them again, including those that already went
-                    // through.
-                    isSubscribed = true;
-
-                    iLogger.LogInformation($"'{HubUrl}' invoked successfully.");
+                    await hubConnection.InvokeAsync(iSignalROptions.CurrentValue.Post.SubscriberMethodName, culture, subscription);
                 }
+
+                iLogger.LogInformation($"'{HubUrl}' invoked successfully.");
             }
             catch (Exception ex)
             {

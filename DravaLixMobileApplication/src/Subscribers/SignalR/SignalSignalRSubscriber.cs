@@ -21,9 +21,6 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
         private readonly IOptionsMonitor<SignalROptions> iSignalROptions;
         private readonly IPubSub<SignalEditorialCRUDMessage> iPubSubEditorial;
 
-        private bool isEditorialSubscribed = false;
-        private bool isTradeUpdatedSubscribed = false;
-
         private User currentUser;
 
         public SignalSignalRSubscriber(IOptionsMonitor<SignalROptions> iSignalROptions,
@@ -55,9 +52,6 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
         {
             if (!task.IsFaulted)
             {
-                // A new connection holds none of the earlier hub subscriptions.
-                isEditorialSubscribed = false;
-                isTradeUpdatedSubscribed = false;
                 await InvokeAsync();
             }
 
@@ -66,9 +60,7 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
 
         protected override async Task OnReconnectedAsync(string connectionId)
         {
-            // A reconnect gets a new server connection too.
-            isEditorialSubscribed = false;
-            isTradeUpdatedSubscribed = false;
+            // A reconnect gets a new server connection, which holds none of the subscriptions.
             await InvokeAsync();
             await base.OnReconnectedAsync(connectionId);
         }
@@ -94,23 +86,15 @@ namespace DravaLix.Mobile.Application.Subscribers.SignalR
         }
 
         /// <summary>
-        /// Each hub subscription is invoked at most once per successful start; a flag is set only
-        /// after its call succeeds.
+        /// Both hub subscriptions are invoked once for each new server connection (a start or a
+        /// reconnect), which holds none of the earlier ones.
         /// </summary>
         private async Task InvokeAsync()
         {
             try
             {
-                if (!isEditorialSubscribed)
-                {
-                    await hubConnection.InvokeAsync(iSignalROptions.CurrentValue.Signal.EditorialMethodName);
-                    isEditorialSubscribed = true;
-                }
-                if (!isTradeUpdatedSubscribed)
-                {
-                    await hubConnection.InvokeAsync(iSignalROptions.CurrentValue.Signal.TradeUpdatedMethodName);
-                    isTradeUpdatedSubscribed = true;
-                }
+                await hubConnection.InvokeAsync(iSignalROptions.CurrentValue.Signal.EditorialMethodName);
+                await hubConnection.InvokeAsync(iSignalROptions.CurrentValue.Signal.TradeUpdatedMethodName);
                 iLogger.LogInformation($"'{HubUrl}' invoked successfully.");
             }
             catch (Exception ex)
