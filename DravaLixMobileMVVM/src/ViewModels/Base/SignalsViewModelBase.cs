@@ -147,10 +147,7 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
 
           // A null filter result leaves the previous signals in place and reports failure.
           if (filteredSignals is null)
-          {
-            IsRefreshing = isLoadingSignals = false;
             return false;
-          }
 
           Signals = filteredSignals.ToObservableCollection();
 
@@ -160,7 +157,6 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
         }
 
         // Reached on a failed fetch too, so a failure still returns true with the old signals kept.
-        IsRefreshing = isLoadingSignals = false;
         return true;
       }
       finally
