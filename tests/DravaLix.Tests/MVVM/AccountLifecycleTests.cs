@@ -20,16 +20,24 @@ namespace DravaLix.Tests.MVVM
 
         public void Dispose() => app.Dispose();
 
-        [Fact]
-        public async Task SignUp_RegistersSignsInAndOpensTheSuccessScreen()
+        /// <summary>
+        /// Signs up on the sign-up screen with a backend that registers the e-mail and then logs it in.
+        /// </summary>
+        private async Task SignUpAsync(string email)
         {
-            app.Gateway.Map("POST", "/api/v1.0/user/register", """{"Id":"0b0c8a52-8e0c-4c36-9f0e-6c1f4d0f1a01","Email":"new@example.org"}""");
-            app.MapJson("POST", "/api/v1.0/user/token", new { access_token = AppHost.AccessToken(Guid.NewGuid(), "new@example.org", false), expires_in = 3600, token_type = "Bearer", refresh_token = "refresh" });
+            app.Gateway.Map("POST", "/api/v1.0/user/register", $$"""{"Id":"{{Guid.NewGuid()}}","Email":"{{email}}"}""");
+            app.MapJson("POST", "/api/v1.0/user/token", new { access_token = AppHost.AccessToken(Guid.NewGuid(), email, false), expires_in = 3600, token_type = "Bearer", refresh_token = "refresh" });
             var signUp = await app.OpenAsync<SignUpViewModel>();
-            signUp.Email = "new@example.org";
+            signUp.Email = email;
             signUp.Password = "s3cret-pass";
 
             signUp.SignUpCommand.Execute(null);
+        }
+
+        [Fact]
+        public async Task SignUp_RegistersSignsInAndOpensTheSuccessScreen()
+        {
+            await SignUpAsync("new@example.org");
             await Eventually.TrueAsync(() => app.Navigation.Opened.Any(x => x.ViewModel == typeof(SignUpSuccessViewModel)));
 
             Assert.Equal("new@example.org", (await app.Get<IUserManager>().GetCurrentUserAsync()).Email);
@@ -43,13 +51,7 @@ namespace DravaLix.Tests.MVVM
             var landing = await app.OpenAsync<PremiumLandingViewModel>();
             landing.SubscriptionTappedCommand.Execute(Assert.Single(landing.CampaignSubscriptions));
             await Eventually.TrueAsync(() => app.Navigation.Opened.Count == 1);
-            app.Gateway.Map("POST", "/api/v1.0/user/register", """{"Id":"0b0c8a52-8e0c-4c36-9f0e-6c1f4d0f1a02","Email":"offer@example.org"}""");
-            app.MapJson("POST", "/api/v1.0/user/token", new { access_token = AppHost.AccessToken(Guid.NewGuid(), "offer@example.org", false), expires_in = 3600, token_type = "Bearer", refresh_token = "refresh" });
-            var signUp = await app.OpenAsync<SignUpViewModel>();
-            signUp.Email = "offer@example.org";
-            signUp.Password = "s3cret-pass";
-
-            signUp.SignUpCommand.Execute(null);
+            await SignUpAsync("offer@example.org");
             await Eventually.TrueAsync(() => app.Navigation.Opened.Count >= 3);
             await Task.Delay(100);
 
