@@ -2003,9 +2003,9 @@ namespace SciChart.Charting.Visuals.Annotations
 				}
 			}
 			
-			// This returns the Java class of the nested placement strategy, which shares the outer
-			// _members table, so the lookup ids used below resolve against the outer Java class as
-			// written.
+			// This returns the Java class of the nested placement strategy: _members here is the
+			// nested class's own table (declared in its other part), so the lookup ids used below
+			// resolve against AnnotationBase$CartesianAnnotationPlacementStrategyBase.
 			internal static new IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
