@@ -9,9 +9,9 @@ namespace DravaLix.Mobile.MVVM.Extensions
         {
             StringBuilder format = new StringBuilder("0.");
             int digits = System.Math.Max(decimalPlaces, minDecimalPlaces);
-            // Runs digits + 1 times. decimalPlaces 2 gives "0.0000"; 5 with addExtraDecimal gives
-            // "0.0000000". The separator follows CurrentCulture.
-            for (int i = 0; i <= digits; i++)
+            // Runs digits times. decimalPlaces 2 gives "0.000"; 5 with addExtraDecimal gives
+            // "0.000000". The separator follows CurrentCulture.
+            for (int i = 0; i < digits; i++)
             {
                 format.Append("0");
             }

@@ -2,6 +2,7 @@ using DravaLix.Framework.Abstractions.Preferences.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Dtos;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.Application.Database.Repositories.Contracts;
+using DravaLix.Mobile.MVVM.Extensions;
 using DravaLix.Mobile.MVVM.Models.DTOs;
 using DravaLix.Mobile.MVVM.ViewModels;
 
@@ -65,6 +66,14 @@ namespace DravaLix.Tests.MVVM
             await rates.OnReturnFromView(app.Navigation.WentBack[0]);
             Assert.Equal([null, "XAUUSD"], rates.FilteredTickModels.Select(x => x.AssetId));
             Assert.Equal(["XAUUSD"], app.Get<IUserPreferences>().FilteredAssets.Values);
+        }
+
+        [Fact]
+        public void Format_ShowsTheAssetsDecimalPlacesAndOneMoreOnlyWhenAsked()
+        {
+            Assert.Equal("1.23457", 1.234567.Format(5, false));
+            Assert.Equal("1.234567", 1.234567.Format(5, true));
+            Assert.Equal("1.235", 1.234567.Format(2, false));
         }
     }
 }
