@@ -1,6 +1,7 @@
 using DravaLix.Mobile.Application.Abstractions.Options;
 using DravaLix.Mobile.Application.Abstractions.Services.Contracts;
 using DravaLix.Mobile.MVVM.Models;
+using DravaLix.Mobile.MVVM.Resources.Localization;
 using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Tests.Application;
 using Microsoft.Extensions.Options;
@@ -38,6 +39,23 @@ namespace DravaLix.Tests.MVVM
 
             Assert.False(login.AreCredentialsInvalid);
             Assert.Equal([typeof(MainMasterDetailViewModel), typeof(PremiumLandingViewModel)], app.Navigation.Opened.Select(x => x.ViewModel));
+        }
+
+        [Fact]
+        public async Task Login_OfflineSendsNothingAndSaysTheInternetIsMissing()
+        {
+            await app.StartAsync();
+            var login = await app.OpenAsync<LoginViewModel>();
+            login.Email = "ann@example.org";
+            login.Password = "s3cret";
+            app.MapJson("POST", "/api/v1.0/user/token", new { access_token = AppHost.AccessToken(Guid.NewGuid(), "ann@example.org", false), expires_in = 3600, token_type = "Bearer", refresh_token = "refresh" });
+            app.Connectivity.IsConnected = false;
+
+            login.LogInCommand.Execute(null);
+            await Eventually.TrueAsync(() => app.Alert.Shown.Contains(AppResources.InternetNotAvailableDescription));
+
+            Assert.DoesNotContain(app.Gateway.Requests, x => x.PathAndQuery.StartsWith("/api/v1.0/user/token"));
+            Assert.Empty(app.Navigation.Opened);
         }
 
         [Fact]

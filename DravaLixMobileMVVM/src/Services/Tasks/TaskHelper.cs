@@ -54,15 +54,15 @@ namespace DravaLix.Mobile.MVVM.Services.Tasks
             Result<T> result = Helpers.Error();
             try
             {
-                var actualResult = await task();
-
-                // The connectivity check runs after the task has finished, not before; when
-                // offline the task's result is thrown away and an error is returned.
+                // The connectivity check runs before the task; when offline the task does not
+                // run and an error is returned.
                 if (this.checkInternetAccess &&
                     await CheckInternetAccess())
                 {
                     return Helpers.Error();
                 }
+
+                var actualResult = await task();
 
                 result = Helpers.Ok(actualResult);
             }
