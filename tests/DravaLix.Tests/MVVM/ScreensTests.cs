@@ -35,6 +35,23 @@ namespace DravaLix.Tests.MVVM
         }
 
         [Fact]
+        public async Task Bookmarks_APostBookmarkedElsewhereAppearsWhenTheLoadedTabReturns()
+        {
+            await app.StartAsync();
+            var all = await app.OpenAsync<AllBookmarksViewModel>();
+            await all.OnAppearing();
+            var id = Guid.NewGuid();
+            app.MapJson("GET", "/api/v1.0/post/search", new { hits = new[] { new { BusinessId = id, Title = "Saved " + id, PublicationTime = 1709287200, Category = "News" } } });
+            var list = await app.OpenAsync<ForexNewsListViewModel>();
+
+            list.ItemBookmarkedCommand.Execute(list.PostModels.Single(x => x.Id == id));
+            await Eventually.TrueAsync(() => app.Get<IBookmarkAppService>().GetAsync().Result.Any(x => x.BusinessId == id));
+            await all.OnAppearing();
+
+            Assert.Contains(all.PostModels, x => x.Id == id);
+        }
+
+        [Fact]
         public async Task ForgotPassword_AnAnsweredRequestOpensTheSuccessScreenAndARefusedOneMarksTheEmail()
         {
             var screen = await app.OpenAsync<ForgotPasswordViewModel>("ann@example.org");

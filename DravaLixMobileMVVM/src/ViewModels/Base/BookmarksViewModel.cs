@@ -184,12 +184,12 @@ namespace DravaLix.Mobile.MVVM.ViewModels.Base
 
                 var bookmarkedSimplePostModels = bookmarks?.Select(bookmark => iNewsModelMapper.Convert(bookmark, true));
 
-                // The collection is replaced only when an item on screen is no longer bookmarked,
-                // as judged by iBookmarkComparer. Because this is a one-way Except, newly added
-                // bookmarks alone do not trigger a rebuild; this avoids resetting the list and its
-                // scroll position needlessly.
+                // The collection is replaced only when an item on screen is no longer bookmarked
+                // or a bookmark is not on screen yet, as judged by iBookmarkComparer; this avoids
+                // resetting the list and its scroll position needlessly.
                 if (PostModels == null 
-                    || PostModels.Except(bookmarkedSimplePostModels, iBookmarkComparer).Any())
+                    || PostModels.Except(bookmarkedSimplePostModels, iBookmarkComparer).Any()
+                    || bookmarkedSimplePostModels.Except(PostModels, iBookmarkComparer).Any())
                 {
                     PostModels = bookmarkedSimplePostModels.ToObservableCollection();
                 }
