@@ -207,8 +207,6 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                 var w = sizeRequest.Request.Width;
                 var h = sizeRequest.Request.Height;
 
-                maxLiniaHeight = Math.Max(maxLiniaHeight, h);
-
                 if (cursorX + w > width)
                 {
                     cursorX = x;
@@ -216,6 +214,8 @@ namespace DravaLix.Mobile.MVVM.Views.Controls
                     cursorLinia += maxLiniaHeight + Spacing;
                     maxLiniaHeight = 0;
                 }
+
+                maxLiniaHeight = Math.Max(maxLiniaHeight, h);
 
                 var region = new Rectangle(cursorX, cursorLinia, w, h);
                 LayoutChildIntoBoundingRegion(child, region);

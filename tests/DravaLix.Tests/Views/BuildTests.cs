@@ -36,4 +36,21 @@ public class BuildTests
         Assert.Equal(["1H", "1D", "1W"], tabs.Select(t => t.Text));
         Assert.Equal((string)Xamarin.Forms.Application.Current.Resources["BoldFont"], tabs[0].FontFamily);
     }
+
+    [Fact]
+    public void A_tag_view_starts_each_row_below_the_tallest_tag_of_the_row_before()
+    {
+        double[] rows = ViewsHost.OnMainThread(() =>
+        {
+            // Every 60 wide tag takes a row of its own in a 100 wide view; the second is the tallest.
+            // Platform-enabled, as their renderers make them on a device, so that they are laid out.
+            var tags = new DravaLix.Mobile.MVVM.Views.Controls.TagView { Spacing = 6, IsPlatformEnabled = true };
+            foreach (double height in new[] { 20d, 50d, 20d })
+                tags.Children.Add(new BoxView { WidthRequest = 60, HeightRequest = height, IsPlatformEnabled = true });
+            tags.Layout(new Rectangle(0, 0, 100, 200));
+            return Task.FromResult(tags.Children.Select(c => c.Y).ToArray());
+        });
+
+        Assert.Equal([0d, 26d, 82d], rows);
+    }
 }
