@@ -498,7 +498,7 @@ namespace DravaLix.Mobile.MVVM.Views.Views
                     VerticalOptions = LayoutOptions.Center
                 };
                 Grid.SetColumn(rightLine, 2);
-                rightLine.SetBinding(VisualElement.BackgroundColorProperty, new Binding(".", source: "#CBD5E0"));
+                rightLine.SetAppThemeColor(VisualElement.BackgroundColorProperty, Color.FromHex("#CBD5E0"), Color.FromHex("#718096"));
                 grid.Children.Add(rightLine);
 
                 return grid;

@@ -1,4 +1,6 @@
+using DravaLix.Mobile.MVVM.ViewModels;
 using DravaLix.Mobile.MVVM.Views;
+using DravaLix.Mobile.MVVM.Views.Navigation.Contracts;
 using Xamarin.Forms;
 
 namespace DravaLix.Tests.Views;
@@ -52,5 +54,27 @@ public class BuildTests
         });
 
         Assert.Equal([0d, 26d, 82d], rows);
+    }
+
+    [Fact]
+    public void An_insights_date_header_draws_both_its_lines_in_the_dark_themes_colour()
+    {
+        RouteTests.StartOnMainScreen();
+        Color[] lines = ViewsHost.OnMainThread(() =>
+        {
+            Xamarin.Forms.Application.Current.UserAppTheme = OSAppTheme.Dark;
+            try
+            {
+                Page page = ViewsHost.Get<IFactoryPage>().CreatePage<InsightsViewModel>();
+                var header = (Grid)PageCommandTests.Descendants(page).OfType<CollectionView>().Single().GroupHeaderTemplate.CreateContent();
+                return Task.FromResult(header.Children.OfType<ContentView>().Select(line => line.BackgroundColor).ToArray());
+            }
+            finally
+            {
+                Xamarin.Forms.Application.Current.UserAppTheme = OSAppTheme.Unspecified;
+            }
+        });
+
+        Assert.Equal([Color.FromHex("#718096"), Color.FromHex("#718096")], lines);
     }
 }

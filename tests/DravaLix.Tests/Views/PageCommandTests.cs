@@ -289,6 +289,6 @@ public class PageCommandTests
         Assert.NotNull(landing);
     }
 
-    private static IEnumerable<Element> Descendants(Element element) =>
+    internal static IEnumerable<Element> Descendants(Element element) =>
         ((IElementController)element).LogicalChildren.SelectMany(child => Descendants(child).Prepend(child));
 }
