@@ -35,14 +35,14 @@ namespace DravaLix.Mobile.MVVM.Views.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            // Portrait is published on appearing; OnDisappearing publishes Landscape.
-            iPubSub.Pub(new ScreenOrientation(ScreenOrientationType.Portrait));
+            // Landscape is published on appearing; OnDisappearing publishes Portrait.
+            iPubSub.Pub(new ScreenOrientation(ScreenOrientationType.Landscape));
         }
 
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
-            iPubSub.Pub(new ScreenOrientation(ScreenOrientationType.Landscape));
+            iPubSub.Pub(new ScreenOrientation(ScreenOrientationType.Portrait));
         }
     }
 }

@@ -232,6 +232,24 @@ namespace DravaLix.Tests.Droid
             WaitFor(() => typeof(FinancialChart).GetField("dataSeries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(chart));
         }
 
+        [Fact]
+        public void The_live_chart_is_shown_in_landscape_and_leaving_it_brings_the_app_back_to_portrait()
+        {
+            new DravaLix.Framework.Preferences.Preferences().Set("GDPRApprovalStatus", "Approved");
+            device.Boot();
+            WaitFor(() => Xamarin.Forms.Application.Current?.MainPage as MasterDetailPage);
+            var activity = WaitFor(() => device.Activities is [MainActivity single] ? single : null);
+
+            Device.BeginInvokeOnMainThread(() => ServiceLocator.Resolve<INavigationService>().NavigateToAsync<LiveChartViewModel>(new Asset { Name = "EUR/USD", ProviderCode = "EURUSD" }));
+            var chart = WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as LiveChartView);
+            WaitFor(() => activity.RequestedOrientation == Android.Content.PM.ScreenOrientation.Landscape ? chart : null);
+
+            // The chart's back arrow.
+            Device.BeginInvokeOnMainThread(() => ((LiveChartViewModel)chart.BindingContext).GoBackCommand.Execute(null));
+            WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.Count == 0 ? "closed" : null);
+            WaitFor(() => activity.RequestedOrientation == Android.Content.PM.ScreenOrientation.Portrait ? "portrait" : null);
+        }
+
         private static T WaitFor<T>(Func<T> probe) where T : class
         {
             var until = DateTime.UtcNow.AddSeconds(20);
