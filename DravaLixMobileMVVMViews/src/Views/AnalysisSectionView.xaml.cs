@@ -15,12 +15,12 @@ namespace DravaLix.Mobile.MVVM.Views.Views
 
         public AnalysisSectionView() : this(ServiceLocator.Resolve<IMainThread>())
         {
-            InitializeComponent();
         }
 
         public AnalysisSectionView(IMainThread iMainThread)
         {
             this.iMainThread = iMainThread ?? throw new ArgumentNullException(nameof(iMainThread));
+            InitializeComponent();
         }
 
         protected override void OnAppearing()
