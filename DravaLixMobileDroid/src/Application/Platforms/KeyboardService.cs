@@ -1,6 +1,7 @@
 using Android.Content;
 using Android.Views.InputMethods;
 using DravaLix.Mobile.Application.Abstractions.Platforms.Services;
+using Xamarin.Essentials;
 
 namespace DravaLix.Mobile.Droid.Application.Platforms
 {
@@ -16,9 +17,8 @@ namespace DravaLix.Mobile.Droid.Application.Platforms
 
             if (inputService != null)
             {
-                // The application context is not normally an Activity, so this cast is usually
-                // null and nothing is hidden.
-                var activity = context as Android.App.Activity;
+                // The keyboard belongs to the window of the activity in front.
+                var activity = Platform.CurrentActivity;
                 if (activity != null)
                 {
                     // A null token is passed on when nothing has focus.
