@@ -27,6 +27,11 @@ public class HtmlLabelAndroidRenderer(Context context) : LabelRenderer(context)
 
     private void UpdateText()
     {
+        // Only a label whose text is declared as HTML is parsed here; a plain label keeps the
+        // text the base renderer set.
+        if (this.Element?.TextType != TextType.Html)
+            return;
+
         // A null, empty or whitespace text clears the control unless the label has formatted spans,
         // so HTML parsing never sees empty input.
         if (string.IsNullOrWhiteSpace(this.Element?.Text))
