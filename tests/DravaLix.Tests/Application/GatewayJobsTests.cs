@@ -96,6 +96,24 @@ namespace DravaLix.Tests.Application
         }
 
         [Fact]
+        public async Task MarketTools_HourlyCandlesComeUpToTheTakeCount()
+        {
+            // Answered as the backend does: an hourly candle for each hour from the first day asked
+            // up to now, the last Take of them.
+            app.Gateway.Map("GET", "/api/v1.0/markettools/priceproviderhistory", r =>
+            {
+                var parts = Uri.UnescapeDataString(r.PathAndQuery).Split(' ');
+                var from = DateTime.ParseExact(parts[^2], "yyyyMMdd", null);
+                var hours = Enumerable.Range(0, (int)(DateTime.UtcNow - from).TotalHours + 1).TakeLast(int.Parse(parts[^3]));
+                return (200, "HISTORY\n" + string.Concat(hours.Select(h => $"{from.AddHours(h):yyyy-MM-dd-HH-mm};1.1;1.3;1.0;1.2;500;0;0\n")));
+            });
+
+            var candles = await app.Get<IMarketToolsAppService>().GetCandleByAssetAsync(new Asset { Id = "EURUSD", ProviderCode = "tts-1" }, CandlePeriodType.Intraday60);
+
+            Assert.Equal(800, candles.Count());
+        }
+
+        [Fact]
         public async Task SignalsAndStrategies_ReadTradesAndAccumulatePerformance()
         {
             app.Gateway.Map("GET", "/api/v1.0/en/signal/trades", """[{"asset":"EURUSD","positionMaintenanceId":"7","entryPrice":1.1,"pips":12,"sideType":1,"limitType":2,"closingTimeUtc":"2024-03-01T10:00:00Z"}]""");

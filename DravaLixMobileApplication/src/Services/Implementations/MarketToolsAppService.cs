@@ -206,8 +206,8 @@ namespace DravaLix.Mobile.Application.Services.Implementations
         }
 
         /// <summary>
-        /// The window is the last 60 minutes, so for one-minute candles at most about 60 come back
-        /// even though Take allows 800.
+        /// The window is the last Take days, long enough for Take candles of any period up to a
+        /// day; a weekly or monthly period gets the fewer candles that those days hold.
         /// </summary>
         private CandlestickFilter GetFilter(string providerCode, CandlePeriodType candleType)
         {
@@ -216,7 +216,7 @@ namespace DravaLix.Mobile.Application.Services.Implementations
                 AssetId = providerCode,
                 PeriodType = candleType.ToValue(),
                 Take = MaxCandlesLoaded,
-                StartDate = DateTime.UtcNow.AddMinutes(-60),
+                StartDate = DateTime.UtcNow.AddDays(-MaxCandlesLoaded),
                 EndDate = DateTime.UtcNow
             };
         }
