@@ -223,12 +223,14 @@ namespace DravaLix.Tests.Droid
 
             Device.BeginInvokeOnMainThread(() => ServiceLocator.Resolve<INavigationService>().NavigateToAsync<LiveChartViewModel>(new Asset { Name = "EUR/USD", ProviderCode = "EURUSD" }));
             WaitFor(() => Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as LiveChartView);
+            // The page's renderer, which listens for the candles, has made the chart's surface.
+            var chart = ServiceLocator.Resolve<IFinancialChart>();
+            WaitFor(() => typeof(FinancialChart).GetField("surface", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(chart));
 
             // The candles the screen loads reach the chart drawn on its page.
             var candles = Enumerable.Range(0, 3).Select(i => new Candlestick { DateTime = DateTime.UtcNow.Date.AddDays(i - 3), Open = 1.1, High = 1.2, Low = 1.0, Close = 1.15 }).ToList();
             ServiceLocator.Resolve<IPubSub<CandleMessage>>().Pub(new CandleMessage(new(new ChartSettings { CandlePeriodType = CandlePeriodType.Daily, Precision = 5 }, candles)));
 
-            var chart = ServiceLocator.Resolve<IFinancialChart>();
             WaitFor(() => typeof(FinancialChart).GetField("dataSeries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(chart));
         }
 
